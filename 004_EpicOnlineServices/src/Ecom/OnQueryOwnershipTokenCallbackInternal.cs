@@ -1,0 +1,12 @@
+using Epic.OnlineServices;
+using System;
+using System.Runtime.InteropServices;
+
+namespace Epic.OnlineServices.Ecom
+{
+	/// <summary>
+	/// Native callback that receives the output of the QueryOwnershipToken Function.
+	/// </summary>
+	[UnmanagedFunctionPointer(Config.LibraryCallingConvention)]
+	public delegate void OnQueryOwnershipTokenCallbackInternal(System.IntPtr data);
+}

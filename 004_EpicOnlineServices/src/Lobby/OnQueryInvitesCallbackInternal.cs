@@ -1,0 +1,12 @@
+using System;
+
+using Epic.OnlineServices;
+
+namespace Epic.OnlineServices.Lobby
+{
+	/// <summary>
+	/// Function prototype definition for callbacks passed to <see cref="LobbyInterface.QueryInvites" />
+	/// </summary>
+	/// <param name="data">A pointer to the native <see cref="QueryInvitesCallbackInfo" /> containing the output information and result</param>
+	public delegate void OnQueryInvitesCallbackInternal(IntPtr data);
+}

@@ -1,0 +1,13 @@
+using System;
+using Epic.OnlineServices;
+using Epic.OnlineServices.Auth;
+using Epic.OnlineServices.Platform;
+using Epic.OnlineServices.Sessions;
+
+namespace Epic.OnlineServices.Sessions
+{
+	/// <summary>
+	/// Native-side form; data is a raw pointer to the join result info, valid only during the call.
+	/// </summary>
+	public delegate void OnJoinSessionCallbackInternal(IntPtr data);
+}
