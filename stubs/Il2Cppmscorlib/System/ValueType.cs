@@ -1,0 +1,17 @@
+// The host's interop corlib (Il2CppSystem), stand-in in the wrapper style: called members only.
+using System;
+using UnhollowerBaseLib;
+
+namespace Il2CppSystem
+{
+	/// <summary>Base of the wrappers of native value types that are kept boxed.</summary>
+	public class ValueType : Object
+	{
+		static ValueType()
+		{
+			Il2CppClassPointerStore<ValueType>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "ValueType");
+		}
+
+		public ValueType(IntPtr pointer) : base(pointer) { }
+	}
+}

@@ -1,0 +1,15 @@
+// Part of the interop base library replacement. The wrappers import these namespaces but call
+// nothing in them; each holds one empty marker so that the imports resolve.
+namespace UnhollowerBaseLib.Runtime.VersionSpecific.MethodInfo
+{
+	public interface INativeMethodInfoStruct
+	{
+	}
+}
+
+namespace UnhollowerBaseLib.Runtime.VersionSpecific.FieldInfo
+{
+	public interface INativeFieldInfoStruct
+	{
+	}
+}
