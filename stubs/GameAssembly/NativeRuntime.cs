@@ -69,8 +69,8 @@ namespace GameAssembly
 
 		public int InstanceEnd { get { NativeRuntime.Layout(this); return OwnStart + OwnReserved; } }
 
-		/// <summary>Size of the unboxed value of a value type.</summary>
-		public int ValueSize => DeclaredValueSize >= 0 ? DeclaredValueSize : Math.Max(InstanceEnd - NativeRuntime.HeaderSize, 1);
+		/// <summary>Size of the unboxed value of a value type: its fields, without the room kept for later ones.</summary>
+		public int ValueSize { get { NativeRuntime.Layout(this); return DeclaredValueSize >= 0 ? DeclaredValueSize : Math.Max(OwnStart + OwnUsed - NativeRuntime.HeaderSize, 1); } }
 
 		public bool IsSubclassOf(ClassRecord other)
 		{
