@@ -123,7 +123,7 @@ namespace GameAssembly
 		/// <summary>A field whose type the wrappers did not tell gets a slot this big: it holds any struct that they read there.</summary>
 		public const int UnknownFieldSize = 64;
 		// Room kept after a class's own fields for fields that are bound after instances were laid out.
-		private const int Slack = 256;
+		private const int Slack = 64;
 		// Every object ends with this much zeroed room, so a read past its last field stays in the object.
 		private const int TailPadding = 256;
 
@@ -366,7 +366,8 @@ namespace GameAssembly
 			{
 				if (c.LaidOut) return;
 				int start = HeaderSize;
-				if (c.Parent != null)
+				// A value type's fields start right after the header: its value is what is boxed and unboxed.
+				if (c.Parent != null && !c.IsValueType)
 				{
 					Layout(c.Parent);
 					start = c.Parent.OwnStart + c.Parent.OwnReserved;
@@ -375,7 +376,7 @@ namespace GameAssembly
 				c.OwnUsed = 0;
 				c.LaidOut = true;
 				foreach (FieldRecord f in c.Fields) Place(c, f);
-				c.OwnReserved = c.OwnUsed + Slack;
+				c.OwnReserved = c.OwnUsed + (c.IsValueType ? 0 : Slack);
 			}
 		}
 
