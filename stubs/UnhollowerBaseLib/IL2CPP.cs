@@ -35,6 +35,9 @@ namespace UnhollowerBaseLib
 			return NativeRuntime.GetMethodByToken(clazz, token);
 		}
 
+		/// <summary>Some wrappers write the token as an unsigned literal.</summary>
+		public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token) => GetIl2CppMethodByToken(clazz, (int)token);
+
 		public static IntPtr Il2CppObjectBaseToPtr(Il2CppObjectBase obj)
 		{
 			return obj?.Pointer ?? IntPtr.Zero;

@@ -13,7 +13,7 @@ namespace Epic.OnlineServices.AntiCheatCommon
 	{
 		public Il2CppSystem.Object ClientData
 		{
-			[CallerCount(value = 46)]
+			[CallerCount(46)]
 			get
 			{
 				// Throws early if this wrapper has no native object; the returned pointer is not
@@ -29,7 +29,7 @@ namespace Epic.OnlineServices.AntiCheatCommon
 				// A zero pointer maps to null rather than to a wrapper around nothing.
 				return (!(intPtr == IntPtr.Zero)) ? new Il2CppSystem.Object(intPtr) : null;
 			}
-			[CallerCount(value = 5)]
+			[CallerCount(5)]
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -43,7 +43,7 @@ namespace Epic.OnlineServices.AntiCheatCommon
 
 		public IntPtr ClientHandle
 		{
-			[CallerCount(value = 53)]
+			[CallerCount(53)]
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -58,7 +58,7 @@ namespace Epic.OnlineServices.AntiCheatCommon
 
 		public Il2CppStructArray<byte> MessageData
 		{
-			[CallerCount(value = 11)]
+			[CallerCount(11)]
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -67,7 +67,7 @@ namespace Epic.OnlineServices.AntiCheatCommon
 				Il2CppException.RaiseExceptionIfNecessary(obj);
 				return (!(intPtr == IntPtr.Zero)) ? new Il2CppStructArray<byte>(intPtr) : null;
 			}
-			[CallerCount(value = 4)]
+			[CallerCount(4)]
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -154,7 +154,7 @@ namespace Epic.OnlineServices.AntiCheatCommon
 			}
 		}
 
-		[CallerCount(value = 1)]
+		[CallerCount(1)]
 		public Il2CppSystem.Nullable<Result> GetResultCode()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -166,7 +166,7 @@ namespace Epic.OnlineServices.AntiCheatCommon
 			return new Il2CppSystem.Nullable<Result>(intPtr);
 		}
 
-		[CallerCount(value = 0)]
+		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 472517, XrefRangeEnd = 472524, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public void Set(Il2CppSystem.Nullable<OnMessageToClientCallbackInfoInternal> other)
 		{
@@ -178,7 +178,7 @@ namespace Epic.OnlineServices.AntiCheatCommon
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 
-		[CallerCount(value = 0)]
+		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 472524, XrefRangeEnd = 472536, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public void Set(Il2CppSystem.Object other)
 		{
@@ -192,7 +192,7 @@ namespace Epic.OnlineServices.AntiCheatCommon
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 
-		[CallerCount(value = 2227)]
+		[CallerCount(2227)]
 		public OnMessageToClientCallbackInfo()
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OnMessageToClientCallbackInfo>.NativeClassPtr))
 		{

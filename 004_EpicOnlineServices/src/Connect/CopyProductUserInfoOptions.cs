@@ -41,7 +41,7 @@ namespace Epic.OnlineServices.Connect
 		private static readonly IntPtr NativeMethodInfoPtr_get_TargetUserId_Public_ProductUserId_0;
 		private static readonly IntPtr NativeMethodInfoPtr_set_TargetUserId_Public_Void_ProductUserId_0;
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
-		public unsafe Connect.ProductUserId TargetUserId
+		public unsafe ProductUserId TargetUserId
 		{
 			[CallerCount(46)]
 			get
@@ -54,7 +54,7 @@ namespace Epic.OnlineServices.Connect
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// A zero native result maps to null rather than to a wrapper around a null
 				// pointer.
-				return (result != IntPtr.Zero ) ? new Connect.ProductUserId(result) : null;
+				return (result != IntPtr.Zero ) ? new ProductUserId(result) : null;
 			}
 			[CallerCount(5)]
 			set
@@ -86,14 +86,14 @@ namespace Epic.OnlineServices.Connect
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Epic.OnlineServices.Connect.CopyProductUserInfoOptions>.NativeClassPtr, 100673931);
 		}
 
-		public unsafe Connect.ProductUserId _TargetUserId_k__BackingField
+		public unsafe ProductUserId _TargetUserId_k__BackingField
 		{
 			get
 			{
 				// Reads the field directly at its native offset, bypassing the property getter.
 				IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(global::Epic.OnlineServices.Connect.CopyProductUserInfoOptions.NativeFieldInfoPtr__TargetUserId_k__BackingField));
 				IntPtr objectPtr = *(IntPtr*)ptr;
-				return (objectPtr != IntPtr.Zero ) ? new Connect.ProductUserId(objectPtr) : null;
+				return (objectPtr != IntPtr.Zero ) ? new ProductUserId(objectPtr) : null;
 			}
 			set
 			{

@@ -23,7 +23,7 @@ namespace Epic.OnlineServices.Connect
                 // Turns a native exception into a managed throw. It must run before ret is used,
                 // because ret is not meaningful after a failed invoke.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                return ret == IntPtr.Zero ? null : new Epic.OnlineServices.Connect.ProductUserId(ret);
+                return ret == IntPtr.Zero ? null : new Epic.OnlineServices.ProductUserId(ret);
             }
             [CallerCount(5)] set
             {
@@ -101,14 +101,14 @@ namespace Epic.OnlineServices.Connect
         /// Reads and writes the backing field directly at its runtime offset, without going through
         /// the property methods.
         /// </summary>
-        public unsafe Epic.OnlineServices.Connect.ProductUserId _LocalUserId_k__BackingField
+        public unsafe Epic.OnlineServices.ProductUserId _LocalUserId_k__BackingField
         {
             get
             {
                 var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__LocalUserId_k__BackingField);
                 // A zero field reads as null. Any other value is wrapped in a new managed object
                 // on every read, so two reads never return the same reference.
-                return *(IntPtr*) (void*) ptr == IntPtr.Zero ? null : new Epic.OnlineServices.Connect.ProductUserId(*(IntPtr*) (void*) ptr);
+                return *(IntPtr*) (void*) ptr == IntPtr.Zero ? null : new Epic.OnlineServices.ProductUserId(*(IntPtr*) (void*) ptr);
             }
             set
             {

@@ -41,7 +41,7 @@ namespace Epic.OnlineServices.Inventory {
                 void** ptr = null;
                 // A getter takes no arguments, so a null argument array is passed; a native
                 // exception comes back through exc rather than being thrown.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CreateOptions.NativeMethodInfoPtr_get_LocalUserId_Public_ProductUserId_0, (void*)intPtr, ptr, ref exc);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CreateOptions.NativeMethodInfoPtr_get_LocalUserId_Public_ProductUserId_0, intPtr, ptr, ref exc);
                 // This has to run before the result is read, because when exc is set the return
                 // value means nothing.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -64,7 +64,7 @@ namespace Epic.OnlineServices.Inventory {
                 // pointer for the value.
                 void** ptr = stackalloc void*[(int)((nuint)1 * (nuint)sizeof(IntPtr))];
                 *(IntPtr*)(ptr + (nuint)0 * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(CreateOptions.NativeMethodInfoPtr_set_LocalUserId_Public_Void_ProductUserId_0, (void*)intPtr, ptr, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(CreateOptions.NativeMethodInfoPtr_set_LocalUserId_Public_Void_ProductUserId_0, intPtr, ptr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -75,7 +75,7 @@ namespace Epic.OnlineServices.Inventory {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 void** ptr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CreateOptions.NativeMethodInfoPtr_get_TargetUserId_Public_ProductUserId_0, (void*)intPtr, ptr, ref exc);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CreateOptions.NativeMethodInfoPtr_get_TargetUserId_Public_ProductUserId_0, intPtr, ptr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr intPtr3 = intPtr2;
                 ProductUserId result;
@@ -92,7 +92,7 @@ namespace Epic.OnlineServices.Inventory {
                 IntPtr exc = default(IntPtr);
                 void** ptr = stackalloc void*[(int)((nuint)1 * (nuint)sizeof(IntPtr))];
                 *(IntPtr*)(ptr + (nuint)0 * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(CreateOptions.NativeMethodInfoPtr_set_TargetUserId_Public_Void_ProductUserId_0, (void*)intPtr, ptr, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(CreateOptions.NativeMethodInfoPtr_set_TargetUserId_Public_Void_ProductUserId_0, intPtr, ptr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -103,7 +103,7 @@ namespace Epic.OnlineServices.Inventory {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 void** ptr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CreateOptions.NativeMethodInfoPtr_get_InventoryName_Public_String_0, (void*)intPtr, ptr, ref exc);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CreateOptions.NativeMethodInfoPtr_get_InventoryName_Public_String_0, intPtr, ptr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A null native string becomes a managed null; any other value is copied into a
                 // new managed string on every read.
@@ -115,7 +115,7 @@ namespace Epic.OnlineServices.Inventory {
                 IntPtr exc = default(IntPtr);
                 void** ptr = stackalloc void*[(int)((nuint)1 * (nuint)sizeof(IntPtr))];
                 *(IntPtr*)(ptr + (nuint)0 * (nuint)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(value);
-                IL2CPP.il2cpp_runtime_invoke(CreateOptions.NativeMethodInfoPtr_set_InventoryName_Public_Void_String_0, (void*)intPtr, ptr, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(CreateOptions.NativeMethodInfoPtr_set_InventoryName_Public_Void_String_0, intPtr, ptr, ref exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -125,7 +125,7 @@ namespace Epic.OnlineServices.Inventory {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** ptr = null;
-            IL2CPP.il2cpp_runtime_invoke(CreateOptions.NativeMethodInfoPtr__ctor_Public_Void_0, (void*)intPtr, ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(CreateOptions.NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, ptr, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

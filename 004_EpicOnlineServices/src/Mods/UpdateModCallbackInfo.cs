@@ -55,7 +55,7 @@ namespace Epic.OnlineServices.Mods
 				*(IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(value);
 				// Calls a native setter marked Private; managed code can reach it only because the
 				// invoke goes through the raw method pointer.
-				IL2CPP.il2cpp_runtime_invoke(UpdateModCallbackInfo.NativeMethodInfoPtr_set_LocalUserId_Private_Void_EpicAccountId_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref zero);
+				IL2CPP.il2cpp_runtime_invoke(UpdateModCallbackInfo.NativeMethodInfoPtr_set_LocalUserId_Private_Void_EpicAccountId_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 		}
@@ -85,7 +85,7 @@ namespace Epic.OnlineServices.Mods
 				IntPtr zero = IntPtr.Zero;
 				IntPtr* args = stackalloc IntPtr[1];
 				*(IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(UpdateModCallbackInfo.NativeMethodInfoPtr_set_ClientData_Private_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref zero);
+				IL2CPP.il2cpp_runtime_invoke(UpdateModCallbackInfo.NativeMethodInfoPtr_set_ClientData_Private_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 		}
@@ -112,7 +112,7 @@ namespace Epic.OnlineServices.Mods
 				IntPtr zero = IntPtr.Zero;
 				IntPtr* args = stackalloc IntPtr[1];
 				*(IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(UpdateModCallbackInfo.NativeMethodInfoPtr_set_Mod_Private_Void_ModIdentifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref zero);
+				IL2CPP.il2cpp_runtime_invoke(UpdateModCallbackInfo.NativeMethodInfoPtr_set_Mod_Private_Void_ModIdentifier_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 		}
@@ -188,7 +188,7 @@ namespace Epic.OnlineServices.Mods
 			IntPtr zero = IntPtr.Zero;
 			IntPtr* args = stackalloc IntPtr[1];
 			*(IntPtr*)args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-			IL2CPP.il2cpp_runtime_invoke(UpdateModCallbackInfo.NativeMethodInfoPtr_Set_Internal_Void_Nullable_1_UpdateModCallbackInfoInternal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(UpdateModCallbackInfo.NativeMethodInfoPtr_Set_Internal_Void_Nullable_1_UpdateModCallbackInfoInternal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -203,7 +203,7 @@ namespace Epic.OnlineServices.Mods
 			*(IntPtr*)args = IL2CPP.Il2CppObjectBaseToPtr(other);
 			// Dispatched virtually, like ClientData's getter, so the runtime picks the
 			// implementation for the object's actual native class.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UpdateModCallbackInfo.NativeMethodInfoPtr_Set_Public_Virtual_Final_New_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref zero);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UpdateModCallbackInfo.NativeMethodInfoPtr_Set_Public_Virtual_Final_New_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 

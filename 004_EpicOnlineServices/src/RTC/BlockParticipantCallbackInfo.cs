@@ -99,7 +99,7 @@ namespace Epic.OnlineServices.RTC
 				// Il2CppObjectBaseToPtr is used, so assigning null passes a zero pointer rather
 				// than throwing.
 				ptr[0uL] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
-				UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ClientData_Private_Void_Object_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+				UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ClientData_Private_Void_Object_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 		}
@@ -123,7 +123,7 @@ namespace Epic.OnlineServices.RTC
 				System.IntPtr zero = System.IntPtr.Zero;
 				System.IntPtr* ptr = stackalloc System.IntPtr[1];
 				ptr[0uL] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
-				UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalUserId_Private_Void_ProductUserId_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+				UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LocalUserId_Private_Void_ProductUserId_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 		}
@@ -149,7 +149,7 @@ namespace Epic.OnlineServices.RTC
 				// The managed string is converted into a native string before it is passed as the
 				// argument.
 				ptr[0uL] = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value);
-				UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_RoomName_Private_Void_String_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+				UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_RoomName_Private_Void_String_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 		}
@@ -172,7 +172,7 @@ namespace Epic.OnlineServices.RTC
 				System.IntPtr zero = System.IntPtr.Zero;
 				System.IntPtr* ptr = stackalloc System.IntPtr[1];
 				ptr[0uL] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
-				UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ParticipantId_Private_Void_ProductUserId_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+				UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ParticipantId_Private_Void_ProductUserId_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 				UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 		}
@@ -217,7 +217,7 @@ namespace Epic.OnlineServices.RTC
 			// The nullable struct is passed by pointer to its unboxed contents. A null wrapper
 			// throws here because the NotNull conversion is used.
 			ptr[0uL] = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Set_Internal_Void_Nullable_1_BlockParticipantCallbackInfoInternal_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Set_Internal_Void_Nullable_1_BlockParticipantCallbackInfoInternal_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -231,7 +231,7 @@ namespace Epic.OnlineServices.RTC
 			// Unlike the struct overload, a null argument is passed as a zero pointer instead of
 			// throwing.
 			ptr[0uL] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(other);
-			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Set_Public_Virtual_Final_New_Void_Object_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+			UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Set_Public_Virtual_Final_New_Void_Object_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
 			UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 

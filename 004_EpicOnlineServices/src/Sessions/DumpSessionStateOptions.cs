@@ -13,7 +13,7 @@ namespace Epic.OnlineServices.Sessions
     {
         public unsafe string SessionName
         {
-            [CallerCount(CallerCount = 46)]
+            [CallerCount(46)]
             get
             {
                 IntPtr exc = default(IntPtr);
@@ -25,7 +25,7 @@ namespace Epic.OnlineServices.Sessions
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(ptr);
             }
-            [CallerCount(CallerCount = 5)]
+            [CallerCount(5)]
             set
             {
                 IntPtr exc = default(IntPtr);
@@ -38,7 +38,7 @@ namespace Epic.OnlineServices.Sessions
             }
         }
 
-        [CallerCount(CallerCount = 2227)]
+        [CallerCount(2227)]
         public unsafe DumpSessionStateOptions() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DumpSessionStateOptions>.NativeClassPtr))
         {
             IntPtr exc = default(IntPtr);

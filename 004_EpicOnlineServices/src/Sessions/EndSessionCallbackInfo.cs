@@ -13,7 +13,7 @@ namespace Epic.OnlineServices.Sessions
     {
         public unsafe Result ResultCode
         {
-            [CallerCount(CallerCount = 46)]
+            [CallerCount(46)]
             get
             {
                 IntPtr exc = default(IntPtr);
@@ -27,7 +27,7 @@ namespace Epic.OnlineServices.Sessions
 
         public unsafe Il2CppSystem.Object ClientData
         {
-            [CallerCount(CallerCount = 53)]
+            [CallerCount(53)]
             get
             {
                 IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -45,7 +45,7 @@ namespace Epic.OnlineServices.Sessions
                 }
                 return new Il2CppSystem.Object(ptr);
             }
-            [CallerCount(CallerCount = 1)]
+            [CallerCount(1)]
             set
             {
                 IntPtr exc = default(IntPtr);
@@ -56,7 +56,7 @@ namespace Epic.OnlineServices.Sessions
             }
         }
 
-        [CallerCount(CallerCount = 0)]
+        [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 455999, XrefRangeEnd = 456001, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe Il2CppSystem.Nullable<Result> GetResultCode()
         {
@@ -71,7 +71,7 @@ namespace Epic.OnlineServices.Sessions
         }
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 456001, XrefRangeEnd = 456006, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        [CallerCount(CallerCount = 0)]
+        [CallerCount(0)]
         public unsafe void Set(Il2CppSystem.Nullable<EndSessionCallbackInfoInternal> other)
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -82,7 +82,7 @@ namespace Epic.OnlineServices.Sessions
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
-        [CallerCount(CallerCount = 0)]
+        [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 456006, XrefRangeEnd = 456016, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void Set(Il2CppSystem.Object other)
         {
@@ -97,7 +97,7 @@ namespace Epic.OnlineServices.Sessions
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
-        [CallerCount(CallerCount = 2227)]
+        [CallerCount(2227)]
         public unsafe EndSessionCallbackInfo() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EndSessionCallbackInfo>.NativeClassPtr))
         {
             IntPtr exc = default(IntPtr);

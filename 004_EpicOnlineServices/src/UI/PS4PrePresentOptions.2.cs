@@ -50,7 +50,7 @@ namespace Epic.OnlineServices.UI
 			// One argument slot sized for a single pointer; il2cpp_runtime_invoke reads its
 			// arguments from this array.
 			void** ptr = stackalloc void*[(int)checked((uint)sizeof(IntPtr) * 1u) / sizeof(void*)];
-			*(IntPtr*)(ptr + checked((nuint)0u * (nuint)sizeof(IntPtr)) / sizeof(void*)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
+			*(IntPtr*)(ptr + checked((nuint)0u * (nuint)sizeof(IntPtr)) / (nuint)sizeof(void*)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(PS4PrePresentOptionsPlatformSpecificData.NativeMethodInfoPtr_Set_Internal_Void_Nullable_1_PS4PrePresentOptionsPlatformSpecificDataInternal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
 		}
@@ -62,7 +62,7 @@ namespace Epic.OnlineServices.UI
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr result = default(IntPtr);
 			void** ptr = stackalloc void*[(int)checked((uint)sizeof(IntPtr) * 1u) / sizeof(void*)];
-			*(IntPtr*)(ptr + checked((nuint)0u * (nuint)sizeof(IntPtr)) / sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(other);
+			*(IntPtr*)(ptr + checked((nuint)0u * (nuint)sizeof(IntPtr)) / (nuint)sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(other);
 			// The method is resolved through the object's virtual table so an override on the
 			// native instance is the one invoked.
 			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PS4PrePresentOptionsPlatformSpecificData.NativeMethodInfoPtr_Set_Public_Virtual_Final_New_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref result);

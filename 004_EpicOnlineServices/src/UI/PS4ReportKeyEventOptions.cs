@@ -39,7 +39,7 @@ namespace Epic.OnlineServices.UI
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr result = default(IntPtr);
 				void** ptr = stackalloc void*[(int)checked((uint)sizeof(IntPtr) * 1u) / sizeof(void*)];
-				*(IntPtr*)(ptr + checked((nuint)0u * (nuint)sizeof(IntPtr)) / sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)(ptr + checked((nuint)0u * (nuint)sizeof(IntPtr)) / (nuint)sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 				IntPtr value2 = IL2CPP.il2cpp_runtime_invoke(PS4ReportKeyEventOptions.NativeMethodInfoPtr_set_PlatformSpecificInputData_Public_Void_PS4ReportKeyEventOptionsPlatformSpecificInputData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref result);
 				Il2CppException.RaiseExceptionIfNecessary(result);
 			}

@@ -1,0 +1,20 @@
+using System;
+using UnhollowerBaseLib;
+using System.Runtime.InteropServices;
+
+namespace Epic.OnlineServices.Inventory
+{
+	/// <summary>Blittable native OnCheckpointCompleteCallbackInfoInternal struct, bound to its native class.</summary>
+	[StructLayout(LayoutKind.Sequential)]
+	public struct OnCheckpointCompleteCallbackInfoInternal
+	{
+		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+		public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<OnCheckpointCompleteCallbackInfoInternal>.NativeClassPtr));
+
+		static OnCheckpointCompleteCallbackInfoInternal()
+		{
+			Il2CppClassPointerStore<OnCheckpointCompleteCallbackInfoInternal>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "Epic.OnlineServices.Inventory", "OnCheckpointCompleteCallbackInfoInternal");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<OnCheckpointCompleteCallbackInfoInternal>.NativeClassPtr);
+		}
+	}
+}

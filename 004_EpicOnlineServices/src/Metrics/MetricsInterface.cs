@@ -1,0 +1,23 @@
+using System;
+using UnhollowerBaseLib;
+
+namespace Epic.OnlineServices.Metrics
+{
+	/// <summary>Wraps a native MetricsInterface object; the wrapper holds only its pointer. The files import this
+	/// namespace and call nothing in it yet.</summary>
+	public class MetricsInterface : Il2CppSystem.Object
+	{
+		static MetricsInterface()
+		{
+			Il2CppClassPointerStore<MetricsInterface>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "Epic.OnlineServices.Metrics", "MetricsInterface");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MetricsInterface>.NativeClassPtr);
+		}
+
+		public MetricsInterface(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+		public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<MetricsInterface>.NativeClassPtr));
+	}
+}

@@ -1,0 +1,22 @@
+using System;
+using UnhollowerBaseLib;
+
+namespace Epic.OnlineServices.Mods
+{
+	/// <summary>Wraps a native ModIdentifier object; the wrapper holds only its pointer.</summary>
+	public class ModIdentifier : Il2CppSystem.Object
+	{
+		static ModIdentifier()
+		{
+			Il2CppClassPointerStore<ModIdentifier>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "Epic.OnlineServices.Mods", "ModIdentifier");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ModIdentifier>.NativeClassPtr);
+		}
+
+		public ModIdentifier(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+		public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<ModIdentifier>.NativeClassPtr));
+	}
+}

@@ -1,0 +1,7 @@
+namespace Epic.OnlineServices.RTCAudio
+{
+	/// <summary>Native RTCAudioInputStatus enum, used as the wrappers read it: a 32-bit value.</summary>
+	public enum RTCAudioInputStatus
+	{
+	}
+}

@@ -1,0 +1,20 @@
+using System;
+using UnhollowerBaseLib;
+using System.Runtime.InteropServices;
+
+namespace Epic.OnlineServices.Sessions
+{
+	/// <summary>Blittable native UnregisterPlayersCallbackInfoInternal struct, bound to its native class.</summary>
+	[StructLayout(LayoutKind.Sequential)]
+	public struct UnregisterPlayersCallbackInfoInternal
+	{
+		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+		public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<UnregisterPlayersCallbackInfoInternal>.NativeClassPtr));
+
+		static UnregisterPlayersCallbackInfoInternal()
+		{
+			Il2CppClassPointerStore<UnregisterPlayersCallbackInfoInternal>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "Epic.OnlineServices.Sessions", "UnregisterPlayersCallbackInfoInternal");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UnregisterPlayersCallbackInfoInternal>.NativeClassPtr);
+		}
+	}
+}

@@ -1,0 +1,17 @@
+// The host's interop corlib (Il2CppSystem), stand-in in the wrapper style: called members only.
+using System;
+using UnhollowerBaseLib;
+
+namespace Il2CppSystem.Collections
+{
+	/// <summary>An interface of the host's corlib, seen as a wrapper class the way the interop corlib has it.</summary>
+	public class IDictionary : Object
+	{
+		static IDictionary()
+		{
+			Il2CppClassPointerStore<IDictionary>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections", "IDictionary");
+		}
+
+		public IDictionary(IntPtr pointer) : base(pointer) { }
+	}
+}

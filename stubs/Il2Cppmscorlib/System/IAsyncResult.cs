@@ -1,0 +1,17 @@
+// The host's interop corlib (Il2CppSystem), stand-in in the wrapper style: called members only.
+using System;
+using UnhollowerBaseLib;
+
+namespace Il2CppSystem
+{
+	/// <summary>An interface of the host's corlib, seen as a wrapper class the way the interop corlib has it.</summary>
+	public class IAsyncResult : Object
+	{
+		static IAsyncResult()
+		{
+			Il2CppClassPointerStore<IAsyncResult>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "IAsyncResult");
+		}
+
+		public IAsyncResult(IntPtr pointer) : base(pointer) { }
+	}
+}
