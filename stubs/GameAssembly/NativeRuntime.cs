@@ -181,22 +181,27 @@ namespace GameAssembly
 				if (!ClassesByName.TryGetValue(key, out ClassRecord c))
 				{
 					c = NewClass(assembly, ns, name);
-					c.IsValueType = assembly == "mscorlib.dll" && ns == "System" && IsPrimitiveName(name);
+					if (assembly == "mscorlib.dll" && ns == "System" && PrimitiveSize(name) > 0)
+					{
+						c.IsValueType = true;
+						c.DeclaredValueSize = PrimitiveSize(name);
+					}
 					ClassesByName[key] = c;
 				}
 				return c.Handle;
 			}
 		}
 
-		private static bool IsPrimitiveName(string name)
+		private static int PrimitiveSize(string name)
 		{
 			switch (name)
 			{
-				case "Boolean": case "Byte": case "SByte": case "Int16": case "UInt16": case "Int32": case "UInt32":
-				case "Int64": case "UInt64": case "Single": case "Double": case "Char": case "IntPtr": case "UIntPtr":
-					return true;
+				case "Boolean": case "Byte": case "SByte": return 1;
+				case "Int16": case "UInt16": case "Char": return 2;
+				case "Int32": case "UInt32": case "Single": return 4;
+				case "Int64": case "UInt64": case "Double": case "IntPtr": case "UIntPtr": return 8;
 			}
-			return false;
+			return 0;
 		}
 
 		public static IntPtr GetNestedClass(IntPtr enclosing, string name)
