@@ -123,7 +123,7 @@ namespace GameAssembly
 		/// <summary>A field whose type the wrappers did not tell gets a slot this big: it holds any struct that they read there.</summary>
 		public const int UnknownFieldSize = 64;
 		// Room kept after a class's own fields for fields that are bound after instances were laid out.
-		private const int Slack = 64;
+		private const int Slack = 256;
 		// Every object ends with this much zeroed room, so a read past its last field stays in the object.
 		private const int TailPadding = 256;
 
