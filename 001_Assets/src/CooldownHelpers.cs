@@ -4,7 +4,7 @@ using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 
 // CooldownHelpers
-public static class CooldownHelpers
+public static partial class CooldownHelpers
 {
     private static readonly IntPtr NativeMethodInfoPtr_SetCooldownNormalizedUvs_Public_Static_Void_SpriteRenderer_0;
 

@@ -34,6 +34,8 @@ public partial class CrossFader : ISoundPlayer
 		}
 	}
 
+	public void Update(float dt) => this.SetTarget(this.target);
+
 	public float MaxVolume = 1f;
 
 	public AudioClip target;

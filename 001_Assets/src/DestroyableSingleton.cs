@@ -110,7 +110,7 @@ public class DestroyableSingleton<T> : MonoBehaviour where T : MonoBehaviour
 	}
 
 	[CallerCount(0)]
-	public unsafe void OnDestroy()
+	public unsafe virtual void OnDestroy()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);

@@ -2,7 +2,7 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.Xref;
+using UnhollowerRuntimeLib.XrefScans;
 using UnityEngine;
 
 public class DisableScriptsForJoystick : MonoBehaviour

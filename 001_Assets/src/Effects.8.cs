@@ -2,25 +2,14 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 
-public abstract class Effects : Il2CppSystem.Object
+public abstract partial class Effects : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Per-run state of the ArcSlide routine: target, duration, start point, depth and elapsed
 	/// time.
 	/// </summary>
-	[ObfuscatedName("Effects/<ArcSlide>d__21")]
-	public sealed class _ArcSlide_d__21 : Il2CppSystem.Object
+	public sealed partial class _ArcSlide_d__21 : Il2CppSystem.Object
 	{
-		private static readonly nint NativeFieldInfoPtr_target;
-
-		private static readonly nint NativeFieldInfoPtr_duration;
-
-		private static readonly nint NativeFieldInfoPtr__anchor_5__2;
-
-		private static readonly nint NativeFieldInfoPtr__z_5__3;
-
-		private static readonly nint NativeFieldInfoPtr__timer_5__4;
-
 		public unsafe Transform target
 		{
 			get

@@ -4,6 +4,11 @@ using UnhollowerBaseLib.Attributes;
 
 public abstract partial class Effects : Il2CppSystem.Object
 {
+	static Effects()
+	{
+		Il2CppClassPointerStore<Effects>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Effects");
+	}
+
 	public sealed partial class _Action_d__1 : Il2CppSystem.Object
 	{
 		public unsafe Il2CppSystem.Action todo

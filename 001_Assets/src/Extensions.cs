@@ -8,7 +8,7 @@ using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 using UnityEngine;
 
-public static class Extensions
+public static partial class Extensions
 {
 	/// <summary>
 	/// Returns a native IEnumerator that a coroutine runner can step until the given task finishes.
@@ -410,7 +410,7 @@ public static class Extensions
 	private static readonly IntPtr NativeMethodInfoPtr_IsNullOrWhiteSpace_Public_Static_Boolean_String_0;
 
 	[ObfuscatedName("Extensions/<WaitForCompletion>d__0")]
-	public sealed class _WaitForCompletion_d__0 : Il2CppSystem.Object
+	public sealed partial class _WaitForCompletion_d__0 : Il2CppSystem.Object
 	{
 		[CallerCount(6369)]
 		public unsafe void System_IDisposable_Dispose()
@@ -605,7 +605,7 @@ public static class Extensions
 
 	[ObfuscatedName("Extensions/<>c")]
 	[Serializable]
-	public sealed class __c : Il2CppSystem.Object
+	public sealed partial class __c : Il2CppSystem.Object
 	{
 		[CallerCount(2227)]
 		public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Extensions.__c>.NativeClassPtr))

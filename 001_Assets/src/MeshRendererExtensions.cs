@@ -3,7 +3,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnityEngine;
 
-public static class MeshRendererExtensions
+public static partial class MeshRendererExtensions
 {
 	// Fields
 	private static readonly IntPtr NativeMethodInfoPtr_SetSprite_Public_Static_Void_MeshRenderer_Texture2D_0;

@@ -59,7 +59,7 @@ public class OptionBehaviour : MonoBehaviour
 	}
 
 	[CallerCount(121)]
-	public OptionBehaviour() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OptionBehaviour>.NativeClassPtr))
+	public unsafe OptionBehaviour() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OptionBehaviour>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);

@@ -1,5 +1,6 @@
 using System;
 using Hazel;
+using InnerNet;
 using TMPro;
 using UnityEngine;
 using UnityEngine.Events;

@@ -24,7 +24,7 @@ public partial class PlayerControl : InnerNet.InnerNetObject
 			// The native constructor runs only after il2cpp_object_new has allocated the object,
 			// and a managed exception is thrown if it fails.
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -81,7 +81,7 @@ public partial class PlayerControl : InnerNet.InnerNetObject
 			*(IntPtr*)((nuint)ptr + (nuint)0 * (nuint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(usable);
 			// The single argument goes into a one-slot stackalloc array; a null usable is passed
 			// as a zero pointer.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FixedUpdate_b__0_Internal_Boolean_IUsable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__FixedUpdate_b__0_Internal_Boolean_IUsable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The boolean result comes back boxed and is unboxed here, so the invoke must return a
 			// non-null object.

@@ -20,7 +20,7 @@ public class PoolableBehavior : MonoBehaviour
     // Methods
     
     [CallerCount(6369)]
-    public unsafe void Reset()
+    public unsafe virtual void Reset()
     {
         // Touching the pointer first makes a call on a destroyed or collected wrapper throw here,
         // before any native dispatch.

@@ -8,7 +8,7 @@ using UnityEngine;
 /// Extension methods that call static methods of the game's native string helper class through the
 /// IL2CPP runtime.
 /// </summary>
-public static class StringExtensions
+public static partial class StringExtensions
 {
     // Methods
     [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 489649, XrefRangeEnd = 489660, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

@@ -40,7 +40,7 @@ public class UnlockPopUp : MonoBehaviour
 	}
 
 	[CallerCount(121)]
-	public UnlockPopUp() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnlockPopUp>.NativeClassPtr))
+	public unsafe UnlockPopUp() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnlockPopUp>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
 		IL2CPP.il2cpp_runtime_invoke(UnlockPopUp.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);

@@ -50,7 +50,7 @@ public class VentCleaningConsole : Console
 	}
 
 	[CallerCount(1)]
-	public VentCleaningConsole() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VentCleaningConsole>.NativeClassPtr))
+	public unsafe VentCleaningConsole() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VentCleaningConsole>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
 		IL2CPP.il2cpp_runtime_invoke(VentCleaningConsole.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);

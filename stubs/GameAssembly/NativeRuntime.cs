@@ -417,10 +417,12 @@ namespace GameAssembly
 			Buffer.MemoryCopy((void*)StaticData(f), value, f.CopySize, f.CopySize);
 		}
 
+		/// <summary>As il2cpp does, a reference field is given the object itself (or null); any other field the address of its value.</summary>
 		public static void FieldStaticSetValue(IntPtr field, void* value)
 		{
 			FieldRecord f = FieldRecordOf(field);
-			Buffer.MemoryCopy(value, (void*)StaticData(f), f.CopySize, f.CopySize);
+			if (value == null || IsObject((IntPtr)value)) *(IntPtr*)StaticData(f) = (IntPtr)value;
+			else Buffer.MemoryCopy(value, (void*)StaticData(f), f.CopySize, f.CopySize);
 		}
 
 		public static void FieldGetValue(IntPtr obj, IntPtr field, void* value)
@@ -432,7 +434,8 @@ namespace GameAssembly
 		public static void FieldSetValue(IntPtr obj, IntPtr field, void* value)
 		{
 			FieldRecord f = FieldRecordOf(field);
-			Buffer.MemoryCopy(value, (byte*)obj + FieldGetOffset(field), f.CopySize, f.CopySize);
+			if (value == null || IsObject((IntPtr)value)) *(IntPtr*)((byte*)obj + FieldGetOffset(field)) = (IntPtr)value;
+			else Buffer.MemoryCopy(value, (byte*)obj + FieldGetOffset(field), f.CopySize, f.CopySize);
 		}
 
 		// ---- objects ----

@@ -35,6 +35,8 @@ namespace UnhollowerBaseLib
 			return NativeRuntime.GetMethodByToken(clazz, token);
 		}
 
+		public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token) => GetIl2CppMethodByToken(clazz, (int)token);
+
 		public static IntPtr Il2CppObjectBaseToPtr(Il2CppObjectBase obj)
 		{
 			return obj?.Pointer ?? IntPtr.Zero;

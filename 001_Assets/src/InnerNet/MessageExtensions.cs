@@ -4,7 +4,7 @@ using Hazel;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 namespace InnerNet;
-public static class MessageExtensions
+public static partial class MessageExtensions
 {
 	private static readonly IntPtr NativeMethodInfoPtr_WriteNetObject_Public_Static_Void_MessageWriter_InnerNetObject_0;
 
@@ -34,7 +34,7 @@ public static class MessageExtensions
 		intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(self);
 		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ReadNetObject_Public_Static_T_MessageReader_0<T>.Pointer, IntPtr.Zero, (void**)intPtr, ref exc);
 		UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
-		return IL2CPP.PointerToValueGeneric<T>(ptr, isFieldPointer: false, valueTypeWasBoxed: true);
+		return IL2CPP.PointerToValueGeneric<T>(ptr, isFieldPointer: false, valueTypeWouldBeBoxed: true);
 	}
 
 	/// <summary>
@@ -43,6 +43,6 @@ public static class MessageExtensions
 	/// </summary>
 	private sealed class MethodInfoStoreGeneric_ReadNetObject_Public_Static_T_MessageReader_0<T>
 	{
-		internal static IntPtr Pointer;
+		internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ReadNetObject_Public_Static_T_MessageReader_0, IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "InnerNet", "MessageExtensions"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 	}
 }

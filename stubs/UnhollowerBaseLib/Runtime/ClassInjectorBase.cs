@@ -17,6 +17,12 @@ namespace UnhollowerBaseLib.Runtime
 			lock (Gate) { Managed[pointer] = new WeakReference<Il2CppObjectBase>(obj); }
 		}
 
+		/// <summary>Gives an object of a hand-written class, made by a constructor that had no native object to pass, a new native object of its class.</summary>
+		public static void DerivedConstructorBody(Il2CppObjectBase obj)
+		{
+			obj.CreateGCHandle(IL2CPP.il2cpp_object_new(ClassPointerStore.ClassOf(obj.GetType())));
+		}
+
 		public static object GetMonoObjectFromIl2CppPointer(IntPtr pointer)
 		{
 			lock (Gate)

@@ -13,3 +13,10 @@ namespace UnhollowerBaseLib.Runtime.VersionSpecific.FieldInfo
 	{
 	}
 }
+
+namespace UnhollowerBaseLib.Runtime.VersionSpecific.Class
+{
+	public interface INativeClassStruct
+	{
+	}
+}

@@ -1,0 +1,10 @@
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+
+namespace Assets.InnerNet
+{
+	public enum CurrencyTypes
+	{
+	}
+}

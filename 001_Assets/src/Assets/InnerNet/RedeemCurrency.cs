@@ -1,0 +1,21 @@
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+using UnityEngine;
+
+namespace Assets.InnerNet
+{
+	public class RedeemCurrency : Il2CppSystem.Object
+	{
+		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+		public static new Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<RedeemCurrency>.NativeClassPtr));
+
+		static RedeemCurrency()
+		{
+			Il2CppClassPointerStore<RedeemCurrency>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Assets.InnerNet", "RedeemCurrency");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RedeemCurrency>.NativeClassPtr);
+		}
+
+		public RedeemCurrency(IntPtr pointer) : base(pointer) { }
+	}
+}

@@ -1,0 +1,18 @@
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+using UnityEngine;
+
+public class BanMenu : MonoBehaviour
+{
+	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+	public static new Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<BanMenu>.NativeClassPtr));
+
+	static BanMenu()
+	{
+		Il2CppClassPointerStore<BanMenu>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BanMenu");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BanMenu>.NativeClassPtr);
+	}
+
+	public BanMenu(IntPtr pointer) : base(pointer) { }
+}

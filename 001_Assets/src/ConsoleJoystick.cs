@@ -1,0 +1,22 @@
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+using UnityEngine;
+
+public class ConsoleJoystick : MonoBehaviour
+{
+	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+	public static new Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<ConsoleJoystick>.NativeClassPtr));
+
+	static ConsoleJoystick()
+	{
+		Il2CppClassPointerStore<ConsoleJoystick>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConsoleJoystick");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConsoleJoystick>.NativeClassPtr);
+	}
+
+	public ConsoleJoystick(IntPtr pointer) : base(pointer) { }
+
+	public enum ConsoleInputState
+	{
+	}
+}

@@ -1,0 +1,18 @@
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+using UnityEngine;
+
+public class NumberSetter : Il2CppSystem.Object
+{
+	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+	public static new Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<NumberSetter>.NativeClassPtr));
+
+	static NumberSetter()
+	{
+		Il2CppClassPointerStore<NumberSetter>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "NumberSetter");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NumberSetter>.NativeClassPtr);
+	}
+
+	public NumberSetter(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,22 @@
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+using UnityEngine;
+
+public class RewiredConstsEnum : Il2CppSystem.Object
+{
+	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+	public static new Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<RewiredConstsEnum>.NativeClassPtr));
+
+	static RewiredConstsEnum()
+	{
+		Il2CppClassPointerStore<RewiredConstsEnum>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "RewiredConstsEnum");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RewiredConstsEnum>.NativeClassPtr);
+	}
+
+	public RewiredConstsEnum(IntPtr pointer) : base(pointer) { }
+
+	public enum Action
+	{
+	}
+}

@@ -1,0 +1,11 @@
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+using UnityEngine;
+
+public partial class RoleEffectAnimation : MonoBehaviour
+{
+	public enum EffectType
+	{
+	}
+}

@@ -1,0 +1,7 @@
+using System;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+
+public enum States
+{
+}

@@ -1,0 +1,18 @@
+// Stand-in for the game engine (UnityEngine.WaitForEndOfFrame): a coroutine that yields it resumes on the next frame.
+using System;
+using UnhollowerBaseLib;
+
+namespace UnityEngine
+{
+	public sealed class WaitForEndOfFrame : YieldInstruction
+	{
+		static WaitForEndOfFrame()
+		{
+			Il2CppClassPointerStore<WaitForEndOfFrame>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "WaitForEndOfFrame");
+		}
+
+		public WaitForEndOfFrame(IntPtr pointer) : base(pointer) { }
+
+		public WaitForEndOfFrame() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WaitForEndOfFrame>.NativeClassPtr)) { }
+	}
+}
