@@ -1,9 +1,12 @@
 // Part of the interop base library replacement: the base of every wrapper.
 using System;
+using System.Runtime.InteropServices;
 using UnhollowerBaseLib.Runtime;
 
 namespace UnhollowerBaseLib
 {
+	/// <summary>Laid out in sequence, so that wrappers of value types that are laid out in sequence can derive from it.</summary>
+	[StructLayout(LayoutKind.Sequential)]
 	public class Il2CppObjectBase
 	{
 		private IntPtr pointer;

@@ -112,8 +112,13 @@ namespace UnityEngine
 			return (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(type).GetProperty("NativeClassPtr").GetValue(null);
 		}
 
+		// The engine owns the components on its objects: a hand-written one stays alive as long as it is attached.
+		private static readonly Dictionary<IntPtr, object> Attached = new Dictionary<IntPtr, object>();
+
 		private void Attach(Component component, bool fresh = true)
 		{
+			object managed = ClassInjectorBase.GetMonoObjectFromIl2CppPointer(component.Pointer);
+			if (managed != null) lock (Attached) Attached[component.Pointer] = managed;
 			component.gameObject = this;
 			NativeState.Add(this, NativeFieldInfoPtr_m_Components, NativeFieldInfoPtr_m_ComponentCount, component.Pointer);
 			if (fresh) component.OnAdded();
@@ -121,6 +126,7 @@ namespace UnityEngine
 
 		internal void RemoveComponent(Component component)
 		{
+			lock (Attached) Attached.Remove(component.Pointer);
 			NativeState.Remove(this, NativeFieldInfoPtr_m_Components, NativeFieldInfoPtr_m_ComponentCount, component.Pointer);
 		}
 

@@ -52,7 +52,11 @@ namespace UnityEngine
 			if (obj is GameObject gameObject)
 			{
 				foreach (Transform child in gameObject.transform.Children()) Destroy(child.gameObject);
-				foreach (IntPtr component in gameObject.ComponentPointers()) NativeState.Set(new Object(component), NativeFieldInfoPtr_m_Destroyed, true);
+				foreach (IntPtr component in gameObject.ComponentPointers())
+				{
+					NativeState.Set(new Object(component), NativeFieldInfoPtr_m_Destroyed, true);
+					gameObject.RemoveComponent(new Component(component));
+				}
 				gameObject.transform.SetParent(null);
 				Scene.Remove(gameObject);
 			}

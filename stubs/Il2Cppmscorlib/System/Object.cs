@@ -1,10 +1,12 @@
 // The host's interop corlib (Il2CppSystem), stand-in in the wrapper style: called members only.
 using System;
+using System.Runtime.InteropServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
 namespace Il2CppSystem
 {
+	[StructLayout(LayoutKind.Sequential)]
 	public class Object : Il2CppObjectBase
 	{
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
