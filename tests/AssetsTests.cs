@@ -157,6 +157,43 @@ namespace Tests
 		}
 
 		[Fact]
+		public void ComponentsAreFoundByClassInTheObjectItsChildrenAndItsParents()
+		{
+			GameObject root = new GameObject("Root"), child = new GameObject("Child"), hidden = new GameObject("Hidden");
+			child.transform.SetParent(root.transform);
+			hidden.transform.SetParent(child.transform);
+			hidden.SetActive(false);
+			BoxCollider2D box = child.AddComponent<BoxCollider2D>();
+			SpriteRenderer inHidden = hidden.AddComponent<SpriteRenderer>();
+			Camera camera = root.AddComponent<Camera>();
+			Assert.IsType<Collider2D>(child.GetComponent<Collider2D>());
+			Assert.Equal(box, child.GetComponent<BoxCollider2D>());
+			Assert.Null(child.GetComponent<CircleCollider2D>());
+			Assert.Empty(root.GetComponentsInChildren<Renderer>());
+			Assert.Equal(new Renderer[] { inHidden }, root.GetComponentsInChildren<Renderer>(true));
+			Assert.Equal(camera, hidden.GetComponentInParent<Camera>());
+			Assert.Equal(box, root.GetComponentInChildren<Collider2D>());
+		}
+
+		[Fact]
+		public void ACopyHasTheNativeAndManagedStateOfItsComponentsAndChildren()
+		{
+			GameObject original = new GameObject("Door");
+			original.transform.localPosition = new Vector3(2f, 0f, 0f);
+			original.AddComponent<SpriteRenderer>().color = Color.clear;
+			ManualDoor door = original.AddComponent<ManualDoor>();
+			door.OpenDuration = 0.75f;
+			new GameObject("Hinge").transform.SetParent(original.transform);
+			Transform under = new GameObject("Under").transform;
+			GameObject copy = (GameObject)UnityEngine.Object.Instantiate(original, under);
+			Assert.True(copy != original && copy.transform.parent == under && copy.transform.position == new Vector3(2f, 0f, 0f));
+			Assert.Equal(Color.clear, copy.GetComponent<SpriteRenderer>().color);
+			Assert.NotSame(door, copy.GetComponent<ManualDoor>());
+			Assert.Equal(0.75f, copy.GetComponent<ManualDoor>().OpenDuration);
+			Assert.Equal("Hinge(Clone)", copy.transform.GetChild(0).gameObject.name);
+		}
+
+		[Fact]
 		public void WorldPositionsGoThroughTheParentsRotationAndScale()
 		{
 			Transform parent = new GameObject("Parent").transform, child = new GameObject("Child").transform;

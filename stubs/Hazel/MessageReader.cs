@@ -20,6 +20,9 @@ namespace Hazel
 
 		private static readonly IntPtr NativeFieldInfoPtr_Tag;
 
+		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+		public static new Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<MessageReader>.NativeClassPtr));
+
 		static MessageReader()
 		{
 			Il2CppClassPointerStore<MessageReader>.NativeClassPtr = IL2CPP.GetIl2CppClass("Hazel.dll", "Hazel", "MessageReader");

@@ -8,6 +8,9 @@ namespace UnityEngine
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_m_Radius;
 
+		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+		public static new Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<CircleCollider2D>.NativeClassPtr));
+
 		static CircleCollider2D()
 		{
 			Il2CppClassPointerStore<CircleCollider2D>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.Physics2DModule.dll", "UnityEngine", "CircleCollider2D");

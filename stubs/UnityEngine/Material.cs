@@ -15,6 +15,9 @@ namespace UnityEngine
 
 		private static readonly IntPtr NativeFieldInfoPtr_m_FloatCount;
 
+		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+		public static new Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Material>.NativeClassPtr));
+
 		static Material()
 		{
 			Il2CppClassPointerStore<Material>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Material");

@@ -6,6 +6,9 @@ namespace Il2CppSystem.IO
 {
 	public class BinaryWriter : Object
 	{
+		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+		public static new Type Il2CppType => Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<BinaryWriter>.NativeClassPtr));
+
 		static BinaryWriter()
 		{
 			Il2CppClassPointerStore<BinaryWriter>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.IO", "BinaryWriter");

@@ -6,6 +6,9 @@ namespace Il2CppSystem.Runtime.CompilerServices
 {
 	public class RuntimeHelpers : Object
 	{
+		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+		public static new Type Il2CppType => Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<RuntimeHelpers>.NativeClassPtr));
+
 		static RuntimeHelpers()
 		{
 			Il2CppClassPointerStore<RuntimeHelpers>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Runtime.CompilerServices", "RuntimeHelpers");

@@ -6,6 +6,9 @@ namespace Il2CppSystem.Text
 {
 	public class StringBuilder : Object
 	{
+		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+		public static new Type Il2CppType => Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<StringBuilder>.NativeClassPtr));
+
 		static StringBuilder()
 		{
 			Il2CppClassPointerStore<StringBuilder>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Text", "StringBuilder");

@@ -6,6 +6,9 @@ namespace Il2CppSystem
 {
 	public class Decimal : ValueType
 	{
+		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+		public static new Type Il2CppType => Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Decimal>.NativeClassPtr));
+
 		static Decimal()
 		{
 			Il2CppClassPointerStore<Decimal>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Decimal");

@@ -13,6 +13,9 @@ namespace Il2CppSystem
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_0;
 
+		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+		public static new Type Il2CppType => Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Exception>.NativeClassPtr));
+
 		static Exception()
 		{
 			Il2CppClassPointerStore<Exception>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Exception");

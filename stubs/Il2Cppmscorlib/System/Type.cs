@@ -7,6 +7,9 @@ namespace Il2CppSystem.Reflection
 {
 	public class MemberInfo : Object
 	{
+		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+		public static new Type Il2CppType => Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<MemberInfo>.NativeClassPtr));
+
 		static MemberInfo()
 		{
 			Il2CppClassPointerStore<MemberInfo>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Reflection", "MemberInfo");
@@ -17,6 +20,9 @@ namespace Il2CppSystem.Reflection
 
 	public class MethodBase : MemberInfo
 	{
+		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+		public static new Type Il2CppType => Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<MethodBase>.NativeClassPtr));
+
 		static MethodBase()
 		{
 			Il2CppClassPointerStore<MethodBase>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Reflection", "MethodBase");
@@ -28,6 +34,9 @@ namespace Il2CppSystem.Reflection
 	public class MethodInfo : MethodBase
 	{
 		private static readonly IntPtr NativeMethodInfoPtr_MakeGenericMethod_Public_Virtual_New_MethodInfo_ArrayOf_Type_0;
+
+		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+		public static new Type Il2CppType => Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<MethodInfo>.NativeClassPtr));
 
 		static MethodInfo()
 		{
@@ -74,6 +83,9 @@ namespace Il2CppSystem
 		private static readonly IntPtr NativeMethodInfoPtr_get_TypeHandle_Public_Virtual_New_RuntimeTypeHandle_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_get_FullName_Public_Abstract_Virtual_New_String_0;
+
+		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+		public static new Type Il2CppType => Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Type>.NativeClassPtr));
 
 		static Type()
 		{

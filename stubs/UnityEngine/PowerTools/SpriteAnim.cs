@@ -16,6 +16,9 @@ namespace PowerTools
 
 		private static readonly IntPtr NativeFieldInfoPtr_m_Paused;
 
+		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+		public static new Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<SpriteAnim>.NativeClassPtr));
+
 		static SpriteAnim()
 		{
 			Il2CppClassPointerStore<SpriteAnim>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp-firstpass.dll", "PowerTools", "SpriteAnim");

@@ -12,6 +12,9 @@ namespace TMPro
 
 		private static readonly IntPtr NativeFieldInfoPtr_m_fontColor;
 
+		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+		public static new Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TMP_Text>.NativeClassPtr));
+
 		static TMP_Text()
 		{
 			Il2CppClassPointerStore<TMP_Text>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.TextMeshPro.dll", "TMPro", "TMP_Text");

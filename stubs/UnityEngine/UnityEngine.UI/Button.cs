@@ -7,6 +7,9 @@ namespace UnityEngine.UI
 {
 	public class Button : MonoBehaviour
 	{
+		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+		public static new Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Button>.NativeClassPtr));
+
 		static Button()
 		{
 			Il2CppClassPointerStore<Button>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.UI.dll", "UnityEngine.UI", "Button");
@@ -16,6 +19,9 @@ namespace UnityEngine.UI
 
 		public class ButtonClickedEvent : UnityEvent
 		{
+			[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+			public static new Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<ButtonClickedEvent>.NativeClassPtr));
+
 			static ButtonClickedEvent()
 			{
 				Il2CppClassPointerStore<ButtonClickedEvent>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Button>.NativeClassPtr, "ButtonClickedEvent");
