@@ -33,7 +33,7 @@ namespace Tests
 			// A native enumerator class: it counts its MoveNext calls in its first field and ends after three.
 			IntPtr enumerator = Il2CppClassPointerStore<Il2CppSystem.Collections.IEnumerator>.NativeClassPtr;
 			IntPtr boolean = NativeRuntime.GetClass("mscorlib.dll", "System", "Boolean");
-			NativeRuntime.RegisterOverride(Steps, IL2CPP.GetIl2CppMethodByToken(enumerator, 0x06001001), (self, args) => NativeRuntime.Box(boolean, ++*(int*)(self + NativeRuntime.HeaderSize) <= 3));
+			NativeRuntime.RegisterOverride(Steps, IL2CPP.GetIl2CppMethodByToken(enumerator, Corlib.IEnumerator_MoveNext), (self, args) => NativeRuntime.Box(boolean, ++*(int*)(self + NativeRuntime.HeaderSize) <= 3));
 		}
 
 		private static IntPtr Record(IntPtr self, string call)
