@@ -142,22 +142,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void ADestroyedObjectIsNullAndLeavesItsObjectAndTheScene()
-		{
-			GameObject go = new GameObject("Gone");
-			go.AddComponent<BoxCollider2D>();
-			SpriteRenderer renderer = go.AddComponent<SpriteRenderer>();
-			UnityEngine.Object.Destroy(go.GetComponent<BoxCollider2D>());
-			Assert.Null(go.GetComponent<BoxCollider2D>());
-			Assert.Contains(renderer, UnityEngine.Object.FindObjectsOfType<SpriteRenderer>());
-			UnityEngine.Object.Destroy(go);
-			Assert.True(go == null && renderer == null && !renderer);
-			Assert.DoesNotContain(renderer, UnityEngine.Object.FindObjectsOfType<SpriteRenderer>());
-			Assert.False(new GameObject("Other") == null);
-		}
-
-		[Fact]
-		public void ComponentsAreFoundByClassInTheObjectItsChildrenAndItsParents()
+		public void ComponentsAreFoundByClassAndADestroyedOneIsNull()
 		{
 			GameObject root = new GameObject("Root"), child = new GameObject("Child"), hidden = new GameObject("Hidden");
 			child.transform.SetParent(root.transform);
@@ -173,6 +158,13 @@ namespace Tests
 			Assert.Equal(new Renderer[] { inHidden }, root.GetComponentsInChildren<Renderer>(true));
 			Assert.Equal(camera, hidden.GetComponentInParent<Camera>());
 			Assert.Equal(box, root.GetComponentInChildren<Collider2D>());
+			Assert.Contains(camera, UnityEngine.Object.FindObjectsOfType<Camera>());
+
+			UnityEngine.Object.Destroy(box);
+			Assert.Null(child.GetComponent<BoxCollider2D>());
+			UnityEngine.Object.Destroy(root);
+			Assert.True(root == null && camera == null && !inHidden && hidden == null);
+			Assert.DoesNotContain(camera, UnityEngine.Object.FindObjectsOfType<Camera>());
 		}
 
 		[Fact]
