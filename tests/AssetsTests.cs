@@ -168,13 +168,14 @@ namespace Tests
 		}
 
 		[Fact]
-		public void ACopyHasTheNativeAndManagedStateOfItsComponentsAndChildren()
+		public void ACopyHasTheStateOfItsComponentsAndChildrenAndPointsAtItsOwnObjects()
 		{
 			GameObject original = new GameObject("Door");
 			original.transform.localPosition = new Vector3(2f, 0f, 0f);
 			original.AddComponent<SpriteRenderer>().color = Color.clear;
 			ManualDoor door = original.AddComponent<ManualDoor>();
 			door.OpenDuration = 0.75f;
+			door.myCollider = original.AddComponent<BoxCollider2D>();
 			new GameObject("Hinge").transform.SetParent(original.transform);
 			Transform under = new GameObject("Under").transform;
 			GameObject copy = (GameObject)UnityEngine.Object.Instantiate(original, under);
@@ -182,6 +183,7 @@ namespace Tests
 			Assert.Equal(Color.clear, copy.GetComponent<SpriteRenderer>().color);
 			Assert.NotSame(door, copy.GetComponent<ManualDoor>());
 			Assert.Equal(0.75f, copy.GetComponent<ManualDoor>().OpenDuration);
+			Assert.Equal(copy.GetComponent<BoxCollider2D>(), copy.GetComponent<ManualDoor>().myCollider);
 			Assert.Equal("Hinge(Clone)", copy.transform.GetChild(0).gameObject.name);
 		}
 

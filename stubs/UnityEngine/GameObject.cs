@@ -191,8 +191,21 @@ namespace UnityEngine
 			return primitive;
 		}
 
-		/// <summary>A copy with its components and children: native fields are copied, and a hand-written component's managed fields too.</summary>
-		internal unsafe GameObject Clone(Transform parent)
+		/// <summary>
+		/// A copy with its components and children: native fields are copied, and a hand-written
+		/// component's managed fields too. As in the engine, a reference to an object of the copied
+		/// hierarchy (in a native field or a managed one) is pointed at that object's copy.
+		/// </summary>
+		internal GameObject Clone(Transform parent)
+		{
+			Dictionary<IntPtr, IntPtr> copied = new Dictionary<IntPtr, IntPtr>();
+			List<Component> components = new List<Component>();
+			GameObject copy = CloneTree(parent, copied, components);
+			foreach (Component component in components) Remap(component, copied);
+			return copy;
+		}
+
+		private unsafe GameObject CloneTree(Transform parent, Dictionary<IntPtr, IntPtr> copied, List<Component> components)
 		{
 			GameObject copy = new GameObject(name + "(Clone)");
 			copy.layer = layer;
@@ -203,6 +216,8 @@ namespace UnityEngine
 			copy.transform.localPosition = source.localPosition;
 			copy.transform.localRotation = source.localRotation;
 			copy.transform.localScale = source.localScale;
+			copied[Pointer] = copy.Pointer;
+			copied[source.Pointer] = copy.transform.Pointer;
 			foreach (IntPtr component in ComponentPointers())
 			{
 				if (NativeState.Is<Transform>(component)) continue;
@@ -210,14 +225,36 @@ namespace UnityEngine
 				Component added = managed == null ? new Component(IL2CPP.il2cpp_object_new(IL2CPP.il2cpp_object_get_class(component))) : (Component)NewComponent(managed.GetType());
 				int end = NativeRuntime.ClassRecordOf(IL2CPP.il2cpp_object_get_class(component)).InstanceEnd;
 				Buffer.MemoryCopy((byte*)component + NativeRuntime.HeaderSize, (byte*)added.Pointer + NativeRuntime.HeaderSize, end - NativeRuntime.HeaderSize, end - NativeRuntime.HeaderSize);
-				for (Type t = managed?.GetType(); t != null && t != typeof(Il2CppObjectBase); t = t.BaseType)
-				{
-					foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)) f.SetValue(added, f.GetValue(managed));
-				}
+				foreach (FieldInfo f in ManagedFields(managed?.GetType())) f.SetValue(added, f.GetValue(managed));
 				copy.Attach(added, false);
+				copied[component] = added.Pointer;
+				components.Add(added);
 			}
-			foreach (Transform child in source.Children()) child.gameObject.Clone(copy.transform);
+			foreach (Transform child in source.Children()) child.gameObject.CloneTree(copy.transform, copied, components);
 			return copy;
+		}
+
+		private static IEnumerable<FieldInfo> ManagedFields(Type type)
+		{
+			for (Type t = type; t != null && t != typeof(Il2CppObjectBase); t = t.BaseType)
+			{
+				foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)) yield return f;
+			}
+		}
+
+		private static unsafe void Remap(Component component, Dictionary<IntPtr, IntPtr> copied)
+		{
+			int end = NativeRuntime.ClassRecordOf(IL2CPP.il2cpp_object_get_class(component.Pointer)).InstanceEnd;
+			for (int offset = NativeRuntime.HeaderSize; offset + IntPtr.Size <= end; offset += IntPtr.Size)
+			{
+				IntPtr* slot = (IntPtr*)((byte*)component.Pointer + offset);
+				if (copied.TryGetValue(*slot, out IntPtr to)) *slot = to;
+			}
+			object managed = ClassInjectorBase.GetMonoObjectFromIl2CppPointer(component.Pointer);
+			foreach (FieldInfo f in ManagedFields(managed?.GetType()))
+			{
+				if (f.GetValue(managed) is Il2CppObjectBase value && copied.TryGetValue(value.Pointer, out IntPtr to)) f.SetValue(managed, ClassInjectorBase.WrapPointer(f.FieldType, to));
+			}
 		}
 	}
 
