@@ -12,6 +12,7 @@ namespace Example
 		{
 			EngineModules.Run();
 			Firstpass.Run();
+			Assets.Run();
 		}
 	}
 }

@@ -1,8 +1,19 @@
-// The host's interop corlib (Il2CppSystem), stand-in: files import
-// Il2CppSystem.Runtime.CompilerServices but call nothing in it; this empty marker makes the import resolve.
+// The host's interop corlib (Il2CppSystem), stand-in in the wrapper style: called members only.
+using System;
+using UnhollowerBaseLib;
+
 namespace Il2CppSystem.Runtime.CompilerServices
 {
-	public static class RuntimeHelpers
+	public class RuntimeHelpers : Object
 	{
+		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+		public static new Type Il2CppType => Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<RuntimeHelpers>.NativeClassPtr));
+
+		static RuntimeHelpers()
+		{
+			Il2CppClassPointerStore<RuntimeHelpers>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Runtime.CompilerServices", "RuntimeHelpers");
+		}
+
+		public RuntimeHelpers(IntPtr pointer) : base(pointer) { }
 	}
 }

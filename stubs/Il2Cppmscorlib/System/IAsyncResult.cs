@@ -4,9 +4,11 @@ using UnhollowerBaseLib;
 
 namespace Il2CppSystem
 {
-	/// <summary>An interface of the host's corlib, seen as a wrapper class the way the interop corlib has it.</summary>
 	public class IAsyncResult : Object
 	{
+		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+		public static new Type Il2CppType => Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<IAsyncResult>.NativeClassPtr));
+
 		static IAsyncResult()
 		{
 			Il2CppClassPointerStore<IAsyncResult>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "IAsyncResult");

@@ -1,12 +1,15 @@
 // The host's interop corlib (Il2CppSystem), stand-in in the wrapper style: called members only.
 using System;
 using UnhollowerBaseLib;
+using Type = Il2CppSystem.Type;
 
 namespace Il2CppSystem
 {
-	/// <summary>The host's Nullable of T, kept boxed: its class is the generic definition closed over T's class.</summary>
-	public sealed class Nullable<T> : ValueType
+	public class Nullable<T> : ValueType
 	{
+		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+		public static new Type Il2CppType => Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<Nullable<T>>.NativeClassPtr));
+
 		static Nullable()
 		{
 			Il2CppClassPointerStore<Nullable<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Nullable`1"))).MakeGenericType(new Il2CppReferenceArray<Type>(new Type[] { Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
