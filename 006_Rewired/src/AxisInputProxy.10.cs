@@ -9,7 +9,7 @@ public sealed partial class AxisInputProxy : Il2CppSystem.Object {
 			/// rotation field.
 			/// </summary>
 			public unsafe UnityEngine.Vector3 Rotation { get => *Vector3FieldAt(velocityFieldInfo); set => *Vector3FieldAt(velocityFieldInfo) = value; }
-			public unsafe UnityEngine.Vector3 Direction { get => *Vector3FieldAt(NativeFieldInfoPtr_sYXDIbYlnzDmxqrpEwXUmirZNaV); set => *Vector3FieldAt(NativeFieldInfoPtr_sYXDIbYlnzDmxqrpEwXUmirZNaV) = value; }
+			public unsafe UnityEngine.Vector3 Direction { get => *Vector3FieldAt(directionFieldInfo); set => *Vector3FieldAt(directionFieldInfo) = value; }
 
 			/// <summary>
 			/// Adds the field's native offset to the object's base pointer; reads and writes go

@@ -7,6 +7,39 @@ public sealed partial class AxisInputProxy : Il2CppSystem.Object
     {
         public partial class InputBehaviorWrapper : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_ActiveBehavior;
+            private static readonly IntPtr NativeFieldInfoPtr_DeadZone;
+            private static readonly IntPtr NativeFieldInfoPtr_Sensitivity;
+            private static readonly IntPtr NativeFieldInfoPtr_XAxisMode;
+            private static readonly IntPtr NativeFieldInfoPtr_YAxisMode;
+            private static readonly IntPtr NativeFieldInfoPtr_PrimaryButtonFlags;
+            private static readonly IntPtr NativeFieldInfoPtr_SecondaryButtonFlags;
+            private static readonly IntPtr NativeFieldInfoPtr_HeldButtonFlags;
+            private static readonly IntPtr NativeFieldInfoPtr_ReleasedButtonFlags;
+            private static readonly IntPtr NativeFieldInfoPtr_HorizontalScale;
+            private static readonly IntPtr NativeFieldInfoPtr_VerticalScale;
+            private static readonly IntPtr NativeFieldInfoPtr_Threshold;
+            private static readonly IntPtr NativeFieldInfoPtr_SmoothingFactor;
+            private static readonly IntPtr NativeFieldInfoPtr_ElapsedTime;
+            private static readonly IntPtr NativeFieldInfoPtr_TotalTime;
+            private static readonly IntPtr NativeFieldInfoPtr_PrimaryHandler;
+            private static readonly IntPtr NativeFieldInfoPtr_SecondaryHandler;
+            private static readonly IntPtr NativeFieldInfoPtr_PrimaryButtonRecorder;
+            private static readonly IntPtr NativeFieldInfoPtr_SecondaryButtonRecorder;
+            private static readonly IntPtr NativeFieldInfoPtr_PrimaryListener;
+            private static readonly IntPtr NativeFieldInfoPtr_SecondaryListener;
+            private static readonly IntPtr NativeFieldInfoPtr_PressDuration;
+            private static readonly IntPtr NativeFieldInfoPtr_MainTimer;
+            private static readonly IntPtr NativeFieldInfoPtr_BackupTimer;
+            private static readonly IntPtr NativeFieldInfoPtr_ActiveHandle;
+            private static readonly IntPtr NativeMethodInfoPtr_Update_Internal_Void_Double_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Reset_Internal_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Clear_Internal_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_IsActive_Internal_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ProcessPrimary_Internal_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ProcessSecondary_Internal_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ProcessAxes_Internal_Void_0;
+
             /// <summary>
             /// Runs once before the wrapper is first used. It resolves the native class and caches
             /// every field and method handle, so member access never repeats a lookup by name.
@@ -68,6 +101,12 @@ public sealed partial class AxisInputProxy : Il2CppSystem.Object
                 NativeMethodInfoPtr_ProcessPrimary_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorWrapper>.NativeClassPtr, 100670209);
                 NativeMethodInfoPtr_ProcessSecondary_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorWrapper>.NativeClassPtr, 100670210);
                 NativeMethodInfoPtr_ProcessAxes_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorWrapper>.NativeClassPtr, 100670211);
+            	NativeMethodInfoPtr_ReleaseButtons_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorWrapper>.NativeClassPtr, 100729006);
+            	NativeMethodInfoPtr_ResetAxes_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorWrapper>.NativeClassPtr, 100729007);
+            	NativeMethodInfoPtr_HasPendingInput_Internal_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorWrapper>.NativeClassPtr, 100729008);
+            	NativeMethodInfoPtr_FlushInputQueue_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorWrapper>.NativeClassPtr, 100729009);
+            	NativeMethodInfoPtr_UpdateBehaviors_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorWrapper>.NativeClassPtr, 100729010);
+            	NativeMethodInfoPtr_DisposeInputState_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputBehaviorWrapper>.NativeClassPtr, 100729011);
             }
             
             /// <summary>

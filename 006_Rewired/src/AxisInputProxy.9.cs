@@ -20,7 +20,7 @@ public sealed partial class AxisInputProxy : Il2CppSystem.Object
                     // The field offset is looked up at runtime from the field info resolved by
                     // name in the native class, so it follows the game's actual layout rather than
                     // a fixed number.
-                    var ptr2 = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) IL2CPP.il2cpp_field_get_offset(AxisInputProxy.InputBehaviorContainer.InputBehaviorWrapper.NativeFieldInfoPtr_JyiPYSSAcsbNpOHJbqogZvSmrmp)); 
+                    var ptr2 = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) IL2CPP.il2cpp_field_get_offset(AxisInputProxy.InputBehaviorContainer.InputBehaviorWrapper.NativeFieldInfoPtr_MainTimer)); 
                     // The field holds a raw object pointer; zero means the native field is null,
                     // so the getter returns null instead of wrapping address zero.
                     var ptr1 = *(IntPtr*) ptr2;
@@ -32,35 +32,35 @@ public sealed partial class AxisInputProxy : Il2CppSystem.Object
                     // Reference fields must be written through the GC write barrier so the native
                     // collector sees the new reference; a plain pointer store could let the
                     // referenced object be collected or left stale. A null value stores zero.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) (void*) ptr + (long) IL2CPP.il2cpp_field_get_offset(AxisInputProxy.InputBehaviorContainer.InputBehaviorWrapper.NativeFieldInfoPtr_JyiPYSSAcsbNpOHJbqogZvSmrmp)), (IntPtr) (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) (void*) ptr + (long) IL2CPP.il2cpp_field_get_offset(AxisInputProxy.InputBehaviorContainer.InputBehaviorWrapper.NativeFieldInfoPtr_MainTimer)), (IntPtr) (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             public Rewired.Utils.Classes.Utility.TimerAbs BackupTimer
             { 
                 get
                 {
-                    var ptr2 = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) IL2CPP.il2cpp_field_get_offset(AxisInputProxy.InputBehaviorContainer.InputBehaviorWrapper.NativeFieldInfoPtr_wUVUIBlJLDchRaorIOfUpuDQzgZE)); 
+                    var ptr2 = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) IL2CPP.il2cpp_field_get_offset(AxisInputProxy.InputBehaviorContainer.InputBehaviorWrapper.NativeFieldInfoPtr_BackupTimer)); 
                     var ptr1 = *(IntPtr*) ptr2;
                     return ptr1 == IntPtr.Zero ? null : new Rewired.Utils.Classes.Utility.TimerAbs(ptr1);
                 }
                 set
                 {
                     var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) (void*) ptr + (long) IL2CPP.il2cpp_field_get_offset(AxisInputProxy.InputBehaviorContainer.InputBehaviorWrapper.NativeFieldInfoPtr_wUVUIBlJLDchRaorIOfUpuDQzgZE)), (IntPtr) (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) (void*) ptr + (long) IL2CPP.il2cpp_field_get_offset(AxisInputProxy.InputBehaviorContainer.InputBehaviorWrapper.NativeFieldInfoPtr_BackupTimer)), (IntPtr) (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             public ControllerBinding ActiveHandle
             { 
                 get
                 {
-                    var ptr2 = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) IL2CPP.il2cpp_field_get_offset(AxisInputProxy.InputBehaviorContainer.InputBehaviorWrapper.NativeFieldInfoPtr_IQGElrtbFVfQMTazAIEoIFemdoHF)); 
+                    var ptr2 = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long) IL2CPP.il2cpp_field_get_offset(AxisInputProxy.InputBehaviorContainer.InputBehaviorWrapper.NativeFieldInfoPtr_ActiveHandle)); 
                     var ptr1 = *(IntPtr*) ptr2;
                     return ptr1 == IntPtr.Zero ? null : new ControllerBinding(ptr1);
                 }
                 set
                 {
                     var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) (void*) ptr + (long) IL2CPP.il2cpp_field_get_offset(AxisInputProxy.InputBehaviorContainer.InputBehaviorWrapper.NativeFieldInfoPtr_IQGElrtbFVfQMTazAIEoIFemdoHF)), (IntPtr) (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr) ((byte*) (void*) ptr + (long) IL2CPP.il2cpp_field_get_offset(AxisInputProxy.InputBehaviorContainer.InputBehaviorWrapper.NativeFieldInfoPtr_ActiveHandle)), (IntPtr) (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }

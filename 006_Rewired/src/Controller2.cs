@@ -7,6 +7,69 @@ public partial class PlatformInputManagerBridge : Rewired.PlatformInputManager
 {
 	public partial class Controller2 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_BJfbbbdTyCgMWGKofPPftBwJOxOH_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_XfVRjvXebZSJWjjeDMvCEyyxKPN_Public_Void_UJwCESqcsGFEBfXofXrYwBGRCDi_0;
+		private static readonly IntPtr NativeMethodInfoPtr_jbqaDjXhMWofbBdznsCWnyKzotn_Public_Int32_UJwCESqcsGFEBfXofXrYwBGRCDi_0;
+		private static readonly IntPtr NativeMethodInfoPtr_wcHkRJBABsnXJMnwBQfwDfTRsEM_Private_BridgedControllerHWInfo_0;
+		private static readonly IntPtr NativeMethodInfoPtr_liNddsIbKMrPCwzHhMXmmFAekUZr_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_WhhjxfMPaMhRneLDLVHDAPcncUMf_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_bASIukLsWxKyNivraNlsOsAaTsW_Private_Single_Axis_0;
+		private static readonly IntPtr NativeMethodInfoPtr_PIHMUFzZISadVeteYLjprzSWyOZ_Private_Boolean_Button_0;
+		private static readonly IntPtr NativeMethodInfoPtr_kwAyTWgCTIQkcKRtnSoWwbreRXo_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_kTvVvygmYJPrEevdKwokDQWMHAF_Private_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_RbxooYZgxZTkYbSTjdBEEdmndkR_Private_Void_BridgedControllerHWInfo_0;
+		private static readonly IntPtr NativeMethodInfoPtr_RbxooYZgxZTkYbSTjdBEEdmndkR_Private_Void_BridgedController_0;
+		private static readonly IntPtr NativeMethodInfoPtr_hpzCJleNZAZVMaPUHOkZBjkTsKM_Private_Void_0;
+		private static readonly IntPtr NativeFieldInfoPtr_Priority;
+		private static readonly IntPtr NativeFieldInfoPtr_Flags;
+		private static readonly IntPtr NativeFieldInfoPtr_DeviceGuid;
+		private static readonly IntPtr NativeFieldInfoPtr_ProductName;
+		private static readonly IntPtr NativeFieldInfoPtr_ActiveDevice;
+		private static readonly IntPtr NativeFieldInfoPtr_LastEvent;
+		private static readonly IntPtr NativeFieldInfoPtr_StatusFlag;
+		private static readonly IntPtr NativeFieldInfoPtr_DisplayName;
+		private static readonly IntPtr NativeFieldInfoPtr_Index;
+		private static readonly IntPtr NativeFieldInfoPtr_MaxDevices;
+		private static readonly IntPtr NativeFieldInfoPtr_InstanceGuid;
+		private static readonly IntPtr NativeFieldInfoPtr_ProductIds;
+		private static readonly IntPtr NativeFieldInfoPtr_HardwareGuid;
+		private static readonly IntPtr NativeFieldInfoPtr_ButtonCount;
+		private static readonly IntPtr NativeFieldInfoPtr_AxisCount;
+		private static readonly IntPtr NativeFieldInfoPtr_HatCount;
+		private static readonly IntPtr NativeFieldInfoPtr_MotorCount;
+		private static readonly IntPtr NativeFieldInfoPtr_TouchCount;
+		private static readonly IntPtr NativeFieldInfoPtr_SortOrder;
+		private static readonly IntPtr NativeFieldInfoPtr_IsEnabled2;
+		private static readonly IntPtr NativeFieldInfoPtr_IsConnected;
+		private static readonly IntPtr NativeFieldInfoPtr_Revision;
+		private static readonly IntPtr NativeFieldInfoPtr_AxisStates;
+		private static readonly IntPtr NativeFieldInfoPtr_ButtonStates;
+		private static readonly IntPtr NativeFieldInfoPtr_JoystickMap;
+		private static readonly IntPtr NativeFieldInfoPtr_IsEnabled;
+		private static readonly IntPtr NativeFieldInfoPtr_IsPrimary;
+		private static readonly IntPtr NativeFieldInfoPtr_ExtensionData;
+		private static readonly IntPtr NativeMethodInfoPtr_Reset_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_CopyFrom_Public_Void_Controller2_0;
+		private static readonly IntPtr NativeMethodInfoPtr_CompareTo_Public_Int32_Controller2_0;
+		private static readonly IntPtr NativeMethodInfoPtr_CreateHardwareInfo_Private_BridgedControllerHWInfo_0;
+		private static readonly IntPtr NativeMethodInfoPtr_RefreshState_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ClearState_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SetAxisValue_Private_Void_Axis_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SetButtonValue_Private_Void_Button_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetAxisValue_Private_Single_Axis_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetButtonValue_Private_Boolean_Button_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetHatDirection_Private_Boolean_Int32_Int32_HatType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetHatAxisValue_Private_Single_Int32_AxisDirection_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetDeviceType_Private_ControlDeviceType_DeviceInfo_0;
+		private static readonly IntPtr NativeMethodInfoPtr_UpdateName_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_BuildName_Private_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedControllerHWInfo_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedController_0;
+		private static readonly IntPtr NativeMethodInfoPtr_CreateElements_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_CreateHats_Private_ArrayOf_UnknownControllerHat_0;
+		private static readonly IntPtr NativeMethodInfoPtr_CompareByIndex_Public_Static_Int32_Controller2_Controller2_0;
+		private static readonly IntPtr NativeMethodInfoPtr_CompareBySortOrder_Public_Static_Int32_Controller2_Controller2_0;
+
 		/// <summary>
 		/// Static constructor that binds this managed wrapper to its native class. It runs once,
 		/// before the first use of any member, and every handle it stores is read by the wrapper's
@@ -117,6 +180,19 @@ public partial class PlatformInputManagerBridge : Rewired.PlatformInputManager
 			NativeMethodInfoPtr_CreateHats_Private_ArrayOf_UnknownControllerHat_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller2>.NativeClassPtr, 100674592);
 			NativeMethodInfoPtr_CompareByIndex_Public_Static_Int32_Controller2_Controller2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller2>.NativeClassPtr, 100674593);
 			NativeMethodInfoPtr_CompareBySortOrder_Public_Static_Int32_Controller2_Controller2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller2>.NativeClassPtr, 100674594);
+			NativeMethodInfoPtr_BJfbbbdTyCgMWGKofPPftBwJOxOH_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller2>.NativeClassPtr, 100729012);
+			NativeMethodInfoPtr_XfVRjvXebZSJWjjeDMvCEyyxKPN_Public_Void_UJwCESqcsGFEBfXofXrYwBGRCDi_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller2>.NativeClassPtr, 100729013);
+			NativeMethodInfoPtr_jbqaDjXhMWofbBdznsCWnyKzotn_Public_Int32_UJwCESqcsGFEBfXofXrYwBGRCDi_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller2>.NativeClassPtr, 100729014);
+			NativeMethodInfoPtr_wcHkRJBABsnXJMnwBQfwDfTRsEM_Private_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller2>.NativeClassPtr, 100729015);
+			NativeMethodInfoPtr_liNddsIbKMrPCwzHhMXmmFAekUZr_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller2>.NativeClassPtr, 100729016);
+			NativeMethodInfoPtr_WhhjxfMPaMhRneLDLVHDAPcncUMf_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller2>.NativeClassPtr, 100729017);
+			NativeMethodInfoPtr_bASIukLsWxKyNivraNlsOsAaTsW_Private_Single_Axis_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller2>.NativeClassPtr, 100729018);
+			NativeMethodInfoPtr_PIHMUFzZISadVeteYLjprzSWyOZ_Private_Boolean_Button_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller2>.NativeClassPtr, 100729019);
+			NativeMethodInfoPtr_kwAyTWgCTIQkcKRtnSoWwbreRXo_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller2>.NativeClassPtr, 100729020);
+			NativeMethodInfoPtr_kTvVvygmYJPrEevdKwokDQWMHAF_Private_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller2>.NativeClassPtr, 100729021);
+			NativeMethodInfoPtr_RbxooYZgxZTkYbSTjdBEEdmndkR_Private_Void_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller2>.NativeClassPtr, 100729022);
+			NativeMethodInfoPtr_RbxooYZgxZTkYbSTjdBEEdmndkR_Private_Void_BridgedController_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller2>.NativeClassPtr, 100729023);
+			NativeMethodInfoPtr_hpzCJleNZAZVMaPUHOkZBjkTsKM_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller2>.NativeClassPtr, 100729024);
 		}
 	}
 }

@@ -5,6 +5,86 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 {
     public partial class ControllerProxy : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeMethodInfoPtr_BJfbbbdTyCgMWGKofPPftBwJOxOH_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_jbqaDjXhMWofbBdznsCWnyKzotn_Public_Int32_yMNpRBlbqsDsxDzJoLEKQDFkIuM_0;
+        private static readonly IntPtr NativeMethodInfoPtr_RbxooYZgxZTkYbSTjdBEEdmndkR_Private_Void_BridgedControllerHWInfo_0;
+        private static readonly IntPtr NativeMethodInfoPtr_RbxooYZgxZTkYbSTjdBEEdmndkR_Private_Void_BridgedController_0;
+        private static readonly IntPtr NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0;
+        private static readonly IntPtr NativeMethodInfoPtr_zojeccCBklRWyMupPPYmYZksgDIp_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_wcHkRJBABsnXJMnwBQfwDfTRsEM_Public_BridgedControllerHWInfo_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0;
+        private static readonly IntPtr NativeMethodInfoPtr_DSuEOQHQADhKQhTHJhvgEIwIxjAV_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_liNddsIbKMrPCwzHhMXmmFAekUZr_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_WhhjxfMPaMhRneLDLVHDAPcncUMf_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_PIHMUFzZISadVeteYLjprzSWyOZ_Private_Boolean_Button_0;
+        private static readonly IntPtr NativeMethodInfoPtr_bASIukLsWxKyNivraNlsOsAaTsW_Private_Single_Axis_0;
+        private static readonly IntPtr NativeMethodInfoPtr_kwAyTWgCTIQkcKRtnSoWwbreRXo_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CqTbPatgbfgdVPUaHAOkJGCYyJF_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_cUJAdDNnSHGavfCEbvPkfAqVZqlE_Private_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_wODLupuEumfnwsRFKWhfvjxYhUJ_Private_InputSource_0;
+        private static readonly IntPtr NativeMethodInfoPtr_TFagCyDSPMKcwdtlKpYWOAaLQwUa_Public_Static_Int32_yMNpRBlbqsDsxDzJoLEKQDFkIuM_yMNpRBlbqsDsxDzJoLEKQDFkIuM_0;
+        private static readonly IntPtr NativeMethodInfoPtr_BfgKdxtSnPJvOzNOaDfukmONIOZ_Public_Static_Int32_yMNpRBlbqsDsxDzJoLEKQDFkIuM_yMNpRBlbqsDsxDzJoLEKQDFkIuM_0;
+        private static readonly IntPtr NativeFieldInfoPtr_DeviceId;
+        private static readonly IntPtr NativeFieldInfoPtr_ButtonCount;
+        private static readonly IntPtr NativeFieldInfoPtr_AxisCount;
+        private static readonly IntPtr NativeFieldInfoPtr_InstanceGuid;
+        private static readonly IntPtr NativeFieldInfoPtr_DeviceName;
+        private static readonly IntPtr ControllerFieldHandle06;
+        private static readonly IntPtr NativeFieldInfoPtr_ProductName;
+        private static readonly IntPtr NativeFieldInfoPtr_Description;
+        private static readonly IntPtr NativeFieldInfoPtr_HatCount;
+        private static readonly IntPtr NativeFieldInfoPtr_Flags;
+        private static readonly IntPtr ControllerFieldHandle11;
+        private static readonly IntPtr ControllerFieldHandle12;
+        private static readonly IntPtr NativeFieldInfoPtr_PreviousButtonStates;
+        private static readonly IntPtr NativeFieldInfoPtr_AxisOffsets;
+        private static readonly IntPtr NativeFieldInfoPtr_ButtonEnabled;
+        private static readonly IntPtr ControllerFieldHandle16;
+        private static readonly IntPtr NativeFieldInfoPtr_IsConnected;
+        private static readonly IntPtr NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_rewiredId_Public_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_inputManagerId_Public_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_Nullable_1_Int64_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_unityId_Public_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_Guid_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_Guid_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_Extension_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetVibration_Public_Virtual_Final_New_Void_Single_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Initialize_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CompareTo_Public_Int32_ControllerProxy_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Apply_Private_Void_BridgedControllerHWInfo_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Apply_Private_Void_BridgedController_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetIndex_Public_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Reset_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetHardwareInfo_Public_BridgedControllerHWInfo_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateButtons_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateAxes_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateHats_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetButtonValue_Private_Boolean_Button_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ExceedsThreshold_Private_Boolean_Single_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetAxisValue_Private_Single_Axis_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetAxisValue_Private_Single_UnityAxis_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetButtonValue_Private_Boolean_UnityButton_0;
+        private static readonly IntPtr NativeMethodInfoPtr_TryGetButtonSource_Private_Boolean_CustomCalculationSourceData_byref_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_TryGetPreviousButtonSource_Private_Boolean_CustomCalculationSourceData_byref_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_TryGetAxisSource_Private_Boolean_CustomCalculationSourceData_byref_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_IsAxisValid_Private_Boolean_UnityAxis_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ClearState_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ResetAxes_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_BuildDisplayName_Private_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetInputSource_Private_InputSource_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CompareById_Public_Static_Int32_ControllerProxy_ControllerProxy_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CompareBySlot_Public_Static_Int32_ControllerProxy_ControllerProxy_0;
+        private static readonly IntPtr NativeMethodInfoPtr_FormatName_Private_Static_String_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_tvRoLRrPEiybgGQzzqHgWdrZGuWd_Private_Static_String_String_0;
+
         /// <summary>
         /// Static constructor for the proxy wrapper. It runs once, before any member of
         /// ControllerProxy is used. Every handle stored here points into native runtime metadata,
@@ -107,6 +187,24 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             NativeMethodInfoPtr_CompareById_Public_Static_Int32_ControllerProxy_ControllerProxy_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, 100670538);
             NativeMethodInfoPtr_CompareBySlot_Public_Static_Int32_ControllerProxy_ControllerProxy_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, 100670539);
             NativeMethodInfoPtr_FormatName_Private_Static_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, 100670540);
+        	NativeMethodInfoPtr_BJfbbbdTyCgMWGKofPPftBwJOxOH_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, 100728890);
+        	NativeMethodInfoPtr_jbqaDjXhMWofbBdznsCWnyKzotn_Public_Int32_yMNpRBlbqsDsxDzJoLEKQDFkIuM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, 100728891);
+        	NativeMethodInfoPtr_RbxooYZgxZTkYbSTjdBEEdmndkR_Private_Void_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, 100728892);
+        	NativeMethodInfoPtr_RbxooYZgxZTkYbSTjdBEEdmndkR_Private_Void_BridgedController_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, 100728893);
+        	NativeMethodInfoPtr_zojeccCBklRWyMupPPYmYZksgDIp_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, 100728894);
+        	NativeMethodInfoPtr_wcHkRJBABsnXJMnwBQfwDfTRsEM_Public_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, 100728895);
+        	NativeMethodInfoPtr_DSuEOQHQADhKQhTHJhvgEIwIxjAV_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, 100728896);
+        	NativeMethodInfoPtr_liNddsIbKMrPCwzHhMXmmFAekUZr_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, 100728897);
+        	NativeMethodInfoPtr_WhhjxfMPaMhRneLDLVHDAPcncUMf_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, 100728898);
+        	NativeMethodInfoPtr_PIHMUFzZISadVeteYLjprzSWyOZ_Private_Boolean_Button_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, 100728899);
+        	NativeMethodInfoPtr_bASIukLsWxKyNivraNlsOsAaTsW_Private_Single_Axis_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, 100728900);
+        	NativeMethodInfoPtr_kwAyTWgCTIQkcKRtnSoWwbreRXo_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, 100728901);
+        	NativeMethodInfoPtr_CqTbPatgbfgdVPUaHAOkJGCYyJF_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, 100728902);
+        	NativeMethodInfoPtr_cUJAdDNnSHGavfCEbvPkfAqVZqlE_Private_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, 100728903);
+        	NativeMethodInfoPtr_wODLupuEumfnwsRFKWhfvjxYhUJ_Private_InputSource_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, 100728904);
+        	NativeMethodInfoPtr_TFagCyDSPMKcwdtlKpYWOAaLQwUa_Public_Static_Int32_yMNpRBlbqsDsxDzJoLEKQDFkIuM_yMNpRBlbqsDsxDzJoLEKQDFkIuM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, 100728905);
+        	NativeMethodInfoPtr_BfgKdxtSnPJvOzNOaDfukmONIOZ_Public_Static_Int32_yMNpRBlbqsDsxDzJoLEKQDFkIuM_yMNpRBlbqsDsxDzJoLEKQDFkIuM_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, 100728906);
+        	NativeMethodInfoPtr_tvRoLRrPEiybgGQzzqHgWdrZGuWd_Private_Static_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, 100728907);
         }
     }
 }

@@ -243,7 +243,7 @@ public sealed unsafe partial class ControllerRegistry : Il2CppSystem.Object {
             void** ptrToArray = stackalloc void*[1];
             // The list is passed as a raw pointer, so a null list reaches the native constructor
             // as a zero pointer.
-            ptrToArray[0] = IL2CPP.Il2CppObjectBaseToPtr(behaviors);
+            ptrToArray[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(behaviors);
             // The object is first allocated by the chained constructor, then the native
             // constructor runs on it, so field setup happens in native code and not in this
             // wrapper.

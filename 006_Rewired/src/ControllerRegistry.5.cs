@@ -259,6 +259,8 @@ public sealed partial class ControllerRegistry : Il2CppSystem.Object
 			}
 		}
 
+		private static readonly IntPtr nativeFieldPosition;
+
 		/// <summary>
 		/// The order matters: the class pointer must be stored and the class initialized before
 		/// fields and methods are resolved from it.
@@ -289,6 +291,7 @@ public sealed partial class ControllerRegistry : Il2CppSystem.Object
 			CustomControllerEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670381);
 			CustomControllerEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670382);
 			CustomControllerEnumerator.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670383);
+			nativeFieldPosition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomControllerEnumerator>.NativeClassPtr, "nativeFieldPosition");
 		}
 
 		/// <summary>

@@ -17,7 +17,7 @@ public sealed partial class ControllerRegistry : Il2CppSystem.Object
 			{
 				// Reads the raw object pointer stored at the field's offset inside the native
 				// instance. A zero pointer maps to null rather than to a wrapper around nothing.
-				IntPtr intPtr = *(IntPtr*)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(ControllerRegistry.CustomControllerEnumerator.NativeFieldInfoPtr_JazVNapdHRausKlGHDHObsMHlAvL));
+				IntPtr intPtr = *(IntPtr*)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(ControllerRegistry.CustomControllerEnumerator.controllerFieldInfoPtr));
 				CustomController result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -39,7 +39,7 @@ public sealed partial class ControllerRegistry : Il2CppSystem.Object
 				// The write barrier lets the IL2CPP garbage collector see the new reference; a raw
 				// pointer store here could let the referenced object be collected or missed while
 				// still in use.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(ControllerRegistry.CustomControllerEnumerator.NativeFieldInfoPtr_JazVNapdHRausKlGHDHObsMHlAvL)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(ControllerRegistry.CustomControllerEnumerator.controllerFieldInfoPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -49,11 +49,11 @@ public sealed partial class ControllerRegistry : Il2CppSystem.Object
 			{
 				// Value-type fields are read and written in place with no write barrier, since
 				// they hold no reference the collector must track.
-				return *(int*)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(ControllerRegistry.CustomControllerEnumerator.NativeFieldInfoPtr_ZwdsoJzEvfbyKFyOiWTvmqoyfowD));
+				return *(int*)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(ControllerRegistry.CustomControllerEnumerator.indexFieldInfoPtr));
 			}
 			set
 			{
-				*(int*)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(ControllerRegistry.CustomControllerEnumerator.NativeFieldInfoPtr_ZwdsoJzEvfbyKFyOiWTvmqoyfowD)) = value;
+				*(int*)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(ControllerRegistry.CustomControllerEnumerator.indexFieldInfoPtr)) = value;
 			}
 		}
 
@@ -75,7 +75,7 @@ public sealed partial class ControllerRegistry : Il2CppSystem.Object
 			{
 				// Same pattern as Controller: zero becomes null, otherwise a fresh wrapper is made
 				// around the native registry.
-				IntPtr intPtr = *(IntPtr*)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(ControllerRegistry.CustomControllerEnumerator.NativeFieldInfoPtr_TwDBxIanJANgVIOhCHdVQfIiZqVZ));
+				IntPtr intPtr = *(IntPtr*)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(ControllerRegistry.CustomControllerEnumerator.ownerFieldInfoPtr));
 				ControllerRegistry result;
 				if (intPtr == IntPtr.Zero)
 				{
@@ -92,7 +92,7 @@ public sealed partial class ControllerRegistry : Il2CppSystem.Object
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Stores a reference, so it goes through the write barrier like the Controller
 				// setter.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(ControllerRegistry.CustomControllerEnumerator.NativeFieldInfoPtr_TwDBxIanJANgVIOhCHdVQfIiZqVZ)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(ControllerRegistry.CustomControllerEnumerator.ownerFieldInfoPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -102,14 +102,14 @@ public sealed partial class ControllerRegistry : Il2CppSystem.Object
 			{
 				// Converts the native string into a new managed string on each read; changes to
 				// the returned string do not reach the native field.
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(ControllerRegistry.CustomControllerEnumerator.NativeFieldInfoPtr_eQImPbehQSNENJncyhWisbAKDih)));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(ControllerRegistry.CustomControllerEnumerator.nameFieldInfoPtr)));
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Allocates a new native string from the managed value before storing it, and the
 				// barrier keeps that new string reachable once stored.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(ControllerRegistry.CustomControllerEnumerator.NativeFieldInfoPtr_eQImPbehQSNENJncyhWisbAKDih)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(ControllerRegistry.CustomControllerEnumerator.nameFieldInfoPtr)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -117,14 +117,14 @@ public sealed partial class ControllerRegistry : Il2CppSystem.Object
 		{
 			get
 			{
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(ControllerRegistry.CustomControllerEnumerator.NativeFieldInfoPtr_JmtMZsxhpfIhaZBwqNOOHlJYmnB)));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(ControllerRegistry.CustomControllerEnumerator.labelFieldInfoPtr)));
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Same as the Name setter: a new native string is made and stored through the
 				// write barrier.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(ControllerRegistry.CustomControllerEnumerator.NativeFieldInfoPtr_JmtMZsxhpfIhaZBwqNOOHlJYmnB)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)((void*)intPtr) + (int)IL2CPP.il2cpp_field_get_offset(ControllerRegistry.CustomControllerEnumerator.labelFieldInfoPtr)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -132,11 +132,11 @@ public sealed partial class ControllerRegistry : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(int*)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(ControllerRegistry.CustomControllerEnumerator.NativeFieldInfoPtr_fwIAkiZPHgChUxvmKgjZJHoemjIU));
+				return *(int*)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(ControllerRegistry.CustomControllerEnumerator.modeFieldInfoPtr));
 			}
 			set
 			{
-				*(int*)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(ControllerRegistry.CustomControllerEnumerator.NativeFieldInfoPtr_fwIAkiZPHgChUxvmKgjZJHoemjIU)) = value;
+				*(int*)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(ControllerRegistry.CustomControllerEnumerator.modeFieldInfoPtr)) = value;
 			}
 		}
 
@@ -144,11 +144,11 @@ public sealed partial class ControllerRegistry : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(int*)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(ControllerRegistry.CustomControllerEnumerator.NativeFieldInfoPtr_SjUeGULxUKsHpcXBxjASDPKFpwr));
+				return *(int*)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(ControllerRegistry.CustomControllerEnumerator.limitFieldInfoPtr));
 			}
 			set
 			{
-				*(int*)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(ControllerRegistry.CustomControllerEnumerator.NativeFieldInfoPtr_SjUeGULxUKsHpcXBxjASDPKFpwr)) = value;
+				*(int*)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(ControllerRegistry.CustomControllerEnumerator.limitFieldInfoPtr)) = value;
 			}
 		}
 	}

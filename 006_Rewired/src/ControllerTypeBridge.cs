@@ -77,7 +77,7 @@ public abstract class ControllerTypeBridge : Object
 			IL2CPP.Il2CppObjectBaseToPtr(type)
 		};
 		// The instance pointer is zero because the native method is static.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetControllerSystemType_Public_Static_Type_Type_0, IntPtr.Zero, ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetControllerSystemType_Public_Static_Type_Type_0, IntPtr.Zero, (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (intPtr == IntPtr.Zero) ? null : new Type(intPtr);
 	}
@@ -91,7 +91,7 @@ public abstract class ControllerTypeBridge : Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtr(type)
 		};
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetControllerType_Public_Static_ControllerType_Type_0, IntPtr.Zero, ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetControllerType_Public_Static_ControllerType_Type_0, IntPtr.Zero, (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Unboxing assumes the native call returned a boxed enum; no zero check is made, so a null
 		// return is not handled here.
@@ -116,7 +116,7 @@ public abstract class ControllerTypeBridge : Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtr(type)
 		};
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMapControllerType_Public_Static_ControllerType_Type_0, IntPtr.Zero, ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMapControllerType_Public_Static_ControllerType_Type_0, IntPtr.Zero, (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(ControllerType*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -139,7 +139,7 @@ public abstract class ControllerTypeBridge : Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtr(type)
 		};
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSaveDataControllerType_Public_Static_ControllerType_Type_0, IntPtr.Zero, ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSaveDataControllerType_Public_Static_ControllerType_Type_0, IntPtr.Zero, (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(ControllerType*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -162,7 +162,7 @@ public abstract class ControllerTypeBridge : Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtr(element)
 		};
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetElementType_Public_Static_ControllerElementType_Object_0, IntPtr.Zero, ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetElementType_Public_Static_ControllerElementType_Object_0, IntPtr.Zero, (void**)ptr, ref exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Same unboxing rule as the controller type lookups: the result must be a boxed element
 		// type enum.

@@ -5,6 +5,18 @@ using UnhollowerBaseLib;
 [StructLayout(LayoutKind.Explicit)]
 public partial struct KeyboardKeyCombination
 {
+	private static readonly IntPtr NativeFieldInfoPtr_RDfkPthvkBdjgovRuJYDGPfaZYw;
+	private static readonly IntPtr NativeFieldInfoPtr_yTxfXhoXXZtGjQsXuJobIxTKBxZ;
+	private static readonly IntPtr NativeFieldInfoPtr_ZyPZeLfKffYkcvDiDCIonBENEVm;
+	private static readonly IntPtr NativeFieldInfoPtr_zKtEOkQKkHeCddkOLaSLekEdArJX;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_KeyboardKeyCode_ModifierKey_ModifierKey_ModifierKey_0;
+	private static readonly IntPtr NativeMethodInfoPtr_EchGZtVRbEDRmJsHkMYRqBiEEZY_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_CiCaWAEfyonLCFASiscjRWXqtLTT_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_CiCaWAEfyonLCFASiscjRWXqtLTT_CiCaWAEfyonLCFASiscjRWXqtLTT_0;
+	private static readonly IntPtr NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_CiCaWAEfyonLCFASiscjRWXqtLTT_CiCaWAEfyonLCFASiscjRWXqtLTT_0;
+
 	/// <summary>
 	/// Runs once, before this struct is first used, so every native pointer below is set before any
 	/// binding reads it.

@@ -5,6 +5,20 @@ using UnhollowerBaseLib;
 [StructLayout(LayoutKind.Explicit)]
 public partial struct ModifierKeyCombination
 {
+	private static readonly IntPtr NativeFieldInfoPtr_yTxfXhoXXZtGjQsXuJobIxTKBxZ;
+	private static readonly IntPtr NativeFieldInfoPtr_ZyPZeLfKffYkcvDiDCIonBENEVm;
+	private static readonly IntPtr NativeFieldInfoPtr_zKtEOkQKkHeCddkOLaSLekEdArJX;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Item_Private_ModifierKey_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_Item_Private_Void_Int32_ModifierKey_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_ModifierKey_ModifierKey_ModifierKey_0;
+	private static readonly IntPtr NativeMethodInfoPtr_EchGZtVRbEDRmJsHkMYRqBiEEZY_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CCpepYnmsBemtWuaxKaziMVszwQ_Public_Static_cPqYnvkAgJMMZbcoVYAuqjFfbrg_ModifierKeyFlags_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_cPqYnvkAgJMMZbcoVYAuqjFfbrg_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_cPqYnvkAgJMMZbcoVYAuqjFfbrg_cPqYnvkAgJMMZbcoVYAuqjFfbrg_0;
+	private static readonly IntPtr NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_cPqYnvkAgJMMZbcoVYAuqjFfbrg_cPqYnvkAgJMMZbcoVYAuqjFfbrg_0;
+
 	static ModifierKeyCombination()
 	{
 		// This is stored first because the lookups below and the Il2CppType getter all read this

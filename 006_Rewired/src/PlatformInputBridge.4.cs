@@ -31,14 +31,14 @@ public partial class PlatformInputBridge : PlatformInputManager
 			{
 				// Offsets are looked up from field info at each access rather than hard-coded, so
 				// the layout follows the loaded native class.
-				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_qCLjEsoCUbkYdgDMxbrNiAPNSrol));
+				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_DeviceId));
 				// The value is read straight from the object's memory with no bounds or null
 				// check; the wrapper must point at a live native record.
 				return *(int*)((void*)intPtr);
 			}
 			set
 			{
-				*(int*)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_qCLjEsoCUbkYdgDMxbrNiAPNSrol)) = value;
+				*(int*)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_DeviceId)) = value;
 			}
 		}
 
@@ -46,12 +46,12 @@ public partial class PlatformInputBridge : PlatformInputManager
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_tTqnJSEwLcgNnYAYMUEzTcrDGhA));
+				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_ButtonCount));
 				return *(int*)((void*)intPtr);
 			}
 			set
 			{
-				*(int*)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_tTqnJSEwLcgNnYAYMUEzTcrDGhA)) = value;
+				*(int*)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_ButtonCount)) = value;
 			}
 		}
 
@@ -59,12 +59,12 @@ public partial class PlatformInputBridge : PlatformInputManager
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_pzdkXBLYcTrYXqXfWdVCxITweaOG));
+				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_AxisCount));
 				return *(int*)((void*)intPtr);
 			}
 			set
 			{
-				*(int*)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_pzdkXBLYcTrYXqXfWdVCxITweaOG)) = value;
+				*(int*)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_AxisCount)) = value;
 			}
 		}
 
@@ -72,14 +72,14 @@ public partial class PlatformInputBridge : PlatformInputManager
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_yQVWdYLiKutaILgroMvJJghzpc));
+				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_InstanceGuid));
 				// The Guid is copied out by value, so changing the returned struct leaves the
 				// stored GUID unchanged until it is assigned back.
 				return *(Il2CppSystem.Guid*)((void*)intPtr);
 			}
 			set
 			{
-				*(Il2CppSystem.Guid*)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_yQVWdYLiKutaILgroMvJJghzpc)) = value;
+				*(Il2CppSystem.Guid*)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_InstanceGuid)) = value;
 			}
 		}
 
@@ -87,7 +87,7 @@ public partial class PlatformInputBridge : PlatformInputManager
 		{
 			get
 			{
-				IntPtr value = *(IntPtr*)((void*)((IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_XXBkSTjFxrQmkERsocXChBhpmBI))));
+				IntPtr value = *(IntPtr*)((void*)((IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_DeviceName))));
 				// The managed string is a copy; changing it does not change the native field, so
 				// edits must go through the setter.
 				return IL2CPP.Il2CppStringToManaged(value);
@@ -98,7 +98,7 @@ public partial class PlatformInputBridge : PlatformInputManager
 				// String fields are written through the GC write barrier so the collector sees the
 				// new reference; a plain pointer store could let the fresh native string be
 				// collected while still referenced.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_XXBkSTjFxrQmkERsocXChBhpmBI)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_DeviceName)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -119,13 +119,13 @@ public partial class PlatformInputBridge : PlatformInputManager
 		{
 			get
 			{
-				IntPtr value = *(IntPtr*)((void*)((IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_mdqyCXPVECDcAkAxSLnaYCiHMsl))));
+				IntPtr value = *(IntPtr*)((void*)((IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_ProductName))));
 				return IL2CPP.Il2CppStringToManaged(value);
 			}
 			set
 			{
 				IntPtr pointer = this.Pointer;
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_mdqyCXPVECDcAkAxSLnaYCiHMsl)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_ProductName)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -133,13 +133,13 @@ public partial class PlatformInputBridge : PlatformInputManager
 		{
 			get
 			{
-				IntPtr value = *(IntPtr*)((void*)((IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_TFLNRlCQeVXSMoXNrkbrqxeqoMF))));
+				IntPtr value = *(IntPtr*)((void*)((IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_Description))));
 				return IL2CPP.Il2CppStringToManaged(value);
 			}
 			set
 			{
 				IntPtr pointer = this.Pointer;
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_TFLNRlCQeVXSMoXNrkbrqxeqoMF)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_Description)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -147,12 +147,12 @@ public partial class PlatformInputBridge : PlatformInputManager
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_uLcCORWTQxgFaeHIEajzkgWYWrTn));
+				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_HatCount));
 				return *(int*)((void*)intPtr);
 			}
 			set
 			{
-				*(int*)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_uLcCORWTQxgFaeHIEajzkgWYWrTn)) = value;
+				*(int*)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_HatCount)) = value;
 			}
 		}
 
@@ -160,12 +160,12 @@ public partial class PlatformInputBridge : PlatformInputManager
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_hdJdtjYmZCcvAsGxmDKnscrexTD));
+				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_Flags));
 				return *(int*)((void*)intPtr);
 			}
 			set
 			{
-				*(int*)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_hdJdtjYmZCcvAsGxmDKnscrexTD)) = value;
+				*(int*)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_Flags)) = value;
 			}
 		}
 
@@ -175,7 +175,7 @@ public partial class PlatformInputBridge : PlatformInputManager
 			{
 				// Reference fields hold a pointer to a native array, so a zero pointer means the
 				// array was never assigned and is reported as null rather than wrapped.
-				IntPtr intPtr = *(IntPtr*)((void*)((IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_ydDArtLcBlDInCinPiidNgvWnQkO))));
+				IntPtr intPtr = *(IntPtr*)((void*)((IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.ControllerFieldHandle11))));
 				bool flag = intPtr == IntPtr.Zero;
 				Il2CppStructArray<float> result;
 				if (flag)
@@ -195,7 +195,7 @@ public partial class PlatformInputBridge : PlatformInputManager
 				IntPtr pointer = this.Pointer;
 				// A null value stores a zero pointer, clearing the field; the barrier keeps the
 				// collector aware of the new array reference.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_ydDArtLcBlDInCinPiidNgvWnQkO)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.ControllerFieldHandle11)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -227,7 +227,7 @@ public partial class PlatformInputBridge : PlatformInputManager
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((void*)((IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_ehCktepWaKWeGbakCshLedNJIjR))));
+				IntPtr intPtr = *(IntPtr*)((void*)((IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_PreviousButtonStates))));
 				bool flag = intPtr == IntPtr.Zero;
 				Il2CppStructArray<bool> result;
 				if (flag)
@@ -243,7 +243,7 @@ public partial class PlatformInputBridge : PlatformInputManager
 			set
 			{
 				IntPtr pointer = this.Pointer;
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_ehCktepWaKWeGbakCshLedNJIjR)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_PreviousButtonStates)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -251,7 +251,7 @@ public partial class PlatformInputBridge : PlatformInputManager
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((void*)((IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_nAKroSGPviXTykQnerWqpUKdfaZ))));
+				IntPtr intPtr = *(IntPtr*)((void*)((IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_AxisOffsets))));
 				bool flag = intPtr == IntPtr.Zero;
 				Il2CppStructArray<float> result;
 				if (flag)
@@ -267,7 +267,7 @@ public partial class PlatformInputBridge : PlatformInputManager
 			set
 			{
 				IntPtr pointer = this.Pointer;
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_nAKroSGPviXTykQnerWqpUKdfaZ)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_AxisOffsets)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -275,7 +275,7 @@ public partial class PlatformInputBridge : PlatformInputManager
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((void*)((IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_OPnQdugifPRDTqicTGAUsqfWjIU))));
+				IntPtr intPtr = *(IntPtr*)((void*)((IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_ButtonEnabled))));
 				bool flag = intPtr == IntPtr.Zero;
 				Il2CppStructArray<bool> result;
 				if (flag)
@@ -291,7 +291,7 @@ public partial class PlatformInputBridge : PlatformInputManager
 			set
 			{
 				IntPtr pointer = this.Pointer;
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_OPnQdugifPRDTqicTGAUsqfWjIU)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_ButtonEnabled)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -325,14 +325,14 @@ public partial class PlatformInputBridge : PlatformInputManager
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_qnSBCoHWQxFpAhOAAMsIvNkvPRua));
+				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_IsConnected));
 				// The field is read as a one-byte bool, matching the native layout; any nonzero
 				// byte reads as true.
 				return *(bool*)((void*)intPtr);
 			}
 			set
 			{
-				*(bool*)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_qnSBCoHWQxFpAhOAAMsIvNkvPRua)) = value;
+				*(bool*)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_IsConnected)) = value;
 			}
 		}
 	}

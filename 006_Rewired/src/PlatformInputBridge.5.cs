@@ -29,6 +29,13 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 
+		private static readonly IntPtr NativeMethodInfoPtr_xibmohaLedFaHCouPBCCODLjsTL_Public_Int32_VGbgOVklMAHUdWcaCaUCxIQkcez_0;
+		private static readonly IntPtr NativeFieldInfoPtr_CXzdrqcCKzCnREjioSoenfrVmdIf;
+		private static readonly IntPtr NativeMethodInfoPtr_GWbFocBZCHdlliAtKJWOlxTbVWvg_Public_Void_yMNpRBlbqsDsxDzJoLEKQDFkIuM_0;
+		private static readonly IntPtr NativeMethodInfoPtr_hzguAduFKFCKEDUbpifLOMuwtCce_Public_Boolean_yMNpRBlbqsDsxDzJoLEKQDFkIuM_kmHhYPtfaCsHLZQDRXENQiiIndU_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ZoxGfpdmuakNYAjxCpfWaSbcWSff_Public_IEnumerable_1_VGbgOVklMAHUdWcaCaUCxIQkcez_yMNpRBlbqsDsxDzJoLEKQDFkIuM_kmHhYPtfaCsHLZQDRXENQiiIndU_0;
+		private static readonly IntPtr NativeMethodInfoPtr_qddBfBchNcbuybEAFYUhNlHrDkTz_Private_Void_Int32_Int32_0;
+
 		/// <summary>
 		/// Resolves the native nested class by its runtime name, runs its class initializer, then
 		/// caches the field and method handles by metadata token; every member of this wrapper
@@ -48,6 +55,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 			PlatformInputBridge.ControllerMapping.NativeMethodInfoPtr_ZoxGfpdmuakNYAjxCpfWaSbcWSff_Public_IEnumerable_1_VGbgOVklMAHUdWcaCaUCxIQkcez_yMNpRBlbqsDsxDzJoLEKQDFkIuM_kmHhYPtfaCsHLZQDRXENQiiIndU_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputBridge.ControllerMapping>.NativeClassPtr, 100670545);
 			PlatformInputBridge.ControllerMapping.NativeMethodInfoPtr_xibmohaLedFaHCouPBCCODLjsTL_Public_Int32_VGbgOVklMAHUdWcaCaUCxIQkcez_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputBridge.ControllerMapping>.NativeClassPtr, 100670546);
 			PlatformInputBridge.ControllerMapping.NativeMethodInfoPtr_qddBfBchNcbuybEAFYUhNlHrDkTz_Private_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputBridge.ControllerMapping>.NativeClassPtr, 100670547);
+			NativeMethodInfoPtr_Add_Public_Void_ControllerProxy_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapping>.NativeClassPtr, 100728950);
 		}
 
 		/// <summary>

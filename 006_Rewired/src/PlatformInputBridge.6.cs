@@ -85,6 +85,17 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
                 }
             }
 
+            private static readonly IntPtr NativeFieldInfoPtr_Record;
+            private static readonly IntPtr NativeFieldInfoPtr_Index;
+            private static readonly IntPtr NativeFieldInfoPtr_State;
+            private static readonly IntPtr NativeFieldInfoPtr_Source;
+            private static readonly IntPtr NativeFieldInfoPtr_ReferencedObject;
+            private static readonly IntPtr NativeFieldInfoPtr_SecondaryObject;
+            private static readonly IntPtr NativeFieldInfoPtr_InlineValue;
+            private static readonly IntPtr NativeFieldInfoPtr_PairedInlineValue;
+            private static readonly IntPtr NativeFieldInfoPtr_StoredInt;
+            private static readonly IntPtr NativeFieldInfoPtr_SecondaryInt;
+
             static JoystickRecordEnumerator() {
                 // The nested native type is found by its name inside ControllerMapping's native
                 // class; if the name does not match, the class pointer and every field and method

@@ -129,6 +129,52 @@ public partial class PlatformInputBridge : PlatformInputManager {
     public PlatformInputBridge(System.IntPtr pointer) : base(pointer) {
     }
 
+    private static readonly IntPtr FieldPointer01;
+    private static readonly IntPtr FieldPointer02;
+    private static readonly IntPtr FieldPointer03;
+    private static readonly IntPtr FieldPointer04;
+    private static readonly IntPtr FieldPointer05;
+    private static readonly IntPtr FieldPointer06;
+    private static readonly IntPtr FieldPointer07;
+    private static readonly IntPtr FieldPointer08;
+    private static readonly IntPtr FieldPointer09;
+    private static readonly IntPtr FieldPointer10;
+    private static readonly IntPtr FieldPointer11;
+    private static readonly IntPtr FieldPointer12;
+    private static readonly IntPtr FieldPointer13;
+    private static readonly IntPtr FieldPointer14;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_UpdateLoopSetting_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_deviceCount_Public_Virtual_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_PlatformInputManager_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_inputSource_Public_Virtual_IInputSource_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_InputSource_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Update_Public_Virtual_Void_UpdateLoopType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0;
+    private static readonly IntPtr NativeMethodInfoPtr_UpdateControllerData_Public_Virtual_Void_Int32_ControllerDataUpdater_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Internal01_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetUnityJoystickId_Public_Virtual_Void_Int32_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Internal02_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Internal02_Private_Void_ArrayOf_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Internal03_Private_Void_UpdateLoopType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Internal04_Private_Void_Int32_Int32_List_1_ControllerProxy_List_1_ControllerProxy_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Internal05_Private_Void_List_1_ControllerProxy_Int32_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Internal06_Private_Boolean_List_1_ControllerProxy_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Internal07_Private_Int32_List_1_ControllerProxy_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Internal08_Private_Boolean_List_1_ControllerProxy_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Internal09_Private_Void_Int32_List_1_ControllerProxy_Int32_List_1_ControllerProxy_NativeValueRef_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Internal10_Private_Void_Int32_List_1_ControllerProxy_NativeValueRef_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Internal11_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Internal12_Private_Boolean_ArrayOf_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Internal13_Private_Void_List_1_ControllerProxy_List_1_ControllerProxy_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Internal14_Private_Void_ControllerProxy_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Internal15_Private_Void_0;
+
     /// <summary>
     /// Runs once per closed type, before any member is used; every property and native call depends
     /// on the pointers it resolves, so a failed lookup surfaces on first access, not here.

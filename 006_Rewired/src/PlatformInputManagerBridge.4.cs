@@ -24,14 +24,14 @@ public partial class PlatformInputManagerBridge : PlatformInputManager
 			{
 				// The field offset is fetched from the runtime on every access rather than cached;
 				// the NotNull conversion throws when this wrapper has no native object behind it.
-				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qCLjEsoCUbkYdgDMxbrNiAPNSrol));
+				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority));
 				// Value-type fields are read and written straight at the offset with no barrier,
 				// because they hold no references the collector tracks.
 				return *(int*)to.ToPointer();
 			}
 			set
 			{
-				*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qCLjEsoCUbkYdgDMxbrNiAPNSrol)) = value;
+				*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority)) = value;
 			}
 		}
 
@@ -39,12 +39,12 @@ public partial class PlatformInputManagerBridge : PlatformInputManager
 		{
 			get
 			{
-				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tTqnJSEwLcgNnYAYMUEzTcrDGhA));
+				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags));
 				return *(int*)to.ToPointer();
 			}
 			set
 			{
-				*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tTqnJSEwLcgNnYAYMUEzTcrDGhA)) = value;
+				*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Flags)) = value;
 			}
 		}
 
@@ -52,14 +52,14 @@ public partial class PlatformInputManagerBridge : PlatformInputManager
 		{
 			get
 			{
-				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yQVWdYLiKutaILgroMvJJghzpc));
+				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceGuid));
 				// The whole Guid struct is copied out in one read; changing the copy leaves the
 				// record unchanged.
 				return *(Il2CppSystem.Guid*)to.ToPointer();
 			}
 			set
 			{
-				*(Il2CppSystem.Guid*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yQVWdYLiKutaILgroMvJJghzpc)) = value;
+				*(Il2CppSystem.Guid*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceGuid)) = value;
 			}
 		}
 
@@ -67,7 +67,7 @@ public partial class PlatformInputManagerBridge : PlatformInputManager
 		{
 			get
 			{
-				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mFSgzlEMYLBQwEBfkkHrBmZChtFd));
+				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProductName));
 				// Each read builds a fresh managed string from the native one, so changing the
 				// returned value never reaches the record; assign the property to change it.
 				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)to.ToPointer());
@@ -78,7 +78,7 @@ public partial class PlatformInputManagerBridge : PlatformInputManager
 				// Reference fields must be stored through the GC write barrier so the collector
 				// sees the new reference; a plain pointer store here could let the string be
 				// collected or moved while the record still points at it.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mFSgzlEMYLBQwEBfkkHrBmZChtFd)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProductName)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -86,7 +86,7 @@ public partial class PlatformInputManagerBridge : PlatformInputManager
 		{
 			get
 			{
-				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eTDbDvpLjBLuwZoHCCZeJcgHTQW));
+				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveDevice));
 				IntPtr intPtr = *(IntPtr*)to.ToPointer();
 				// A zero pointer in the field comes back as null rather than as a wrapper over
 				// address zero. Each non-null read makes a new wrapper, so compare records by
@@ -98,7 +98,7 @@ public partial class PlatformInputManagerBridge : PlatformInputManager
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// This is a reference field, so it goes through the write barrier like the string
 				// fields; do not turn it into a direct pointer store.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eTDbDvpLjBLuwZoHCCZeJcgHTQW)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveDevice)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -106,12 +106,12 @@ public partial class PlatformInputManagerBridge : PlatformInputManager
 		{
 			get
 			{
-				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dgVRKQxcnnwObHvjghzcCbcUvMp));
+				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastEvent));
 				return *(DeviceKind*)to.ToPointer();
 			}
 			set
 			{
-				*(DeviceKind*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dgVRKQxcnnwObHvjghzcCbcUvMp)) = value;
+				*(DeviceKind*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastEvent)) = value;
 			}
 		}
 
@@ -119,14 +119,14 @@ public partial class PlatformInputManagerBridge : PlatformInputManager
 		{
 			get
 			{
-				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stYsXOwnjXMOyhbUYCinsngjkEB));
+				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StatusFlag));
 				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)to.ToPointer());
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Stored through the write barrier, as with the product name.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stYsXOwnjXMOyhbUYCinsngjkEB)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StatusFlag)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -134,14 +134,14 @@ public partial class PlatformInputManagerBridge : PlatformInputManager
 		{
 			get
 			{
-				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tDcsadzZSrfrmyzPCNIrgmaCWuq));
+				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DisplayName));
 				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)to.ToPointer());
 			}
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Stored through the write barrier, as with the product name.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tDcsadzZSrfrmyzPCNIrgmaCWuq)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DisplayName)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -149,12 +149,12 @@ public partial class PlatformInputManagerBridge : PlatformInputManager
 		{
 			get
 			{
-				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OFIJYTdbpfWyCujjDxgArAfdUep));
+				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index));
 				return *(int*)to.ToPointer();
 			}
 			set
 			{
-				*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OFIJYTdbpfWyCujjDxgArAfdUep)) = value;
+				*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index)) = value;
 			}
 		}
 
@@ -162,12 +162,12 @@ public partial class PlatformInputManagerBridge : PlatformInputManager
 		{
 			get
 			{
-				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wWmEBiJOdfpGcbufHdftXPOJubP));
+				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MaxDevices));
 				return *(int*)to.ToPointer();
 			}
 			set
 			{
-				*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wWmEBiJOdfpGcbufHdftXPOJubP)) = value;
+				*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MaxDevices)) = value;
 			}
 		}
 
@@ -175,12 +175,12 @@ public partial class PlatformInputManagerBridge : PlatformInputManager
 		{
 			get
 			{
-				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NTnypjnpxMFNcFCVuBcibOiJJXF));
+				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InstanceGuid));
 				return *(Il2CppSystem.Guid*)to.ToPointer();
 			}
 			set
 			{
-				*(Il2CppSystem.Guid*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NTnypjnpxMFNcFCVuBcibOiJJXF)) = value;
+				*(Il2CppSystem.Guid*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InstanceGuid)) = value;
 			}
 		}
 
@@ -188,14 +188,14 @@ public partial class PlatformInputManagerBridge : PlatformInputManager
 		{
 			get
 			{
-				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_geLtptLjtHuxweawvTkWSQDhKgS));
+				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProductIds));
 				// The product id struct is copied by value, so change it by assigning the whole
 				// struct back.
 				return *(PidVid*)to.ToPointer();
 			}
 			set
 			{
-				*(PidVid*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_geLtptLjtHuxweawvTkWSQDhKgS)) = value;
+				*(PidVid*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProductIds)) = value;
 			}
 		}
 
@@ -203,12 +203,12 @@ public partial class PlatformInputManagerBridge : PlatformInputManager
 		{
 			get
 			{
-				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vfqpTRZSsqOhRaFhwecuOuCvBrg));
+				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HardwareGuid));
 				return *(Il2CppSystem.Guid*)to.ToPointer();
 			}
 			set
 			{
-				*(Il2CppSystem.Guid*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vfqpTRZSsqOhRaFhwecuOuCvBrg)) = value;
+				*(Il2CppSystem.Guid*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HardwareGuid)) = value;
 			}
 		}
 
@@ -216,12 +216,12 @@ public partial class PlatformInputManagerBridge : PlatformInputManager
 		{
 			get
 			{
-				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PUPIqYNrZNKEbMLiIvknzSVBNVg));
+				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonCount));
 				return *(int*)to.ToPointer();
 			}
 			set
 			{
-				*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PUPIqYNrZNKEbMLiIvknzSVBNVg)) = value;
+				*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonCount)) = value;
 			}
 		}
 
@@ -229,12 +229,12 @@ public partial class PlatformInputManagerBridge : PlatformInputManager
 		{
 			get
 			{
-				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NcfVIUvRUJAAfChBMPIZLtFRgOu));
+				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisCount));
 				return *(int*)to.ToPointer();
 			}
 			set
 			{
-				*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NcfVIUvRUJAAfChBMPIZLtFRgOu)) = value;
+				*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisCount)) = value;
 			}
 		}
 
@@ -242,12 +242,12 @@ public partial class PlatformInputManagerBridge : PlatformInputManager
 		{
 			get
 			{
-				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WjshecSjbuXGmjFQtiTLNzwGKMb));
+				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HatCount));
 				return *(int*)to.ToPointer();
 			}
 			set
 			{
-				*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WjshecSjbuXGmjFQtiTLNzwGKMb)) = value;
+				*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HatCount)) = value;
 			}
 		}
 
@@ -255,12 +255,12 @@ public partial class PlatformInputManagerBridge : PlatformInputManager
 		{
 			get
 			{
-				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AhUyLzGdqdgSaPbEzNUUkYXtuSJ));
+				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MotorCount));
 				return *(int*)to.ToPointer();
 			}
 			set
 			{
-				*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AhUyLzGdqdgSaPbEzNUUkYXtuSJ)) = value;
+				*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MotorCount)) = value;
 			}
 		}
 
@@ -268,12 +268,12 @@ public partial class PlatformInputManagerBridge : PlatformInputManager
 		{
 			get
 			{
-				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BijEwFWMgBKTKfuSplmWIJRrkCH));
+				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TouchCount));
 				return *(int*)to.ToPointer();
 			}
 			set
 			{
-				*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BijEwFWMgBKTKfuSplmWIJRrkCH)) = value;
+				*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TouchCount)) = value;
 			}
 		}
 
@@ -281,12 +281,12 @@ public partial class PlatformInputManagerBridge : PlatformInputManager
 		{
 			get
 			{
-				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uPhJlSHgabFAfaohTdxhTdpyyWw));
+				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SortOrder));
 				return *(int*)to.ToPointer();
 			}
 			set
 			{
-				*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uPhJlSHgabFAfaohTdxhTdpyyWw)) = value;
+				*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SortOrder)) = value;
 			}
 		}
 
@@ -294,14 +294,14 @@ public partial class PlatformInputManagerBridge : PlatformInputManager
 		{
 			get
 			{
-				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aQJdIFGPNLRvCOeActvMMrmhyRT));
+				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled2));
 				// The field is read as a single byte through a bool pointer, matching the size of
 				// a managed bool.
 				return *(bool*)to.ToPointer();
 			}
 			set
 			{
-				*(bool*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aQJdIFGPNLRvCOeActvMMrmhyRT)) = value;
+				*(bool*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled2)) = value;
 			}
 		}
 
@@ -309,12 +309,12 @@ public partial class PlatformInputManagerBridge : PlatformInputManager
 		{
 			get
 			{
-				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XotbmCAcgAsYRolxTYRZhaymIVov));
+				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsConnected));
 				return *(bool*)to.ToPointer();
 			}
 			set
 			{
-				*(bool*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XotbmCAcgAsYRolxTYRZhaymIVov)) = value;
+				*(bool*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsConnected)) = value;
 			}
 		}
 
@@ -322,12 +322,12 @@ public partial class PlatformInputManagerBridge : PlatformInputManager
 		{
 			get
 			{
-				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KXtemcJJiTleCZwMrDJFaOYFvLJV));
+				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Revision));
 				return *(int*)to.ToPointer();
 			}
 			set
 			{
-				*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KXtemcJJiTleCZwMrDJFaOYFvLJV)) = value;
+				*(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Revision)) = value;
 			}
 		}
 
@@ -335,7 +335,7 @@ public partial class PlatformInputManagerBridge : PlatformInputManager
 		{
 			get
 			{
-				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ydDArtLcBlDInCinPiidNgvWnQkO));
+				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisStates));
 				IntPtr intPtr = *(IntPtr*)to.ToPointer();
 				// The wrapper refers to the native array itself, so element writes through it
 				// change this record's axis values. Null is returned when no array is attached.
@@ -346,7 +346,7 @@ public partial class PlatformInputManagerBridge : PlatformInputManager
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The array reference is swapped under the write barrier; the old array is not
 				// copied or cleared.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ydDArtLcBlDInCinPiidNgvWnQkO)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisStates)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -354,7 +354,7 @@ public partial class PlatformInputManagerBridge : PlatformInputManager
 		{
 			get
 			{
-				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IDnyeGcqjiEHcYJgdUrzhBNajHci));
+				IntPtr to = (IntPtr)(void*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonStates));
 				IntPtr intPtr = *(IntPtr*)to.ToPointer();
 				// Same rules as the axis array: null when unset, and element writes go straight to
 				// the record's native storage.
@@ -363,7 +363,7 @@ public partial class PlatformInputManagerBridge : PlatformInputManager
 			set
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IDnyeGcqjiEHcYJgdUrzhBNajHci)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonStates)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}

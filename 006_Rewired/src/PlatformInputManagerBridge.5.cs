@@ -16,7 +16,7 @@ public partial class PlatformInputManagerBridge : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr obj0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gjGSZdpJthlGyenZSannWhVWcjd);
+                IntPtr obj0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JoystickMap);
                 IntPtr objectPointer1 = *(IntPtr*) (void*) obj0;
                 // A zero native pointer maps to null instead of a wrapper around zero, so callers
                 // can test the result with a plain null check.
@@ -28,7 +28,7 @@ public partial class PlatformInputManagerBridge : Rewired.PlatformInputManager
                 // Reference fields must be written through the GC write barrier rather than by a
                 // raw pointer store, so the collector sees the new reference; assigning null
                 // stores a zero pointer.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num1, num1 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gjGSZdpJthlGyenZSannWhVWcjd), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num1, num1 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JoystickMap), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
             }
         }
         
@@ -40,14 +40,14 @@ public partial class PlatformInputManagerBridge : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr obj0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CSlAMDGEfDpQefSNHcwmHjmgnBeN);
+                IntPtr obj0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapFactory);
                 IntPtr objectPointer1 = *(IntPtr*) (void*) obj0;
                 return objectPointer1 == IntPtr.Zero ? (Il2CppSystem.Func<Rewired.BridgedControllerHWInfo, Rewired.HardwareJoystickMap_InputManager>) null : new Il2CppSystem.Func<Rewired.BridgedControllerHWInfo, Rewired.HardwareJoystickMap_InputManager>(objectPointer1);
             }
             set
             {
                 IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num1, num1 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CSlAMDGEfDpQefSNHcwmHjmgnBeN), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num1, num1 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapFactory), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
             }
         }
         
@@ -58,13 +58,13 @@ public partial class PlatformInputManagerBridge : Rewired.PlatformInputManager
         {
             get
             {
-                return *(sbyte*) (void*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PZOBVOBMCmTIIUrevzLhaashDtzc)) != (sbyte) 0;
+                return *(sbyte*) (void*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled)) != (sbyte) 0;
             }
             // The setter copies the single byte of the managed bool straight into the field. No
             // write barrier is needed because this is a value field, not a reference.
             set
             {
-                *(sbyte*) (void*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PZOBVOBMCmTIIUrevzLhaashDtzc)) = *(sbyte*) &value;
+                *(sbyte*) (void*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled)) = *(sbyte*) &value;
             }
         }
         
@@ -73,11 +73,11 @@ public partial class PlatformInputManagerBridge : Rewired.PlatformInputManager
             get
             {
                 // Same one-byte layout as IsEnabled; only zero reads as false.
-                return *(sbyte*) (void*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qnSBCoHWQxFpAhOAAMsIvNkvPRua)) != (sbyte) 0;
+                return *(sbyte*) (void*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPrimary)) != (sbyte) 0;
             }
             set
             {
-                *(sbyte*) (void*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qnSBCoHWQxFpAhOAAMsIvNkvPRua)) = *(sbyte*) &value;
+                *(sbyte*) (void*) (IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsPrimary)) = *(sbyte*) &value;
             }
         }
         
@@ -89,14 +89,14 @@ public partial class PlatformInputManagerBridge : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr obj0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tBosPSAEthtmrjPepMckadyVvlb);
+                IntPtr obj0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ExtensionData);
                 IntPtr objectPointer1 = *(IntPtr*) (void*) obj0;
                 return objectPointer1 == IntPtr.Zero ? (Rewired.Controller.Extension) null : new Rewired.Controller.Extension(objectPointer1);
             }
             set
             {
                 IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(num1, num1 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tBosPSAEthtmrjPepMckadyVvlb), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(num1, num1 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ExtensionData), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
             }
         }
     }

@@ -28,14 +28,14 @@ public partial class PlatformInputManagerBridge : PlatformInputManager
 					// The field offset is looked up from the native field info on every access
 					// rather than cached, so the address always tracks the runtime's layout for
 					// this class. The pointer is the object's base plus that byte offset.
-					IntPtr a = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_jVvDEnDCMwWFxUrJgPSCbaKGFswa));
+					IntPtr a = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_InstanceGuid));
 					// Reads the Guid by value straight out of native object memory; the returned
 					// struct is a copy, so changing it does not write back.
 					return *(Il2CppSystem.Guid*)(void*)a;
 				}
 				set
 				{
-					*(Il2CppSystem.Guid*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_jVvDEnDCMwWFxUrJgPSCbaKGFswa)) = value;
+					*(Il2CppSystem.Guid*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_InstanceGuid)) = value;
 				}
 			}
 
@@ -47,12 +47,12 @@ public partial class PlatformInputManagerBridge : PlatformInputManager
 			{
 				get
 				{
-					IntPtr a = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_vfqpTRZSsqOhRaFhwecuOuCvBrg));
+					IntPtr a = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_InstanceGuid2));
 					return *(Il2CppSystem.Guid*)(void*)a;
 				}
 				set
 				{
-					*(Il2CppSystem.Guid*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_vfqpTRZSsqOhRaFhwecuOuCvBrg)) = value;
+					*(Il2CppSystem.Guid*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_InstanceGuid2)) = value;
 				}
 			}
 
@@ -64,12 +64,12 @@ public partial class PlatformInputManagerBridge : PlatformInputManager
 			{
 				get
 				{
-					IntPtr a = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_jmfodaaIGfoYshXwOTQLJApIqPk));
+					IntPtr a = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_DeviceIndex));
 					return *(int*)(void*)a;
 				}
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_jmfodaaIGfoYshXwOTQLJApIqPk)) = value;
+					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_DeviceIndex)) = value;
 				}
 			}
 
@@ -77,12 +77,12 @@ public partial class PlatformInputManagerBridge : PlatformInputManager
 			{
 				get
 				{
-					IntPtr a = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_AhUyLzGdqdgSaPbEzNUUkYXtuSJ));
+					IntPtr a = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_ButtonCount));
 					return *(int*)(void*)a;
 				}
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_AhUyLzGdqdgSaPbEzNUUkYXtuSJ)) = value;
+					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_ButtonCount)) = value;
 				}
 			}
 
@@ -90,12 +90,12 @@ public partial class PlatformInputManagerBridge : PlatformInputManager
 			{
 				get
 				{
-					IntPtr a = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_BijEwFWMgBKTKfuSplmWIJRrkCH));
+					IntPtr a = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_HatCount));
 					return *(int*)(void*)a;
 				}
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_BijEwFWMgBKTKfuSplmWIJRrkCH)) = value;
+					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_HatCount)) = value;
 				}
 			}
 
@@ -103,12 +103,12 @@ public partial class PlatformInputManagerBridge : PlatformInputManager
 			{
 				get
 				{
-					IntPtr a = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_uPhJlSHgabFAfaohTdxhTdpyyWw));
+					IntPtr a = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_AxisCount));
 					return *(int*)(void*)a;
 				}
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_uPhJlSHgabFAfaohTdxhTdpyyWw)) = value;
+					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset((IntPtr)NativeFieldInfoPtr_AxisCount)) = value;
 				}
 			}
 		}

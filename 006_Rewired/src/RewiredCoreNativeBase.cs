@@ -112,7 +112,7 @@ public abstract class RewiredCoreNativeBase : Il2CppSystem.Object
         }
         set
         {
-            IL2CPP.il2cpp_field_static_set_value(RewiredCoreNativeBase.NativeFieldInfoPtr_IndexTable, IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_field_static_set_value(RewiredCoreNativeBase.NativeFieldInfoPtr_IndexTable, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

@@ -29,10 +29,10 @@ namespace UnhollowerBaseLib
 			return field;
 		}
 
-		public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token)
+		public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, long token)
 		{
 			if (clazz == IntPtr.Zero) return IntPtr.Zero;
-			return NativeRuntime.GetMethodByToken(clazz, token);
+			return NativeRuntime.GetMethodByToken(clazz, (int)token);
 		}
 
 		public static IntPtr Il2CppObjectBaseToPtr(Il2CppObjectBase obj)

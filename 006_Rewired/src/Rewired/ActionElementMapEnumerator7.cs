@@ -13,6 +13,21 @@ namespace Rewired
             {
                 public sealed partial class ActionElementMapEnumerator7 : Il2CppSystem.Object
                 {
+                    private static readonly IntPtr NativeFieldInfoPtr_CurrentActionElementMap;
+                    private static readonly IntPtr NativeFieldInfoPtr_ElementIndex;
+                    private static readonly IntPtr NativeFieldInfoPtr_Owner;
+                    private static readonly IntPtr NativeFieldInfoPtr_IsComplete;
+                    private static readonly IntPtr NativeFieldInfoPtr_PlayerId;
+                    private static readonly IntPtr NativeFieldInfoPtr_ControllerId;
+                    private static readonly IntPtr NativeFieldInfoPtr_MapId;
+                    private static readonly IntPtr NativeFieldInfoPtr_CategoryId;
+                    private static readonly IntPtr NativeFieldInfoPtr_ExtraMapSet;
+                    private static readonly IntPtr NativeFieldInfoPtr_SortOrder;
+                    private static readonly IntPtr NativeFieldInfoPtr_ElementMapEntry;
+                    private static readonly IntPtr NativeFieldInfoPtr_ElementMapEnumeratorRef;
+                    private static readonly IntPtr NativeMethodInfoPtr_FinallyBlock_Private_Void_0;
+                    private static readonly IntPtr NativeFieldInfoPtr_IsEnabled;
+
                     static ActionElementMapEnumerator7()
                     {
                         // The nested type is looked up by its native name inside MapHelper, so
@@ -56,6 +71,7 @@ namespace Rewired
                         NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, 100672809);
                         NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, 100672810);
                         NativeMethodInfoPtr_FinallyBlock_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, 100672811);
+                    	NativeMethodInfoPtr_Invalidate_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, 100729319);
                     }
 
                     /// <summary>

@@ -13,6 +13,14 @@ namespace Rewired
         {
             public partial class ActivityBase : Il2CppSystem.Object
             {
+                private static readonly IntPtr NativeFieldInfoPtr_tqTOnlilVabIVrPIQWMJXMBhTga;
+                private static readonly IntPtr NativeFieldInfoPtr_EUiQDfWrwONAsscnWzBtiNekqDN;
+                private static readonly IntPtr NativeFieldInfoPtr_iWhCJKimAqTpXnbUTKcczoDRFctF;
+                private static readonly IntPtr NativeFieldInfoPtr_yYYAXvWEdddSIgldmAqStaxJMOyN;
+                private static readonly IntPtr NativeFieldInfoPtr_zmEgLDiAJsfrrnoXtgPbAwGpZQDK;
+                private static readonly IntPtr NativeMethodInfoPtr_get_Data_Public_IList_1_PfvQnnEBAKjmmhprgtaVVAHYJoJ_0;
+                private static readonly IntPtr NativeMethodInfoPtr_ndPTmHFUoGkKuDFuncrPCYWXRvLk_Public_Void_0;
+
                 static ActivityBase()
                 {
                     // The nested native class is looked up by its runtime name under the
@@ -38,6 +46,8 @@ namespace Rewired
                     Element.ActivityBase.NativeMethodInfoPtr_set_updateLoop_Public_Void_UpdateLoopType_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<Element.ActivityBase>.NativeClassPtr, 100665236);
                     Element.ActivityBase.NativeMethodInfoPtr__ctor_Public_Void_UpdateLoopSetting_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<Element.ActivityBase>.NativeClassPtr, 100665237);
                     Element.ActivityBase.NativeMethodInfoPtr_ndPTmHFUoGkKuDFuncrPCYWXRvLk_Public_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<Element.ActivityBase>.NativeClassPtr, 100665238);
+                	NativeMethodInfoPtr_get_Data_Public_IList_1_ElementStateBase_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActivityBase>.NativeClassPtr, 100729388);
+                	NativeMethodInfoPtr_Update_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActivityBase>.NativeClassPtr, 100729389);
                 }
                 
                 public ActivityBase(IntPtr a) : base(a)

@@ -57,6 +57,11 @@ namespace Rewired
 				}
 			}
 
+			private static readonly IntPtr NativeFieldInfoPtr_lfFPbUqBNsWKVisgacJjPnILhkPk;
+			private static readonly IntPtr NativeFieldInfoPtr_TWTChuTaQveEFHlprtjDtzWZFjO;
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Private_Void_IControllerTemplate_Int32_String_ArrayOf_dXVGLNxtQhlzATxgkIlAgLMUfjP_0;
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_IControllerTemplate_Int32_String_xcCTACkaDSDeUkfnSjlHaQekocwp_xcCTACkaDSDeUkfnSjlHaQekocwp_0;
+
 			unsafe static ThrottleAxisState()
 			{
 				// The nested type is found by its runtime name under the outer ControllerTemplate

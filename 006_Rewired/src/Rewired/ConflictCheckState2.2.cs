@@ -20,7 +20,7 @@ namespace Rewired
                             // The offset is looked up from the runtime on every access rather than
                             // cached here; the pointer is only valid while the native object is
                             // alive, and a null wrapper throws before any memory is touched.
-                            var ptr = (byte*) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2<T>.NativeFieldInfoPtr_LIPxYYZRjwpCbTsyACUjHGQklAv);
+                            var ptr = (byte*) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2<T>.NativeFieldInfoPtr_IsBlockingConflict);
                             // The field is read as a single byte through a bool pointer, so any
                             // nonzero byte comes back as true.
                             return *((bool*) ptr);
@@ -28,7 +28,7 @@ namespace Rewired
 
                         set
                         {
-                            var ptr = (byte*) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2<T>.NativeFieldInfoPtr_LIPxYYZRjwpCbTsyACUjHGQklAv);
+                            var ptr = (byte*) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2<T>.NativeFieldInfoPtr_IsBlockingConflict);
                             *((bool*) ptr) = value;
                         }
                     }
@@ -40,13 +40,13 @@ namespace Rewired
                     {
                         get
                         {
-                            var ptr = (byte*) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2<T>.NativeFieldInfoPtr_McvjNbtgyQTzaviLLLltuqfObaG);
+                            var ptr = (byte*) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2<T>.NativeFieldInfoPtr_IsConflictChecked);
                             return *((bool*) ptr);
                         }
 
                         set
                         {
-                            var ptr = (byte*) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2<T>.NativeFieldInfoPtr_McvjNbtgyQTzaviLLLltuqfObaG);
+                            var ptr = (byte*) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2<T>.NativeFieldInfoPtr_IsConflictChecked);
                             *((bool*) ptr) = value;
                         }
                     }
@@ -58,13 +58,13 @@ namespace Rewired
                     {
                         get
                         {
-                            var ptr = (byte*) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2<T>.NativeFieldInfoPtr_bbFFooiQBMGiTJLRhubKQvcqACDy);
+                            var ptr = (byte*) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2<T>.NativeFieldInfoPtr_IsAssignmentPending);
                             return *((bool*) ptr);
                         }
 
                         set
                         {
-                            var ptr = (byte*) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2<T>.NativeFieldInfoPtr_bbFFooiQBMGiTJLRhubKQvcqACDy);
+                            var ptr = (byte*) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2<T>.NativeFieldInfoPtr_IsAssignmentPending);
                             *((bool*) ptr) = value;
                         }
                     }
@@ -98,7 +98,7 @@ namespace Rewired
                     {
                         get
                         {
-                            var ptr = (byte*) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2<T>.NativeFieldInfoPtr_bpbUBPdpRbeYuEdRoYwodefEpRh);
+                            var ptr = (byte*) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2<T>.NativeFieldInfoPtr_PrimaryMapRef);
                             var ptr2 = *((System.IntPtr*) ptr);
                             MapSet<T> _obj;
 
@@ -124,7 +124,7 @@ namespace Rewired
                             // pointer store here could let the referenced object be collected or
                             // moved unnoticed. Passing null stores a zero pointer and clears the
                             // field.
-                            UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr) ((byte*) thisPtr + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2<T>.NativeFieldInfoPtr_bpbUBPdpRbeYuEdRoYwodefEpRh)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+                            UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr) ((byte*) thisPtr + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2<T>.NativeFieldInfoPtr_PrimaryMapRef)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 
@@ -135,7 +135,7 @@ namespace Rewired
                     {
                         get
                         {
-                            var ptr = (byte*) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2<T>.NativeFieldInfoPtr_oTwQtMNblpvChWYfXmdtDpLJRua);
+                            var ptr = (byte*) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2<T>.NativeFieldInfoPtr_SecondaryMapRef);
                             var ptr2 = *((System.IntPtr*) ptr);
                             MapSet<T> _obj;
 
@@ -154,7 +154,7 @@ namespace Rewired
                         set
                         {
                             var thisPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr) ((byte*) thisPtr + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2<T>.NativeFieldInfoPtr_oTwQtMNblpvChWYfXmdtDpLJRua)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+                            UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr) ((byte*) thisPtr + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2<T>.NativeFieldInfoPtr_SecondaryMapRef)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 
@@ -166,7 +166,7 @@ namespace Rewired
                     {
                         get
                         {
-                            var ptr = (byte*) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2<T>.NativeFieldInfoPtr_JgDwDTDwnwVDOskffEqkelEpZCG);
+                            var ptr = (byte*) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2<T>.NativeFieldInfoPtr_Category);
                             var ptr2 = *((System.IntPtr*) ptr);
                             InputMapCategory _obj;
 
@@ -185,7 +185,7 @@ namespace Rewired
                         set
                         {
                             var thisPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr) ((byte*) thisPtr + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2<T>.NativeFieldInfoPtr_JgDwDTDwnwVDOskffEqkelEpZCG)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+                            UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr) ((byte*) thisPtr + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2<T>.NativeFieldInfoPtr_Category)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 
@@ -218,7 +218,7 @@ namespace Rewired
                     {
                         get
                         {
-                            var ptr = (byte*) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2<T>.NativeFieldInfoPtr_RWPbiMdSduVaQAoyWgSBknChzOCQ);
+                            var ptr = (byte*) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2<T>.NativeFieldInfoPtr_Map);
                             var ptr2 = *((System.IntPtr*) ptr);
                             ControllerMap _obj;
 
@@ -237,7 +237,7 @@ namespace Rewired
                         set
                         {
                             var thisPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr) ((byte*) thisPtr + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2<T>.NativeFieldInfoPtr_RWPbiMdSduVaQAoyWgSBknChzOCQ)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+                            UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr) ((byte*) thisPtr + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2<T>.NativeFieldInfoPtr_Map)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 
@@ -270,13 +270,13 @@ namespace Rewired
                     {
                         get
                         {
-                            var ptr = (byte*) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2<T>.NativeFieldInfoPtr_ibLlADolTKCfFotFRxNhTeVmkmY);
+                            var ptr = (byte*) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2<T>.NativeFieldInfoPtr_PendingConflict);
                             return *((ElementAssignmentConflictInfo*) ptr);
                         }
 
                         set
                         {
-                            var ptr = (byte*) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2<T>.NativeFieldInfoPtr_ibLlADolTKCfFotFRxNhTeVmkmY);
+                            var ptr = (byte*) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2<T>.NativeFieldInfoPtr_PendingConflict);
                             *((ElementAssignmentConflictInfo*) ptr) = value;
                         }
                     }
@@ -289,7 +289,7 @@ namespace Rewired
                     {
                         get
                         {
-                            var ptr = (byte*) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2<T>.NativeFieldInfoPtr_RdQurowhFEYVTccCLIcedfMqoOli);
+                            var ptr = (byte*) UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2<T>.NativeFieldInfoPtr_ConflictContext);
                             var ptr2 = *((System.IntPtr*) ptr);
                             Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> _obj;
 
@@ -310,7 +310,7 @@ namespace Rewired
                             var thisPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             // Stored through the write barrier like the other reference fields;
                             // null clears it.
-                            UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr) ((byte*) thisPtr + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2<T>.NativeFieldInfoPtr_RdQurowhFEYVTccCLIcedfMqoOli)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+                            UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, (System.IntPtr) ((byte*) thisPtr + (int) UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckState2<T>.NativeFieldInfoPtr_ConflictContext)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
                 }

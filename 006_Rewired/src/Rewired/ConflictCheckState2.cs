@@ -203,6 +203,38 @@ namespace Rewired
                         }
                     }
 
+                    private static readonly IntPtr IsReplacingFieldInfoPtr;
+                    private static readonly IntPtr ElementIndexFieldInfoPtr;
+                    private static readonly IntPtr ConflictFieldInfoPtr;
+                    private static readonly IntPtr NativeFieldInfoPtr_Current;
+                    private static readonly IntPtr NativeFieldInfoPtr_State;
+                    private static readonly IntPtr NativeFieldInfoPtr_InitialThreadId;
+                    private static readonly IntPtr NativeFieldInfoPtr_Owner;
+                    private static readonly IntPtr NativeFieldInfoPtr_SourceControllerType;
+                    private static readonly IntPtr NativeFieldInfoPtr_TargetControllerType;
+                    private static readonly IntPtr NativeFieldInfoPtr_ActionId;
+                    private static readonly IntPtr NativeFieldInfoPtr_ActionIdArg;
+                    private static readonly IntPtr NativeFieldInfoPtr_SourceMap;
+                    private static readonly IntPtr NativeFieldInfoPtr_SourceMapArg;
+                    private static readonly IntPtr NativeFieldInfoPtr_IsBlockingConflict;
+                    private static readonly IntPtr NativeFieldInfoPtr_IsConflictChecked;
+                    private static readonly IntPtr NativeFieldInfoPtr_IsAssignmentPending;
+                    private static readonly IntPtr NativeFieldInfoPtr_PrimaryMapRef;
+                    private static readonly IntPtr NativeFieldInfoPtr_SecondaryMapRef;
+                    private static readonly IntPtr NativeFieldInfoPtr_Category;
+                    private static readonly IntPtr NativeFieldInfoPtr_Map;
+                    private static readonly IntPtr NativeFieldInfoPtr_PendingConflict;
+                    private static readonly IntPtr NativeFieldInfoPtr_ConflictContext;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_ElementAssignmentConflictInfo_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0;
+                    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_CleanUp_Private_Void_0;
+
                     /// <summary>
                     /// Runs once per closed T, before first use of that
                     /// ConflictCheckState2&lt;T&gt;, so the handles it fills are per T and not

@@ -25,7 +25,7 @@ namespace Rewired {
                     public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> Enumerator {
                         get {
                             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            IntPtr fieldAddress = (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_goojaJePHpFvEYeVsKKAEUosNif));
+                            IntPtr fieldAddress = (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator));
                             IntPtr pointer = *(IntPtr*)fieldAddress;
                             // A null native field yields null rather than a wrapper around a zero
                             // pointer.
@@ -36,7 +36,7 @@ namespace Rewired {
                         }
                         set {
                             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            IntPtr fieldAddress = (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_goojaJePHpFvEYeVsKKAEUosNif));
+                            IntPtr fieldAddress = (IntPtr)((byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator));
                             // The write goes through the GC write barrier so the collector sees
                             // the new reference; a plain pointer store could let the target be
                             // collected. A null value stores a zero pointer.

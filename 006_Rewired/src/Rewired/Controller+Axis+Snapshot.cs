@@ -10,6 +10,18 @@ namespace Rewired
             {
                 public partial class TimingSnapshot : Controller.Element.ActivityBase.ElementStateBase
                 {
+                    private static readonly IntPtr NativeFieldInfoPtr_lsJXEjeLJRfJEWQctoboFwPvUuH;
+                    private static readonly IntPtr NativeFieldInfoPtr_kjArIbtcFIfiDidcRvCqTTjgAcK;
+                    private static readonly IntPtr NativeFieldInfoPtr_qhjdhdAyUoOkKWVYurZmNhNvEWrE;
+                    private static readonly IntPtr NativeFieldInfoPtr_FbETxIxXeEoJXTmFxbrPDzZskyw;
+                    private static readonly IntPtr NativeFieldInfoPtr_FPqnSApxyGqqhgYYmnjhIoWCotm;
+                    private static readonly IntPtr NativeFieldInfoPtr_RPjzJzwfRwXJlTwPgunYIITHRmM;
+                    private static readonly IntPtr NativeFieldInfoPtr_bWJhxrAUNlHzaKDKuAhclAkgEEo;
+                    private static readonly IntPtr NativeFieldInfoPtr_sRfNrgyBzqYdZiTTeFNTFrdmCJT;
+                    private static readonly IntPtr NativeFieldInfoPtr_iugkRcJDlEDMwiXoNkuCfawkQUF;
+                    private static readonly IntPtr NativeMethodInfoPtr_DPjvWcXQEfygkufxdbhuyTLMfP_Public_Void_Boolean_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_NWrFPFiHyRqMWHRItCoZMQKyWgb_Public_Void_Single_0;
+
                     /// <summary>
                     /// Binds this wrapper to its native class once, before any member is used.
                     /// Every field and method handle below is looked up from the class pointer

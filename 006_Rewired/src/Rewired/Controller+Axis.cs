@@ -9,6 +9,17 @@ namespace Rewired
 	{
 		public sealed partial class Axis : Controller.Element
 		{
+			private static readonly IntPtr NativeMethodInfoPtr_hGtDeRtkYtuNszoVTgLWkoRwari_Internal_Void_AxisCalibration_0;
+			private static readonly IntPtr NativeMethodInfoPtr_hGtDeRtkYtuNszoVTgLWkoRwari_Internal_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr_YRwJOuxrDxBQwvEAGeeObmbCNtN_Internal_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr_SGQPjJXeUPbLiCrEJEHZiyOhvlML_Internal_Void_0;
+			private static readonly IntPtr NativeFieldInfoPtr_rNkgjFBLuFHktiAiSKhQXHrlhgTa;
+			private static readonly IntPtr NativeFieldInfoPtr_ENgQfrUYdADMDdvjVIgMpULxsQH;
+			private static readonly IntPtr NativeMethodInfoPtr_tNXGHoHPNxyUqMBPuymwlpCnQMOf_Internal_Void_Single_0;
+			private static readonly IntPtr NativeMethodInfoPtr_GZSSPbfaGCQGCVlGdKyasVZbSNf_Internal_Void_UpdateLoopType_0;
+			private static readonly IntPtr NativeMethodInfoPtr_sbkbwSKGqKsoVIZTquVZlKYkDqQ_Internal_Void_Single_0;
+			private static readonly IntPtr NativeMethodInfoPtr_jxCTqDwTudUtjkBMuuWBJwEDQNw_Internal_Single_UpdateLoopType_AxisCalibration_0;
+
 			static Axis()
 			{
 				// Class and member pointers must be resolved before any instance use; every

@@ -92,7 +92,7 @@ public partial class Controller
         {
             get
             {
-                nint a = (nint)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_xVgETLaRjSnnHdGxAPocEpbjNjFe));
+                nint a = (nint)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.fieldPtrLabel));
                 // The native string is converted into a new managed string on every read, so
                 // repeated reads allocate again and edits to the result do not reach the native
                 // field.
@@ -103,7 +103,7 @@ public partial class Controller
                 nint a = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
                 // The managed value is first copied into a new native string, and that string is
                 // then stored through the write barrier.
-                UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(a, (nint)((byte*)a + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_xVgETLaRjSnnHdGxAPocEpbjNjFe)), UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(a, (nint)((byte*)a + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.fieldPtrLabel)), UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -111,14 +111,14 @@ public partial class Controller
         {
             get
             {
-                nint a = (nint)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_NjMaYVopGrUGbmjMztsITJfHuQZ));
+                nint a = (nint)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.fieldPtrElementType));
                 // The enum is read straight from native memory, so its managed size and underlying
                 // values must match the native enum exactly.
                 return *(CompoundControllerElementType*)a;
             }
             set
             {
-                *(CompoundControllerElementType*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_NjMaYVopGrUGbmjMztsITJfHuQZ)) = value;
+                *(CompoundControllerElementType*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.fieldPtrElementType)) = value;
             }
         }
 
@@ -126,12 +126,12 @@ public partial class Controller
         {
             get
             {
-                nint a = (nint)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_zjIjWKHCMYTbstFirvhAfEIVDWa));
+                nint a = (nint)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.fieldPtrElementId));
                 return *(int*)a;
             }
             set
             {
-                *(int*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_zjIjWKHCMYTbstFirvhAfEIVDWa)) = value;
+                *(int*)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.fieldPtrElementId)) = value;
             }
         }
 
@@ -141,7 +141,7 @@ public partial class Controller
             {
                 // This reads the array reference stored on this element; each entry pairs a target
                 // element with an index.
-                nint a = (nint)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_glgBUZNdUtpkElRYsNkVCYwElhl));
+                nint a = (nint)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.fieldPtrElements));
                 nint b = *(nint*)a;
                 UnhollowerBaseLib.Il2CppReferenceArray<Controller.CompoundElement.CompoundElementChild> o;
                 // A native null array comes back as null, not as an empty array, so callers have
@@ -159,7 +159,7 @@ public partial class Controller
             set
             {
                 nint a = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
-                UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(a, (nint)((byte*)a + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_glgBUZNdUtpkElRYsNkVCYwElhl)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(a, (nint)((byte*)a + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.fieldPtrElements)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)value));
             }
         }
 
@@ -167,7 +167,7 @@ public partial class Controller
         {
             get
             {
-                nint a = (nint)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_oOwfXDCeOpmNzSxbnToywiKqxdl));
+                nint a = (nint)((byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.fieldPtrOwner));
                 nint b = *(nint*)a;
                 Controller o;
                 if (b != 0)
@@ -185,7 +185,7 @@ public partial class Controller
             set
             {
                 nint a = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull((UnhollowerBaseLib.Il2CppObjectBase)this);
-                UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(a, (nint)((byte*)a + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.NativeFieldInfoPtr_oOwfXDCeOpmNzSxbnToywiKqxdl)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)value));
+                UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(a, (nint)((byte*)a + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Controller.CompoundElement.fieldPtrOwner)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr((UnhollowerBaseLib.Il2CppObjectBase)value));
             }
         }
 

@@ -36,12 +36,12 @@ namespace Rewired
                     // The field offset comes from the runtime rather than being hard-coded, so the
                     // read follows the native class layout. The value is read as a one-byte bool
                     // at the object base plus that offset.
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.Button.NativeFieldInfoPtr_hqFbCGjGNjpzkOqPPufhTIZMxgyC));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.Button.NativeFieldInfoPtr_IsPressed));
                     return *(bool*)intPtr;
                 }
                 set
                 {
-                    *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.Button.NativeFieldInfoPtr_hqFbCGjGNjpzkOqPPufhTIZMxgyC)) = value;
+                    *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.Button.NativeFieldInfoPtr_IsPressed)) = value;
                 }
             }
 
@@ -49,7 +49,7 @@ namespace Rewired
             {
                 get
                 {
-                    IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.Button.NativeFieldInfoPtr_aXBEPNFIqkdFpkZqBxgdTZwpAjTt));
+                    IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.Button.NativeFieldInfoPtr_HardwareInfo));
                     IntPtr intPtr = *(IntPtr*)ptr;
                     Rewired.Data.Mapping.HardwareButtonInfo result;
                     // A zero native pointer means the field is unset and maps to null instead of a
@@ -72,7 +72,7 @@ namespace Rewired
                     // A plain pointer store would bypass the native collector, so the write goes
                     // through the runtime's write barrier. A null value becomes a zero pointer,
                     // which clears the native field.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(Controller.Button.NativeFieldInfoPtr_aXBEPNFIqkdFpkZqBxgdTZwpAjTt)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(Controller.Button.NativeFieldInfoPtr_HardwareInfo)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 

@@ -160,6 +160,10 @@ namespace Rewired
         }
         public unsafe sealed partial class Hat : Controller.CompoundElement
         {
+            private static readonly IntPtr NativeMethodInfoPtr_UpdateHatValues_Internal_Void_UpdateLoopType_ControllerDataUpdater_0;
+            private static readonly IntPtr NativeMethodInfoPtr_UpdateDiagonalButton_Private_Void_Button_Int32_Int32_Int32_UpdateLoopType_ControllerDataUpdater_0;
+            private static readonly IntPtr NativeMethodInfoPtr_UpdateDirectionButton_Private_Void_Button_Int32_UpdateLoopType_ControllerDataUpdater_0;
+
             static Hat()
             {
                 // The nested native class must be resolved and initialised before any field or

@@ -101,6 +101,13 @@ public partial class Controller : Il2CppSystem.Object
 			}
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr_JazVNapdHRausKlGHDHObsMHlAvL;
+		private static readonly IntPtr NativeFieldInfoPtr_ZwdsoJzEvfbyKFyOiWTvmqoyfowD;
+		private static readonly IntPtr nativeFieldPosition;
+		private static readonly IntPtr NativeFieldInfoPtr_TwDBxIanJANgVIOhCHdVQfIiZqVZ;
+		private static readonly IntPtr NativeFieldInfoPtr_sbiilBnTaMjaxUuoxcEyFQtmjWPX;
+		private static readonly IntPtr NativeFieldInfoPtr_EJFcAvaVilQqclmtgMtgRJyuDcze;
+
 		/// <summary>
 		/// Runs once before any member is used. The nested class pointer must be resolved and
 		/// initialised first, because every field and method lookup below is made against it.

@@ -10,6 +10,10 @@ namespace Rewired
     {
         public sealed partial class Axis2D : CompoundElement
         {
+            private static readonly IntPtr NativeMethodInfoPtr_IJgNVvysRTKhThALrtkGgAQsOND_Internal_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_LfmxjvKtMqKaAQVMDrtXvjqehNe_Private_Vector2_0;
+            private static readonly IntPtr NativeMethodInfoPtr_BkXMZEKNYAGsemmCAdEnKcLeziJ_Private_Vector2_0;
+
             static Axis2D() {
                 // The nested class must be resolved from the outer Controller class first, because
                 // every field and method lookup below takes this pointer as its starting point.
@@ -35,6 +39,9 @@ namespace Rewired
                 NativeMethodInfoPtr_IJgNVvysRTKhThALrtkGgAQsOND_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, 100665340);
                 NativeMethodInfoPtr_LfmxjvKtMqKaAQVMDrtXvjqehNe_Private_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, 100665341);
                 NativeMethodInfoPtr_BkXMZEKNYAGsemmCAdEnKcLeziJ_Private_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, 100665342);
+            	NativeMethodInfoPtr_Refresh_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Axis2D>.NativeClassPtr, 100729323);
+            	NativeMethodInfoPtr_ReadRawVector_Private_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Axis2D>.NativeClassPtr, 100729324);
+            	NativeMethodInfoPtr_ReadVector_Private_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Axis2D>.NativeClassPtr, 100729325);
             }
 
             /// <summary>

@@ -175,6 +175,9 @@ namespace Rewired
 				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
 			}
 
+			private static readonly IntPtr NativeMethodInfoPtr_jphcSFuBzbTxEBpmstpOqsOWpCk_Internal_T_Int32_byref_Int32_0;
+			private static readonly IntPtr NativeMethodInfoPtr_ttAswIbHzCsQXMmpUltFHGBaNpu_Internal_T_Int32_0;
+
 			/// <summary>
 			/// Runs once before first use of the type. Every wrapper member depends on the pointers
 			/// resolved here, and a lookup that fails leaves a zero pointer that only breaks at
@@ -218,6 +221,8 @@ namespace Rewired
 				Controller.CompoundElement.NativeMethodInfoPtr_PlaceElement_Private_Boolean_Element_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.CompoundElement>.NativeClassPtr, 100665328);
 				Controller.CompoundElement.NativeMethodInfoPtr_CheckIndex_Private_Boolean_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.CompoundElement>.NativeClassPtr, 100665329);
 				Controller.CompoundElement.NativeMethodInfoPtr_GetElementTotal_Private_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.CompoundElement>.NativeClassPtr, 100665330);
+				NativeMethodInfoPtr_jphcSFuBzbTxEBpmstpOqsOWpCk_Internal_T_Int32_byref_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, 100729321);
+				NativeMethodInfoPtr_ttAswIbHzCsQXMmpUltFHGBaNpu_Internal_T_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, 100729322);
 			}
 
 			/// <summary>

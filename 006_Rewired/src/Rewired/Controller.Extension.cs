@@ -8,6 +8,10 @@ namespace Rewired
 	{
 		public partial class Extension : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_oOwfXDCeOpmNzSxbnToywiKqxdl;
+			private static readonly IntPtr NativeFieldInfoPtr_qaZnJpaZCUGzosGgTapliAYoOhC;
+			private static readonly IntPtr NativeMethodInfoPtr_UFngTrtgbjbOJEADssKDACxTzKx_Private_Void_IControllerExtensionSource_0;
+
 			static Extension()
 			{
 				// The nested class pointer must be resolved from the outer Controller's pointer,

@@ -27,12 +27,12 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_McvjNbtgyQTzaviLLLltuqfObaG);
+                            IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsCheckEnabled);
                             return *(bool*)fieldPtr;
                         }
                         set
                         {
-                            *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_McvjNbtgyQTzaviLLLltuqfObaG)) = value;
+                            *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsCheckEnabled)) = value;
                         }
                     }
                     
@@ -40,12 +40,12 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bbFFooiQBMGiTJLRhubKQvcqACDy);
+                            IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsResolved);
                             return *(bool*)fieldPtr;
                         }
                         set
                         {
-                            *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bbFFooiQBMGiTJLRhubKQvcqACDy)) = value;
+                            *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsResolved)) = value;
                         }
                     }
                     
@@ -66,12 +66,12 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oeBKVqeVDTeYDzbYSeIqBUralfnx);
+                            IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount);
                             return *(int*)fieldPtr;
                         }
                         set
                         {
-                            *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oeBKVqeVDTeYDzbYSeIqBUralfnx)) = value;
+                            *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount)) = value;
                         }
                     }
                     
@@ -79,14 +79,14 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ujpdUyWmiBqSLfnYnbblabrDlYbv);
+                            IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controller);
                             IntPtr value = *(IntPtr*)fieldPtr;
                             return (value == IntPtr.Zero) ? null : new CustomController(value);
                         }
                         set
                         {
                             IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ujpdUyWmiBqSLfnYnbblabrDlYbv), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controller), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
                     

@@ -24,12 +24,12 @@ namespace Rewired
 						{
 							// A zero native reference maps to null rather than a wrapper around
 							// address zero.
-							nint pointer = *(nint*)GetFieldAddress(NativeFieldInfoPtr_TwDBxIanJANgVIOhCHdVQfIiZqVZ);
+							nint pointer = *(nint*)GetFieldAddress(NativeFieldInfoPtr_NextHelper);
 							return pointer == 0 ? null : new PollingHelper(pointer);
 						}
 						set
 						{
-							SetReferenceField(NativeFieldInfoPtr_TwDBxIanJANgVIOhCHdVQfIiZqVZ, value);
+							SetReferenceField(NativeFieldInfoPtr_NextHelper, value);
 						}
 					}
 
@@ -38,12 +38,12 @@ namespace Rewired
 						get
 						{
 							// Null when the native list field is unset.
-							nint pointer = *(nint*)GetFieldAddress(NativeFieldInfoPtr_GbCfvWAIrwvMssefBuNleipieiV);
+							nint pointer = *(nint*)GetFieldAddress(NativeFieldInfoPtr_Controllers6);
 							return pointer == 0 ? null : new IList<CustomController>(pointer);
 						}
 						set
 						{
-							SetReferenceField(NativeFieldInfoPtr_GbCfvWAIrwvMssefBuNleipieiV, value);
+							SetReferenceField(NativeFieldInfoPtr_Controllers6, value);
 						}
 					}
 
@@ -52,11 +52,11 @@ namespace Rewired
 						get
 						{
 							// Raw 32-bit read of the native field with no range check.
-							return *(int*)GetFieldAddress(NativeFieldInfoPtr_jqoJwoRKlumfEHqSWjUIYdVhDKS);
+							return *(int*)GetFieldAddress(NativeFieldInfoPtr_ControllerCount);
 						}
 						set
 						{
-							*(int*)GetFieldAddress(NativeFieldInfoPtr_jqoJwoRKlumfEHqSWjUIYdVhDKS) = value;
+							*(int*)GetFieldAddress(NativeFieldInfoPtr_ControllerCount) = value;
 						}
 					}
 
@@ -66,11 +66,11 @@ namespace Rewired
 						{
 							// Read and written directly, so a setter can move the poll position
 							// without validation.
-							return *(int*)GetFieldAddress(NativeFieldInfoPtr_dVTuuuSDYNuynIcmFTUIGwHxkkv);
+							return *(int*)GetFieldAddress(NativeFieldInfoPtr_PollIndex);
 						}
 						set
 						{
-							*(int*)GetFieldAddress(NativeFieldInfoPtr_dVTuuuSDYNuynIcmFTUIGwHxkkv) = value;
+							*(int*)GetFieldAddress(NativeFieldInfoPtr_PollIndex) = value;
 						}
 					}
 
@@ -80,7 +80,7 @@ namespace Rewired
 						{
 							// The struct is read in place and boxed, so the result is a copy:
 							// changes to it never reach the enumerator's field.
-							nint fieldAddress = GetFieldAddress(NativeFieldInfoPtr_SBaiXELOXuIfebnmmVqIdtpUWzs);
+							nint fieldAddress = GetFieldAddress(NativeFieldInfoPtr_CurrentInfo);
 							return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, fieldAddress));
 						}
 					}
@@ -91,7 +91,7 @@ namespace Rewired
 						{
 							// Same copy semantics as CurrentInfo; there is no setter for either
 							// struct field.
-							nint fieldAddress = GetFieldAddress(NativeFieldInfoPtr_INKvadIOESrcvYlprhJVolyXdTHf);
+							nint fieldAddress = GetFieldAddress(NativeFieldInfoPtr_LastInfo);
 							return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, fieldAddress));
 						}
 					}
@@ -101,12 +101,12 @@ namespace Rewired
 						get
 						{
 							// Null when the native enumerator field is unset.
-							nint pointer = *(nint*)GetFieldAddress(NativeFieldInfoPtr_tYjtrNabNJgVfByqxurIxkvAKtvA);
+							nint pointer = *(nint*)GetFieldAddress(NativeFieldInfoPtr_Enumerator);
 							return pointer == 0 ? null : new IEnumerator<ControllerPollingInfo>(pointer);
 						}
 						set
 						{
-							SetReferenceField(NativeFieldInfoPtr_tYjtrNabNJgVfByqxurIxkvAKtvA, value);
+							SetReferenceField(NativeFieldInfoPtr_Enumerator, value);
 						}
 					}
 

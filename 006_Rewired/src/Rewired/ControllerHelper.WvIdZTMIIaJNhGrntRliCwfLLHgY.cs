@@ -19,7 +19,7 @@ namespace Rewired
 							// Reads a reference field by adding the runtime field offset to the
 							// object's native address; the offset comes from the runtime each
 							// time, so the field can move without changing this code.
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.NativeFieldInfoPtr_pGCsGqWbeIDJxdkupvkacaapTlTJ));
+							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.MapHandleFieldInfoPtr));
 							// A zero pointer means the native field holds null, and the getter
 							// returns null instead of wrapping it.
 							IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
@@ -44,7 +44,7 @@ namespace Rewired
 							// rather than a raw pointer store, so the collector records the new
 							// reference; a plain store could leave the target unreachable to the
 							// GC. A null value stores a zero pointer.
-							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.NativeFieldInfoPtr_pGCsGqWbeIDJxdkupvkacaapTlTJ)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.MapHandleFieldInfoPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
@@ -54,12 +54,12 @@ namespace Rewired
 						{
 							// Value fields are read and written directly at the offset with no
 							// write barrier, since an int holds no GC reference.
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.NativeFieldInfoPtr_TpLYRrJemgKREQpYMbDCrehIpLF));
+							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.MapIndexFieldInfoPtr));
 							return *(int*)(void*)intPtr;
 						}
 						set
 						{
-							*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.NativeFieldInfoPtr_TpLYRrJemgKREQpYMbDCrehIpLF)) = value;
+							*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.MapIndexFieldInfoPtr)) = value;
 						}
 					}
 
@@ -67,12 +67,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.NativeFieldInfoPtr_ERlcPZFeSyibhioMisWtkUCokWDA));
+							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.MapCountFieldInfoPtr));
 							return *(int*)(void*)intPtr;
 						}
 						set
 						{
-							*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.NativeFieldInfoPtr_ERlcPZFeSyibhioMisWtkUCokWDA)) = value;
+							*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.MapCountFieldInfoPtr)) = value;
 						}
 					}
 
@@ -80,7 +80,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.NativeFieldInfoPtr_ESZswDsCUWTodhVeijgqORDPFqm));
+							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.MapFieldInfoPtr));
 							IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 							ControllerMap result;
 							if (intPtr2 == IntPtr.Zero)
@@ -96,7 +96,7 @@ namespace Rewired
 						set
 						{
 							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.NativeFieldInfoPtr_ESZswDsCUWTodhVeijgqORDPFqm)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.MapFieldInfoPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
@@ -104,12 +104,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.NativeFieldInfoPtr_DSShfUILvfmlEgYEtLrjMgBClTP));
+							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.MapVersionFieldInfoPtr));
 							return *(int*)(void*)intPtr;
 						}
 						set
 						{
-							*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.NativeFieldInfoPtr_DSShfUILvfmlEgYEtLrjMgBClTP)) = value;
+							*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.MapVersionFieldInfoPtr)) = value;
 						}
 					}
 
@@ -117,12 +117,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.NativeFieldInfoPtr_JboTbmSAXYIjpiKZTGcVSNJlIobE));
+							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.MapFlagsFieldInfoPtr));
 							return *(int*)(void*)intPtr;
 						}
 						set
 						{
-							*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.NativeFieldInfoPtr_JboTbmSAXYIjpiKZTGcVSNJlIobE)) = value;
+							*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.MapFlagsFieldInfoPtr)) = value;
 						}
 					}
 
@@ -130,7 +130,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.NativeFieldInfoPtr_JtRIauYGAUjXfjQUqPMWeLTSwZE));
+							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.ControllerLinkFieldInfoPtr));
 							IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 							Player.ControllerHelper.ControllerCursor result;
 							if (intPtr2 == IntPtr.Zero)
@@ -146,7 +146,7 @@ namespace Rewired
 						set
 						{
 							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.NativeFieldInfoPtr_JtRIauYGAUjXfjQUqPMWeLTSwZE)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.ControllerLinkFieldInfoPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
@@ -154,12 +154,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.NativeFieldInfoPtr_oKobEhCaQYlTsAxqpydrKNHoTvN));
+							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.ControllerIdFieldInfoPtr));
 							return *(int*)(void*)intPtr;
 						}
 						set
 						{
-							*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.NativeFieldInfoPtr_oKobEhCaQYlTsAxqpydrKNHoTvN)) = value;
+							*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.ControllerIdFieldInfoPtr)) = value;
 						}
 					}
 
@@ -183,7 +183,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.NativeFieldInfoPtr_fdUkcstUxllxsiAcLciAPkFOyVB));
+							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.MapDataFieldInfoPtr));
 							IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 							ExtraMapSet result;
 							if (intPtr2 == IntPtr.Zero)
@@ -199,7 +199,7 @@ namespace Rewired
 						set
 						{
 							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.NativeFieldInfoPtr_fdUkcstUxllxsiAcLciAPkFOyVB)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.MapDataFieldInfoPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
@@ -207,12 +207,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.NativeFieldInfoPtr_zEJZtiaoEOUsXZJtTIxjzjfoVKJ));
+							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.SortOrderFieldInfoPtr));
 							return *(int*)(void*)intPtr;
 						}
 						set
 						{
-							*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.NativeFieldInfoPtr_zEJZtiaoEOUsXZJtTIxjzjfoVKJ)) = value;
+							*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.SortOrderFieldInfoPtr)) = value;
 						}
 					}
 
@@ -220,12 +220,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.NativeFieldInfoPtr_ppiSTMfiUtKKzjnyPFamGNxxmZtL));
+							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.PriorityFieldInfoPtr));
 							return *(int*)(void*)intPtr;
 						}
 						set
 						{
-							*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.NativeFieldInfoPtr_ppiSTMfiUtKKzjnyPFamGNxxmZtL)) = value;
+							*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.PriorityFieldInfoPtr)) = value;
 						}
 					}
 
@@ -233,7 +233,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.NativeFieldInfoPtr_ASLeUxiGKenwVBUswIwnHvFJYqIA));
+							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapEnumerator6<T>.EntryFieldInfoPtr));
 							// The generic field is read through PointerToValueGeneric, so T may be
 							// a value or reference type in the native layout; there is no setter.
 							return IL2CPP.PointerToValueGeneric<T>(intPtr, true, false);
@@ -250,15 +250,11 @@ namespace Rewired
 
 					private static readonly IntPtr nativeFieldPtr2;
 
-					private static readonly IntPtr nativeFieldPtr3;
-
 					private static readonly IntPtr nativeFieldPtr4;
 
 					private static readonly IntPtr nativeFieldPtr5;
 
 					private static readonly IntPtr nativeFieldPtr6;
-
-					private static readonly IntPtr nativeFieldPtr7;
 
 					private static readonly IntPtr nativeFieldPtr8;
 
@@ -270,31 +266,9 @@ namespace Rewired
 
 					private static readonly IntPtr nativeFieldPtr12;
 
-					private static readonly IntPtr nativeFieldPtr13;
-
 					private static readonly IntPtr nativeFieldPtr14;
 
 					private static readonly IntPtr nativeFieldPtr15;
-
-					/// <summary>
-					/// Method-info handles for the native enumeration members; each wrapper below
-					/// passes one to il2cpp_runtime_invoke.
-					/// </summary>
-					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerMap_0;
-
-					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
-
-					private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-
-					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerMap__get_Current_Private_Virtual_Final_New_ControllerMap_0;
-
-					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
-
-					private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
-
-					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0;
-
-					private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 
 					/// <summary>
 					/// Returns the native generic enumerator, or null when the native call returns

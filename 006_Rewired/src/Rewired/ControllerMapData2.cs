@@ -29,7 +29,7 @@ namespace Rewired
                             nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             // The field offset comes from the runtime at each access, not from a
                             // constant, so the layout is taken from the loaded native class.
-                            nint* ptr = (nint*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TwDBxIanJANgVIOhCHdVQfIiZqVZ));
+                            nint* ptr = (nint*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChildMapHelper));
 
                             nint value = *ptr;
                             // A zero pointer means the native field holds null; wrapping it would
@@ -44,7 +44,7 @@ namespace Rewired
                         set
                         {
                             nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            nint* ptr = (nint*)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TwDBxIanJANgVIOhCHdVQfIiZqVZ));
+                            nint* ptr = (nint*)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChildMapHelper));
 
                             // Reference stores must go through the GC write barrier; a plain
                             // pointer write could let the collector miss the new reference. A null
@@ -62,7 +62,7 @@ namespace Rewired
                         get
                         {
                             nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            nint* ptr = (nint*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MxwzYhcdYShizRixSCLoaYPsYlV));
+                            nint* ptr = (nint*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonCount));
 
                             // Reinterprets the slot as int; reading through the nint pointer
                             // directly would read 8 bytes on 64-bit and take in the next field.
@@ -71,7 +71,7 @@ namespace Rewired
                         set
                         {
                             nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            nint* ptr = (nint*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MxwzYhcdYShizRixSCLoaYPsYlV));
+                            nint* ptr = (nint*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonCount));
 
                             *((int*)(void*)ptr) = value;
                         }
@@ -82,14 +82,14 @@ namespace Rewired
                         get
                         {
                             nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            nint* ptr = (nint*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hItegFLigviIxSwcDDKvQxmHAHWc));
+                            nint* ptr = (nint*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionCount));
 
                             return *(int*)(void*)ptr;
                         }
                         set
                         {
                             nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            nint* ptr = (nint*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hItegFLigviIxSwcDDKvQxmHAHWc));
+                            nint* ptr = (nint*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionCount));
 
                             *((int*)(void*)ptr) = value;
                         }
@@ -100,14 +100,14 @@ namespace Rewired
                         get
                         {
                             nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            nint* ptr = (nint*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nHuuQGojvbbjFAzNbMLBoeevFHr));
+                            nint* ptr = (nint*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementIndex));
 
                             return *(int*)(void*)ptr;
                         }
                         set
                         {
                             nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            nint* ptr = (nint*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nHuuQGojvbbjFAzNbMLBoeevFHr));
+                            nint* ptr = (nint*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementIndex));
 
                             *((int*)(void*)ptr) = value;
                         }
@@ -118,14 +118,14 @@ namespace Rewired
                         get
                         {
                             nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            nint* ptr = (nint*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JbFosvbfcKowOlPqzWeWlPntGwD));
+                            nint* ptr = (nint*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementFlags));
 
                             return *(int*)(void*)ptr;
                         }
                         set
                         {
                             nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            nint* ptr = (nint*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JbFosvbfcKowOlPqzWeWlPntGwD));
+                            nint* ptr = (nint*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementFlags));
 
                             *((int*)(void*)ptr) = value;
                         }
@@ -140,7 +140,7 @@ namespace Rewired
                         get
                         {
                             nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            nint* ptr = (nint*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wQfdaywQZygnFsPSKsHnsNVKnlT));
+                            nint* ptr = (nint*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChildEntry));
 
                             nint value = *ptr;
                             if (value != 0)
@@ -153,7 +153,7 @@ namespace Rewired
                         set
                         {
                             nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            nint* ptr = (nint*)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wQfdaywQZygnFsPSKsHnsNVKnlT));
+                            nint* ptr = (nint*)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChildEntry));
 
                             IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)(ptr), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
@@ -164,14 +164,14 @@ namespace Rewired
                         get
                         {
                             nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            nint* ptr = (nint*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jhZlYzBzDjdzyUEzRspviEITYeH));
+                            nint* ptr = (nint*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CategoryId));
 
                             return *(int*)(void*)ptr;
                         }
                         set
                         {
                             nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            nint* ptr = (nint*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jhZlYzBzDjdzyUEzRspviEITYeH));
+                            nint* ptr = (nint*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CategoryId));
 
                             *((int*)(void*)ptr) = value;
                         }
@@ -209,7 +209,7 @@ namespace Rewired
                         get
                         {
                             nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            nint* ptr = (nint*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SXMGSRtQZZDTrFYoqxzxvsdVbiR));
+                            nint* ptr = (nint*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisSelection));
 
                             nint value = *ptr;
                             if (value != 0)
@@ -222,7 +222,7 @@ namespace Rewired
                         set
                         {
                             nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            nint* ptr = (nint*)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SXMGSRtQZZDTrFYoqxzxvsdVbiR));
+                            nint* ptr = (nint*)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisSelection));
 
                             IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)(ptr), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
@@ -251,14 +251,14 @@ namespace Rewired
                         get
                         {
                             nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            nint* ptr = (nint*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SPNeavFYVlvDsFgTHsKUiPjQOucR));
+                            nint* ptr = (nint*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonIndex));
 
                             return *(int*)(void*)ptr;
                         }
                         set
                         {
                             nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            nint* ptr = (nint*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SPNeavFYVlvDsFgTHsKUiPjQOucR));
+                            nint* ptr = (nint*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonIndex));
 
                             *((int*)(void*)ptr) = value;
                         }
@@ -273,7 +273,7 @@ namespace Rewired
                         get
                         {
                             nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            nint* ptr = (nint*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KgTQZgxMSzTrLONeiTHBRurlALv));
+                            nint* ptr = (nint*)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveMap));
 
                             nint value = *ptr;
                             if (value != 0)
@@ -286,7 +286,7 @@ namespace Rewired
                         set
                         {
                             nint value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            nint* ptr = (nint*)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KgTQZgxMSzTrLONeiTHBRurlALv));
+                            nint* ptr = (nint*)((byte*)value2 + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveMap));
 
                             IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)(ptr), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }

@@ -23,12 +23,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(MapHelper.ControllerMapEnumerator.NativeFieldInfoPtr_BCqcaXBcKWRuQBwnLpxpaOJoxkUK));
+							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(MapHelper.ControllerMapEnumerator.NativeFieldInfoPtr_Index));
 							return *(int*)((void*)intPtr);
 						}
 						set
 						{
-							*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(MapHelper.ControllerMapEnumerator.NativeFieldInfoPtr_BCqcaXBcKWRuQBwnLpxpaOJoxkUK)) = value;
+							*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(MapHelper.ControllerMapEnumerator.NativeFieldInfoPtr_Index)) = value;
 						}
 					}
 
@@ -36,7 +36,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(MapHelper.ControllerMapEnumerator.NativeFieldInfoPtr_IPAdgYTxKihEtHJLMOOsgfiFpjVt));
+							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(MapHelper.ControllerMapEnumerator.NativeFieldInfoPtr_Map));
 							IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 							ControllerMap result;
 							if (intPtr2 == (IntPtr)0)
@@ -52,7 +52,7 @@ namespace Rewired
 						set
 						{
 							IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + IL2CPP.il2cpp_field_get_offset(MapHelper.ControllerMapEnumerator.NativeFieldInfoPtr_IPAdgYTxKihEtHJLMOOsgfiFpjVt)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + IL2CPP.il2cpp_field_get_offset(MapHelper.ControllerMapEnumerator.NativeFieldInfoPtr_Map)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 				}

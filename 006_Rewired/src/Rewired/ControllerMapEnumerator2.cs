@@ -112,6 +112,21 @@ namespace Rewired
                         }
                     }
 
+                    private static readonly IntPtr NativeFieldInfoPtr_CurrentMap;
+                    private static readonly IntPtr NativeFieldInfoPtr_State;
+                    private static readonly IntPtr NativeFieldInfoPtr_ParentHelper;
+                    private static readonly IntPtr NativeFieldInfoPtr_ControllerKind;
+                    private static readonly IntPtr NativeFieldInfoPtr_ActiveSelection;
+                    private static readonly IntPtr NativeFieldInfoPtr_Priority;
+                    private static readonly IntPtr NativeFieldInfoPtr_Capacity;
+                    private static readonly IntPtr NativeFieldInfoPtr_Weight;
+                    private static readonly IntPtr NativeFieldInfoPtr_Slot;
+                    private static readonly IntPtr NativeFieldInfoPtr_PrimarySelection;
+                    private static readonly IntPtr NativeFieldInfoPtr_Tier;
+                    private static readonly IntPtr NativeFieldInfoPtr_Ordinal;
+                    private static readonly IntPtr NativeFieldInfoPtr_Rank;
+                    private static readonly IntPtr NativeFieldInfoPtr_Payload;
+
                     static ControllerMapEnumerator2()
                     {
                         // Resolves the native generic class by looking up the nested type under

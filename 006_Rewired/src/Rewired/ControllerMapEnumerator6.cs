@@ -24,18 +24,6 @@ namespace Rewired
 
                     private unsafe static readonly nint CurrentFieldInfoPtr;
 
-                    private unsafe static readonly nint EnumStateFieldInfoPtr;
-
-                    private unsafe static readonly nint OwnerFieldInfoPtr;
-
-                    private unsafe static readonly nint ItemCountFieldInfoPtr;
-
-                    private unsafe static readonly nint StartIndexFieldInfoPtr;
-
-                    private unsafe static readonly nint EnumSourceFieldInfoPtr;
-
-                    private unsafe static readonly nint EnumSourceIndexFieldInfoPtr;
-
                     private unsafe static readonly nint LocalSlot01FieldInfoPtr;
 
                     private unsafe static readonly nint LocalSlot02FieldInfoPtr;
@@ -56,8 +44,6 @@ namespace Rewired
 
                     private unsafe static readonly nint LocalSlot10FieldInfoPtr;
 
-                    private unsafe static readonly nint EnumHandleFieldInfoPtr;
-
                     private unsafe static readonly nint LocalSlot11FieldInfoPtr;
 
                     private unsafe static readonly nint LocalSlot12FieldInfoPtr;
@@ -65,26 +51,6 @@ namespace Rewired
                     private unsafe static readonly nint LocalSlot13FieldInfoPtr;
 
                     private unsafe static readonly nint LocalSlot14FieldInfoPtr;
-
-                    /// <summary>
-                    /// Method-info handles for the native interface methods. Each call resolves the
-                    /// virtual override on the live object before invoking.
-                    /// </summary>
-                    private unsafe static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0;
-
-                    private unsafe static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
-
-                    private unsafe static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-
-                    private unsafe static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_T__get_Current_Private_Virtual_Final_New_T_0;
-
-                    private unsafe static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
-
-                    private unsafe static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
-
-                    private unsafe static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0;
-
-                    private unsafe static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 
                     /// <summary>
                     /// CallerCount(0) records that no native callers were found for this method; it

@@ -5,7 +5,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
 
-namespace Rewired;
+using Rewired;
 
 public sealed partial class ControllerRegistry : global::Il2CppSystem.Object
 {
@@ -263,7 +263,7 @@ public sealed partial class ControllerRegistry : global::Il2CppSystem.Object
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The result is a reference of type T, so it is wrapped through the generic helper instead
 		// of being unboxed.
-		return IL2CPP.PointerToValueGeneric<T>(result, isWeakRef: false, returnNewWeakRefObject: true);
+		return IL2CPP.PointerToValueGeneric<T>(result, false, true);
 	}
 
 	/// <summary>

@@ -100,6 +100,18 @@ namespace Rewired
                     return result;
                 }
             }
+            private static readonly IntPtr NativeFieldInfoPtr_PbAIjAbEYUhewUfxMYLGiXomkCbl;
+            private static readonly IntPtr NativeFieldInfoPtr_fksPnDMJsdUDNdjUUsGfvOueCqV;
+            private static readonly IntPtr NativeFieldInfoPtr_OoMQlCsWkjHemnEMwHZOWVeSLZG;
+            private static readonly IntPtr NativeFieldInfoPtr_QYeUbENoqcKAQOOltrZtNfdAEor;
+            private static readonly IntPtr NativeFieldInfoPtr_sQQEwqSQdmqBhbDnsBBAiRFrOPnn;
+            private static readonly IntPtr NativeFieldInfoPtr_ETiwfKBRCKPhYadacWyrJnWHKqn;
+            private static readonly IntPtr NativeFieldInfoPtr_UteToXHPggEUjbFjeNbixFKryiT;
+            private static readonly IntPtr NativeFieldInfoPtr_fsVASqHNzHenRDTTecNFtKDnvxrn;
+            private static readonly IntPtr NativeFieldInfoPtr_TWTChuTaQveEFHlprtjDtzWZFjO;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Private_Void_IControllerTemplate_Int32_String_ArrayOf_dXVGLNxtQhlzATxgkIlAgLMUfjP_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_IControllerTemplate_Int32_String_xcCTACkaDSDeUkfnSjlHaQekocwp_xcCTACkaDSDeUkfnSjlHaQekocwp_xcCTACkaDSDeUkfnSjlHaQekocwp_xcCTACkaDSDeUkfnSjlHaQekocwp_xcCTACkaDSDeUkfnSjlHaQekocwp_xcCTACkaDSDeUkfnSjlHaQekocwp_xcCTACkaDSDeUkfnSjlHaQekocwp_xcCTACkaDSDeUkfnSjlHaQekocwp_0;
+
             static AxisBindingView()
             {
                 // Sets the class pointer before class init and the field and method lookups, since

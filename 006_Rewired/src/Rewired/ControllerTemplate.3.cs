@@ -60,6 +60,10 @@ namespace Rewired
 				}
 			}
 
+			private static readonly IntPtr NativeFieldInfoPtr_GxdiAedCQiaVeyHTNiMLiPMCCye;
+			private static readonly IntPtr NativeFieldInfoPtr_xVgETLaRjSnnHdGxAPocEpbjNjFe;
+			private static readonly IntPtr NativeFieldInfoPtr_NjMaYVopGrUGbmjMztsITJfHuQZ;
+
 			static TemplateElement2()
 			{
 				// The nested native type is looked up by its runtime name under the

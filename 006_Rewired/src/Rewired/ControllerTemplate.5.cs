@@ -54,6 +54,11 @@ namespace Rewired
                 }
             }
 
+            private static readonly IntPtr NativeFieldInfoPtr_Kind;
+            private static readonly IntPtr NativeFieldInfoPtr_DisplayName;
+            private static readonly IntPtr NativeFieldInfoPtr_Identifier;
+            private static readonly IntPtr NativeMethodInfoPtr_TargetEquals_Private_Static_Boolean_ControllerElementTarget_IControllerElementTarget_0;
+
             /// <summary>
             /// The native class must be found and initialised before any field or method handle is
             /// looked up, since every later lookup is made against that class pointer.

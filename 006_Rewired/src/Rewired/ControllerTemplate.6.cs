@@ -4,6 +4,9 @@ namespace Rewired
     {
         public sealed partial class ControllerTemplateAxisElement : ControllerTemplate.ControllerTemplateElement
         {
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_IControllerTemplate_Int32_String_String_String_NAjpTPAgspwLMEdgEesBCptSJhHo_IList_1_MqJKvjGxfdGhAdRDWXYuInKMvhC_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_nifcAhYxwmfbhbCBPpwypEKyqrxd_Internal_Static_rSsFviYfJgZnFKmhmkQgOtCsjLc_IControllerTemplate_0;
+
             /// <summary>
             /// Resolves the native nested class by its stored name under ControllerTemplate and
             /// runs its static initializer before any method pointers are looked up; the method
@@ -19,6 +22,7 @@ namespace Rewired
                 UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerTemplate.ControllerTemplateAxisElement>.NativeClassPtr);
                 ControllerTemplate.ControllerTemplateAxisElement.NativeMethodInfoPtr__ctor_Public_Void_IControllerTemplate_Int32_String_String_String_NAjpTPAgspwLMEdgEesBCptSJhHo_IList_1_MqJKvjGxfdGhAdRDWXYuInKMvhC_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerTemplate.ControllerTemplateAxisElement>.NativeClassPtr, 100665878);
                 ControllerTemplate.ControllerTemplateAxisElement.NativeMethodInfoPtr_nifcAhYxwmfbhbCBPpwypEKyqrxd_Internal_Static_rSsFviYfJgZnFKmhmkQgOtCsjLc_IControllerTemplate_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerTemplate.ControllerTemplateAxisElement>.NativeClassPtr, 100665879);
+            	NativeMethodInfoPtr_FromTemplate_Internal_Static_ControllerTemplateAxisElement_IControllerTemplate_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerTemplateAxisElement>.NativeClassPtr, 100729501);
             }
 
             /// <summary>

@@ -19,7 +19,7 @@ namespace Rewired
                 get
                 {
                     System.Int32 val;
-                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TWTChuTaQveEFHlprtjDtzWZFjO, (void*)(&val));
+                    UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(FieldInfoPtr_SharedValueC, (void*)(&val));
                     return val;
                 }
             }

@@ -12,7 +12,7 @@ namespace Rewired
 	/// method whose pointer is cached in the static fields below, so the managed object holds no
 	/// state of its own.
 	/// </summary>
-	public class ControllerTemplate : Il2CppSystem.Object
+	public partial class ControllerTemplate : Il2CppSystem.Object
 	{
 		[CallerCount(6)]
 		[CachedScanResults(RefRangeStart = 295871U, RefRangeEnd = 295877U, XrefRangeStart = 295869U, XrefRangeEnd = 295871U)]
@@ -168,7 +168,7 @@ namespace Rewired
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(b);
 			// Static native method, so the instance pointer is IntPtr.Zero; both arguments may be
 			// null and are passed as null pointers.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.NativeMethodInfoPtr_FindAxisMappings_Private_Static_IList_1_ControllerTemplateElementTarget2_Controller_IControllerTemplateAxisSource_0, IntPtr.Zero, ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.NativeMethodInfoPtr_CreateElementTargets_Private_Static_IList_1_ControllerTemplateElementTarget2_Controller_IControllerTemplateAxisSource_0, IntPtr.Zero, ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			// Null when the native lookup returns null; otherwise a wrapper around the native
@@ -189,7 +189,7 @@ namespace Rewired
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(b);
 			// Static call with no instance, as in FindAxisMappings; only the source type of the
 			// second argument differs.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.NativeMethodInfoPtr_FindButtonMappings_Private_Static_IList_1_ControllerTemplateElementTarget2_Controller_IControllerTemplateButtonSource_0, IntPtr.Zero, ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.NativeMethodInfoPtr_CreateElementTargets_Private_Static_IList_1_ControllerTemplateElementTarget2_Controller_IControllerTemplateButtonSource_0, IntPtr.Zero, ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			return (intPtr3 == IntPtr.Zero) ? null : new IList<ControllerTemplate.ControllerTemplateElementTarget2>(intPtr3);
@@ -208,70 +208,11 @@ namespace Rewired
 			ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(b);
 			// Static call with no instance; the second argument is any controller element target
 			// rather than an axis or button source.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.NativeMethodInfoPtr_FindTargetMappings_Private_Static_IList_1_ControllerTemplateElementTarget2_Controller_IControllerElementTarget_0, IntPtr.Zero, ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ControllerTemplate.NativeMethodInfoPtr_CreateElementTargets_Private_Static_IList_1_ControllerTemplateElementTarget2_Controller_IControllerElementTarget_0, IntPtr.Zero, ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			return (intPtr3 == IntPtr.Zero) ? null : new IList<ControllerTemplate.ControllerTemplateElementTarget2>(intPtr3);
 		}
 
-		/// <summary>
-		/// Native field handles and method-info pointers; they are static readonly and are assigned
-		/// outside the members shown here, and every call above depends on them being set.
-		/// </summary>
-		private static readonly IntPtr nativeControllerField;
-
-		private static readonly IntPtr nativeTypeGuidField;
-
-		private static readonly IntPtr nativeNameField;
-
-		private static readonly IntPtr nativeElementsField;
-
-		private static readonly IntPtr nativeElementLookupField;
-
-		private static readonly IntPtr nativeElementIdLookupField;
-
-		private static readonly IntPtr nativeReadOnlyElementsField;
-
-		private static readonly IntPtr nativeCachedElementCountField;
-
-		private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_Object_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr__ctor_Private_Void_ControllerInitializer_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_GetElement_Protected_IControllerTemplateElement_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_GetElement_Protected_T_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Rewired_IControllerTemplate_get_controller_Private_Virtual_Final_New_Controller_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Rewired_IControllerTemplate_get_name_Private_Virtual_Final_New_String_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Rewired_IControllerTemplate_get_typeGuid_Private_Virtual_Final_New_Guid_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Rewired_IControllerTemplate_get_elements_Private_Virtual_Final_New_IList_1_IControllerTemplateElement_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Rewired_IControllerTemplate_get_elementCount_Private_Virtual_Final_New_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Rewired_IControllerTemplate_GetElement_Private_Virtual_Final_New_IControllerTemplateElement_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Rewired_IControllerTemplate_GetElement_Private_Virtual_Final_New_T_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Rewired_IControllerTemplate_GetElementTargets_Private_Virtual_Final_New_Int32_ControllerElementTarget_IList_1_ControllerTemplateElementTarget_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_GetElementTargetsInternal_Private_Int32_ControllerElementTarget_byref_IList_1_ControllerTemplateElementTarget_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_GetInterfaceType_Internal_Static_Type_ControllerTemplateElementType_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_FindAxisMappings_Private_Static_IList_1_ControllerTemplateElementTarget2_Controller_IControllerTemplateAxisSource_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_FindButtonMappings_Private_Static_IList_1_ControllerTemplateElementTarget2_Controller_IControllerTemplateButtonSource_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_FindTargetMappings_Private_Static_IList_1_ControllerTemplateElementTarget2_Controller_IControllerElementTarget_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_GetElementAt_Private_Static_IControllerTemplateElement_List_1_IControllerTemplateElement_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_CreateElement_Private_Static_ControllerTemplateElement_IControllerTemplate_ADictionary_2_Int32_IControllerTemplateElement_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_CreateCompoundElement_Private_Static_ControllerTemplateElement_IControllerTemplate_ADictionary_2_Int32_IControllerTemplateElement_Int32_0;
 	}
 }

@@ -10,6 +10,11 @@ namespace Rewired
 	{
 		public sealed partial class PollingContext : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_JazVNapdHRausKlGHDHObsMHlAvL;
+			private static readonly IntPtr NativeFieldInfoPtr_ZwdsoJzEvfbyKFyOiWTvmqoyfowD;
+			private static readonly IntPtr NativeFieldInfoPtr_TwDBxIanJANgVIOhCHdVQfIiZqVZ;
+			private static readonly IntPtr NativeFieldInfoPtr_bCneJEfzdePCHUkZyvQkucydHodd;
+
 			/// <summary>
 			/// Resolves the native nested type by its name inside Controller, runs the native class
 			/// initializer, and then looks up each field by name and each method by metadata token.

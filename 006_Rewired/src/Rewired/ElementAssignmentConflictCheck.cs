@@ -8,6 +8,68 @@ namespace Rewired
     [StructLayout(LayoutKind.Explicit)]
     public partial struct ElementAssignmentConflictCheck
     {
+        private static readonly IntPtr NativeFieldInfoPtr_ZIXeWcGEjmgBTiAZBnMAoDYNAPw;
+        private static readonly IntPtr NativeFieldInfoPtr_DLjVSVLldLKlCTNgObWvKdlhIvt;
+        private static readonly IntPtr NativeFieldInfoPtr_EmFketkgRUGHtHzHHtnOuEroZjLB;
+        private static readonly IntPtr NativeFieldInfoPtr_UlFnMuElfvPQuGkSWUZBuUthSVC;
+        private static readonly IntPtr NativeFieldInfoPtr_eKqATfLjnYmYEHhejlyrhjCovQF;
+        private static readonly IntPtr NativeFieldInfoPtr_tJrOTDgUgbpYcKkoTmGNMTTQkyp;
+        private static readonly IntPtr NativeFieldInfoPtr_TnnxCIhDGTyoCavmVPdDjAjzmcz;
+        private static readonly IntPtr NativeFieldInfoPtr_LdXpmmGXmVMXXlAiUDQhwyPWKdO;
+        private static readonly IntPtr NativeFieldInfoPtr_fHNLOQNkwLKljQEvvDQACGZvbMy;
+        private static readonly IntPtr NativeFieldInfoPtr_QpDkgytRbAbxyxNtjEcQOznCQmw;
+        private static readonly IntPtr NativeFieldInfoPtr_dKYbdazvZUIKnPoemfKVcjlxGmT;
+        private static readonly IntPtr NativeFieldInfoPtr_DYpEiFIgICUZjXdadJUTGEPYXRr;
+        private static readonly IntPtr NativeFieldInfoPtr_gvJXKFkRnrhJhAPHeOtYzHeCPGUx;
+        private static readonly IntPtr NativeFieldInfoPtr_IzGhNxCWjTjKzVvVpgqPqGDsNzn;
+        private static readonly IntPtr NativeMethodInfoPtr_get_elementAssignmentType_Public_ElementAssignmentType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_elementAssignmentType_Public_Void_ElementAssignmentType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_playerId_Public_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_playerId_Public_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_controllerType_Public_ControllerType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_controllerType_Public_Void_ControllerType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_controllerId_Public_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_controllerId_Public_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_controllerMapId_Public_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_controllerMapId_Public_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_controllerMapCategoryId_Public_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_controllerMapCategoryId_Public_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_elementMapId_Public_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_elementMapId_Public_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_elementIdentifierId_Public_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_elementIdentifierId_Public_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_axisRange_Public_AxisRange_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_axisRange_Public_Void_AxisRange_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_keyboardKey_Public_KeyCode_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_keyboardKey_Public_Void_KeyCode_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_modifierKeyFlags_Public_ModifierKeyFlags_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_modifierKeyFlags_Public_Void_ModifierKeyFlags_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_actionId_Public_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_actionId_Public_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_axisContribution_Public_Pole_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_axisContribution_Public_Void_Pole_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_invert_Public_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_invert_Public_Void_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_ElementAssignmentType_Int32_AxisRange_KeyCode_ModifierKeyFlags_Int32_Pole_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_ElementAssignmentType_Int32_AxisRange_KeyCode_ModifierKeyFlags_Int32_Pole_Boolean_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_ControllerElementType_Int32_AxisRange_KeyCode_ModifierKeyFlags_Int32_Pole_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_ControllerElementType_Int32_AxisRange_KeyCode_ModifierKeyFlags_Int32_Pole_Boolean_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_Int32_Int32_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_Int32_Int32_Boolean_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_Int32_AxisRange_Int32_Pole_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_Int32_AxisRange_Int32_Pole_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_Int32_Int32_Pole_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_Int32_Int32_Pole_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_KeyCode_ModifierKeyFlags_Int32_Pole_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_ControllerType_Int32_Int32_KeyCode_ModifierKeyFlags_Int32_Pole_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_ElementAssignmentConflictCheck_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ToElementAssignment_Public_ElementAssignment_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ToFullAxisAssignment_Public_ElementAssignment_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ToSplitAxisAssignment_Public_ElementAssignment_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ToButtonAssignment_Public_ElementAssignment_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ToKeyboardKeyAssignment_Public_ElementAssignment_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CHMuCQoFoQhiMkwiDVTbfFFEDRq_Private_Void_0;
+
         /// <summary>
         /// Runs once, before the first static member of this struct is used; every field and method
         /// handle below depends on the class pointer resolved in the first step, so the order of

@@ -20,6 +20,52 @@ namespace Rewired
     [StructLayout(LayoutKind.Explicit)]
     public partial struct ElementAssignmentConflictInfo
     {
+        private static readonly IntPtr NativeFieldInfoPtr_IsConflict;
+        private static readonly IntPtr NativeFieldInfoPtr_IsUserAssignable;
+        private static readonly IntPtr NativeFieldInfoPtr_PlayerId;
+        private static readonly IntPtr NativeFieldInfoPtr_ControllerType;
+        private static readonly IntPtr NativeFieldInfoPtr_ControllerId;
+        private static readonly IntPtr NativeFieldInfoPtr_ControllerMapId;
+        private static readonly IntPtr NativeFieldInfoPtr_ElementMapId;
+        private static readonly IntPtr NativeFieldInfoPtr_ElementType;
+        private static readonly IntPtr NativeFieldInfoPtr_ElementIdentifierId;
+        private static readonly IntPtr NativeFieldInfoPtr_KeyCode;
+        private static readonly IntPtr NativeFieldInfoPtr_ModifierKeyFlags;
+        private static readonly IntPtr NativeFieldInfoPtr_ActionId;
+        private static readonly IntPtr NativeMethodInfoPtr_get_isConflict_Public_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_isConflict_Internal_Void_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_isUserAssignable_Public_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_isUserAssignable_Internal_Void_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_playerId_Public_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_playerId_Internal_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_controllerType_Public_ControllerType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_controllerType_Internal_Void_ControllerType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_controllerId_Public_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_controllerId_Internal_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_controllerMapId_Public_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_controllerMapId_Internal_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_elementMapId_Public_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_elementMapId_Internal_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_elementType_Public_ControllerElementType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_elementType_Internal_Void_ControllerElementType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_elementIdentifierId_Public_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_elementIdentifierId_Internal_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_keyCode_Public_KeyCode_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_keyCode_Internal_Void_KeyCode_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_modifierKeyFlags_Public_ModifierKeyFlags_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_modifierKeyFlags_Internal_Void_ModifierKeyFlags_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_actionId_Public_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_actionId_Internal_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_player_Public_Player_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_action_Public_InputAction_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_controller_Public_Controller_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_controllerMap_Public_ControllerMap_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_elementIdentifier_Public_ControllerElementIdentifier_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_elementMap_Public_ActionElementMap_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_elementDisplayName_Public_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Boolean_Boolean_Int32_ControllerType_Int32_Int32_Int32_Int32_ControllerElementType_Int32_KeyCode_ModifierKeyFlags_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_ElementAssignmentConflictInfo_0;
+
         /// <summary>
         /// This runs once, before the first use of the type in this process. All native pointers
         /// are filled here, and nothing else assigns them.

@@ -364,6 +364,17 @@ namespace Rewired
 			}
 		}
 
+		private static readonly IntPtr NativeMethodInfoPtr_WgPsWemQbYNtJDhSGEQyCkvDMtvN_Internal_Void_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr_sQwvUDOfLmuOioNSdHoeGUnVdju_Internal_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_mmjAQIAJYcxVHPSPyrNNQWzRMXR_Private_Boolean_Context_Options_0;
+		private static readonly IntPtr NativeMethodInfoPtr_EuZARCATPgyfrWeoAgovTaVAnIY_Private_Static_Void_Exception_0;
+		private static readonly IntPtr NativeMethodInfoPtr_bmdgEdNOWIfwqtRFKxDuoloaXXF_Private_Static_Void_Exception_0;
+		private static readonly IntPtr NativeMethodInfoPtr_QyJnECLdxJpjqrlfQfeUOGMGenb_Private_Static_Void_Exception_0;
+		private static readonly IntPtr NativeMethodInfoPtr_tqKvTuHvlbkLaIETLZzdZkTIbkV_Private_Static_Void_Exception_0;
+		private static readonly IntPtr NativeMethodInfoPtr_DWcUDftHVYgsNLvLDVtQjkcJsIv_Private_Static_Void_Exception_0;
+		private static readonly IntPtr NativeMethodInfoPtr_VcCDrVkzproWPVixxLECIHnEBiJK_Private_Static_Void_Exception_0;
+		private static readonly IntPtr NativeMethodInfoPtr_DwBSuuKlyWGncCLeSraVemBgkRup_Private_Static_Void_Exception_0;
+
 		/// <summary>
 		/// Resolves every native handle once per process before any member of this class runs; the
 		/// accessors depend on all of them being set here.
@@ -438,6 +449,17 @@ namespace Rewired
 			InputMapper.NativeMethodInfoPtr_HandleException5_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, 100671719);
 			InputMapper.NativeMethodInfoPtr_HandleException6_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, 100671720);
 			InputMapper.NativeMethodInfoPtr_HandleException7_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, 100671721);
+			NativeMethodInfoPtr_WgPsWemQbYNtJDhSGEQyCkvDMtvN_Internal_Void_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, 100729203);
+			NativeMethodInfoPtr_sQwvUDOfLmuOioNSdHoeGUnVdju_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, 100729204);
+			NativeMethodInfoPtr_mmjAQIAJYcxVHPSPyrNNQWzRMXR_Private_Boolean_Context_Options_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, 100729205);
+			NativeMethodInfoPtr_EuZARCATPgyfrWeoAgovTaVAnIY_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, 100729206);
+			NativeMethodInfoPtr_bmdgEdNOWIfwqtRFKxDuoloaXXF_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, 100729207);
+			NativeMethodInfoPtr_QyJnECLdxJpjqrlfQfeUOGMGenb_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, 100729208);
+			NativeMethodInfoPtr_tqKvTuHvlbkLaIETLZzdZkTIbkV_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, 100729209);
+			NativeMethodInfoPtr_DWcUDftHVYgsNLvLDVtQjkcJsIv_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, 100729210);
+			NativeMethodInfoPtr_VcCDrVkzproWPVixxLECIHnEBiJK_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, 100729211);
+			NativeMethodInfoPtr_DwBSuuKlyWGncCLeSraVemBgkRup_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, 100729212);
+			NativeMethodInfoPtr_GetNextIdentifier_Private_Static_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, 100729213);
 		}
 
 		/// <summary>

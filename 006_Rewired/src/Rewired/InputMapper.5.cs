@@ -23,7 +23,7 @@ namespace Rewired
                     // The field offset is looked up from the native field handle on every access,
                     // so this stays correct if the native class layout differs between builds; the
                     // handle must already be set before the first read.
-                    var ___field_ptr_ = (IntPtr)((byte*)___field_object_ + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_foCGypUglhbyMtnEQHRrIUgCrCYF));
+                    var ___field_ptr_ = (IntPtr)((byte*)___field_object_ + IL2CPP.il2cpp_field_get_offset(axisRangeLimitFieldPtr));
                     var ___field_value_ = (*(global::Rewired.AxisRange*)(___field_ptr_));
                     return ___field_value_;
                 }
@@ -31,7 +31,7 @@ namespace Rewired
                 set
                 {
                     var ___field_object_ = ((Il2CppObjectBase)this).Pointer;
-                    var ___field_ptr_ = (IntPtr)((byte*)___field_object_ + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_foCGypUglhbyMtnEQHRrIUgCrCYF));
+                    var ___field_ptr_ = (IntPtr)((byte*)___field_object_ + IL2CPP.il2cpp_field_get_offset(axisRangeLimitFieldPtr));
                     var ___field_value_ = value;
                     (*(global::Rewired.AxisRange*)(___field_ptr_)) = ___field_value_;
                 }

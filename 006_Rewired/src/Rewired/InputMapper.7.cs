@@ -5,6 +5,84 @@ namespace Rewired
     {
         public partial class MappingSession : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeMethodInfoPtr_vJbKcLjtKwdFjWpaaqIVFDurBMb_Private_Static_Boolean_tpVedphuQhnhkJLdIWwJSuAGeSFn_ControllerPollingInfo_Options_0;
+            private static readonly IntPtr NativeMethodInfoPtr_HoAbzshYqrrZvjceDZGPbUdVUzj_Private_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_vmWgiLumhfcDeiQpThHyPbabItIM_Private_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_PeSdxLBaZHHRlqfrrjeRxHeeiDLa_Private_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_kXuiRdAfujTnacIBYsuqHNAZvYE_Private_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_cStDDbMfrUnYyyNLcMVgOocDWAp_Private_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_bnKfdRcaKRlmZwgOKGcYFxIDLaoN_Private_Void_ActionElementMap_0;
+            private static readonly IntPtr NativeMethodInfoPtr_iSUoPxxRLGgypssUQtkLWoUMzYU_Private_Void_String_0;
+            private static readonly IntPtr NativeMethodInfoPtr_XMwMssgvCShioYIfiUwZkbDSmuc_Private_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_oSeZsULKncbruHpFseBgyeIXdHA_Private_Void_String_0;
+            private static readonly IntPtr NativeMethodInfoPtr_xonpqSNVdLMHSGEqHmzEIwLjmAW_Private_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_sXZFdeIeXBiyImeqXAcmHpOUqyWk_Private_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_BGyeCVzSbWAbWdWxMapSUkpeYXNk_Private_Void_ActionElementMap_0;
+            private static readonly IntPtr NativeMethodInfoPtr_TXUsoGVyAtQpeTtYTqEwlRCzQKD_Private_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ohTAGgdVFbeZOhziMFpYRkQiUMo_Private_Void_String_0;
+            private static readonly IntPtr NativeMethodInfoPtr_SjvbqxYNoFcAIhhzFVPSONaoolqQ_Private_Void_String_0;
+            private static readonly IntPtr NativeMethodInfoPtr_ahZbxfIBXLcqMCDyKYuvGMYDiumv_Private_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_biVJagtBCnIQKjkTyUxibdldREd_Private_Void_0;
+            private static readonly IntPtr nativeFieldInfoPtrCurrentAssignment;
+            private static readonly IntPtr nativeFieldInfoPtrDelegatesByAction;
+            private static readonly IntPtr nativeFieldInfoPtrDelegatesByName;
+            private static readonly IntPtr nativeFieldInfoPtrStatus;
+            private static readonly IntPtr nativeFieldInfoPtrSavedStateValue;
+            private static readonly IntPtr nativeFieldInfoPtrWeight;
+            private static readonly IntPtr nativeFieldInfoPtrIsActive;
+            private static readonly IntPtr nativeFieldInfoPtrTimer;
+            private static readonly IntPtr nativeFieldInfoPtrDefaultAssignment;
+            private static readonly IntPtr nativeMethodInfoPtrGetStatus;
+            private static readonly IntPtr nativeMethodInfoPtrGetTimeRemaining;
+            private static readonly IntPtr nativeMethodInfoPtrGetContext;
+            private static readonly IntPtr nativeMethodInfoPtrGetCheckTimer;
+            private static readonly IntPtr nativeMethodInfoPtrCtor;
+            private static readonly IntPtr nativeMethodInfoPtrFinalize;
+            private static readonly IntPtr nativeMethodInfoPtrStart;
+            private static readonly IntPtr nativeMethodInfoPtrStop;
+            private static readonly IntPtr nativeMethodInfoPtrUpdate;
+            private static readonly IntPtr nativeMethodInfoPtrProcess0;
+            private static readonly IntPtr nativeMethodInfoPtrProcess1;
+            private static readonly IntPtr nativeMethodInfoPtrTryGetAssignment;
+            private static readonly IntPtr nativeMethodInfoPtrTryPollInput;
+            private static readonly IntPtr nativeMethodInfoPtrPollInput;
+            private static readonly IntPtr nativeMethodInfoPtrFilterPollingInfo;
+            private static readonly IntPtr nativeMethodInfoPtrFilterPollingInfoStatic;
+            private static readonly IntPtr nativeMethodInfoPtrIsPollingInfoAllowed;
+            private static readonly IntPtr nativeMethodInfoPtrIsPollingInfoValidForRecord;
+            private static readonly IntPtr nativeMethodInfoPtrProcess2;
+            private static readonly IntPtr nativeMethodInfoPtrCheckAssignment;
+            private static readonly IntPtr nativeMethodInfoPtrHasConflicts;
+            private static readonly IntPtr nativeMethodInfoPtrHasBlockingConflicts;
+            private static readonly IntPtr nativeMethodInfoPtrGetConflicts;
+            private static readonly IntPtr nativeMethodInfoPtrCreateConflictCheck;
+            private static readonly IntPtr nativeMethodInfoPtrRemoveConflicts;
+            private static readonly IntPtr nativeMethodInfoPtrProcess3;
+            private static readonly IntPtr nativeMethodInfoPtrProcess4;
+            private static readonly IntPtr nativeMethodInfoPtrHasDelegate;
+            private static readonly IntPtr nativeMethodInfoPtrInvokeDelegate;
+            private static readonly IntPtr nativeMethodInfoPtrProcess5;
+            private static readonly IntPtr nativeMethodInfoPtrProcess6;
+            private static readonly IntPtr nativeMethodInfoPtrHandleElementMap0;
+            private static readonly IntPtr nativeMethodInfoPtrHandleMessage0;
+            private static readonly IntPtr nativeMethodInfoPtrAssign;
+            private static readonly IntPtr nativeMethodInfoPtrResolveConflict;
+            private static readonly IntPtr nativeMethodInfoPtrResolveConflictWithFlag;
+            private static readonly IntPtr nativeMethodInfoPtrProcess7;
+            private static readonly IntPtr nativeMethodInfoPtrHandleMessage1;
+            private static readonly IntPtr nativeMethodInfoPtrProcess8;
+            private static readonly IntPtr nativeMethodInfoPtrProcess9;
+            private static readonly IntPtr nativeMethodInfoPtrHandleAssignment;
+            private static readonly IntPtr nativeMethodInfoPtrHandleElementMap1;
+            private static readonly IntPtr nativeMethodInfoPtrProcess10;
+            private static readonly IntPtr nativeMethodInfoPtrHandleMessage2;
+            private static readonly IntPtr nativeMethodInfoPtrHandleMessage3;
+            private static readonly IntPtr nativeMethodInfoPtrRaiseConflictFound;
+            private static readonly IntPtr nativeMethodInfoPtrProcess11;
+            private static readonly IntPtr nativeMethodInfoPtrProcess12;
+            private static readonly IntPtr nativeMethodInfoPtrRespondToConflict;
+            private static readonly IntPtr NativeMethodInfoPtr_ZiSnKngOvHdPWtAzOdIucDaNBjZD_Private_Void_fDNPElyGCzMzvYSJiUMpLagdqJP_T_0;
+
             static MappingSession()
             {
                 // The nested type is found by name inside the outer class's native pointer, so
@@ -94,6 +172,36 @@ namespace Rewired
                 nativeMethodInfoPtrProcess11 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100671793);
                 nativeMethodInfoPtrProcess12 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100671794);
                 nativeMethodInfoPtrRespondToConflict = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100671795);
+            	NativeMethodInfoPtr_vJbKcLjtKwdFjWpaaqIVFDurBMb_Private_Static_Boolean_tpVedphuQhnhkJLdIWwJSuAGeSFn_ControllerPollingInfo_Options_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<MappingSession>.NativeClassPtr, 100729468);
+            	NativeMethodInfoPtr_HoAbzshYqrrZvjceDZGPbUdVUzj_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<MappingSession>.NativeClassPtr, 100729469);
+            	NativeMethodInfoPtr_vmWgiLumhfcDeiQpThHyPbabItIM_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<MappingSession>.NativeClassPtr, 100729470);
+            	NativeMethodInfoPtr_PeSdxLBaZHHRlqfrrjeRxHeeiDLa_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<MappingSession>.NativeClassPtr, 100729471);
+            	NativeMethodInfoPtr_kXuiRdAfujTnacIBYsuqHNAZvYE_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<MappingSession>.NativeClassPtr, 100729472);
+            	NativeMethodInfoPtr_cStDDbMfrUnYyyNLcMVgOocDWAp_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<MappingSession>.NativeClassPtr, 100729473);
+            	NativeMethodInfoPtr_bnKfdRcaKRlmZwgOKGcYFxIDLaoN_Private_Void_ActionElementMap_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<MappingSession>.NativeClassPtr, 100729474);
+            	NativeMethodInfoPtr_iSUoPxxRLGgypssUQtkLWoUMzYU_Private_Void_String_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<MappingSession>.NativeClassPtr, 100729475);
+            	NativeMethodInfoPtr_XMwMssgvCShioYIfiUwZkbDSmuc_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<MappingSession>.NativeClassPtr, 100729476);
+            	NativeMethodInfoPtr_oSeZsULKncbruHpFseBgyeIXdHA_Private_Void_String_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<MappingSession>.NativeClassPtr, 100729477);
+            	NativeMethodInfoPtr_xonpqSNVdLMHSGEqHmzEIwLjmAW_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<MappingSession>.NativeClassPtr, 100729478);
+            	NativeMethodInfoPtr_sXZFdeIeXBiyImeqXAcmHpOUqyWk_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<MappingSession>.NativeClassPtr, 100729479);
+            	NativeMethodInfoPtr_BGyeCVzSbWAbWdWxMapSUkpeYXNk_Private_Void_ActionElementMap_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<MappingSession>.NativeClassPtr, 100729480);
+            	NativeMethodInfoPtr_TXUsoGVyAtQpeTtYTqEwlRCzQKD_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<MappingSession>.NativeClassPtr, 100729481);
+            	NativeMethodInfoPtr_ohTAGgdVFbeZOhziMFpYRkQiUMo_Private_Void_String_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<MappingSession>.NativeClassPtr, 100729482);
+            	NativeMethodInfoPtr_SjvbqxYNoFcAIhhzFVPSONaoolqQ_Private_Void_String_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<MappingSession>.NativeClassPtr, 100729483);
+            	NativeMethodInfoPtr_ahZbxfIBXLcqMCDyKYuvGMYDiumv_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<MappingSession>.NativeClassPtr, 100729484);
+            	NativeMethodInfoPtr_biVJagtBCnIQKjkTyUxibdldREd_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<MappingSession>.NativeClassPtr, 100729485);
+            	NativeMethodInfoPtr_ZiSnKngOvHdPWtAzOdIucDaNBjZD_Private_Void_fDNPElyGCzMzvYSJiUMpLagdqJP_T_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<MappingSession>.NativeClassPtr, 100729486);
+            	NativeMethodInfoPtr_get_status_Public_Status_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<MappingSession>.NativeClassPtr, 100729487);
+            	NativeMethodInfoPtr_get_timeRemaining_Public_Single_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<MappingSession>.NativeClassPtr, 100729488);
+            	NativeMethodInfoPtr_get_context_Public_Context_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<MappingSession>.NativeClassPtr, 100729489);
+            	NativeMethodInfoPtr_get_checkTimer_Private_Boolean_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<MappingSession>.NativeClassPtr, 100729490);
+            	NativeMethodInfoPtr__ctor_Public_Void_InputMapper_Dictionary_2_ActionKind_SafeDelegate_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<MappingSession>.NativeClassPtr, 100729491);
+            	NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<MappingSession>.NativeClassPtr, 100729492);
+            	NativeMethodInfoPtr_Start3_Public_Void_Context_Options_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<MappingSession>.NativeClassPtr, 100729493);
+            	NativeMethodInfoPtr_ShowMessage_Public_Void_String_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<MappingSession>.NativeClassPtr, 100729494);
+            	NativeMethodInfoPtr_Poll_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<MappingSession>.NativeClassPtr, 100729495);
+            	NativeMethodInfoPtr_Update2_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<MappingSession>.NativeClassPtr, 100729496);
+            	NativeMethodInfoPtr_MatchesOptions_Private_Static_Boolean_ControllerPollingInfo_Options_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<MappingSession>.NativeClassPtr, 100729497);
             }
 
             /// <summary>

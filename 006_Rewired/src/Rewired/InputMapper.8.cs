@@ -57,14 +57,14 @@ namespace Rewired
             {
                 get
                 {
-                    IntPtr fieldAddress = IntPtr.Add(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DROoAYgOiYULGpOeoefiLxxETQO));
+                    IntPtr fieldAddress = IntPtr.Add(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrCurrentAssignment));
                     IntPtr pointer = *(IntPtr*)fieldAddress;
                     return pointer == IntPtr.Zero ? (Rewired.InputMapper.MappingSession.AssignmentRecord)null : new Rewired.InputMapper.MappingSession.AssignmentRecord(pointer);
                 }
                 set
                 {
                     IntPtr objectPointer = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, IntPtr.Add(objectPointer, (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DROoAYgOiYULGpOeoefiLxxETQO)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+                    UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, IntPtr.Add(objectPointer, (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrCurrentAssignment)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -76,14 +76,14 @@ namespace Rewired
             {
                 get
                 {
-                    IntPtr fieldAddress = IntPtr.Add(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AiPmSRcfymPmMWWyjcEEUpuIDRE));
+                    IntPtr fieldAddress = IntPtr.Add(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrDelegatesByAction));
                     IntPtr pointer = *(IntPtr*)fieldAddress;
                     return pointer == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.Dictionary<Rewired.InputMapper.ActionKind, Rewired.Utils.SafeDelegate>)null : new Il2CppSystem.Collections.Generic.Dictionary<Rewired.InputMapper.ActionKind, Rewired.Utils.SafeDelegate>(pointer);
                 }
                 set
                 {
                     IntPtr objectPointer = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, IntPtr.Add(objectPointer, (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AiPmSRcfymPmMWWyjcEEUpuIDRE)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+                    UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, IntPtr.Add(objectPointer, (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrDelegatesByAction)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -91,14 +91,14 @@ namespace Rewired
             {
                 get
                 {
-                    IntPtr fieldAddress = IntPtr.Add(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MRytsaiBFMooDQuyGNljERMaBNB));
+                    IntPtr fieldAddress = IntPtr.Add(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrDelegatesByName));
                     IntPtr pointer = *(IntPtr*)fieldAddress;
                     return pointer == IntPtr.Zero ? (Il2CppSystem.Collections.Generic.Dictionary<string, Rewired.Utils.SafeDelegate>)null : new Il2CppSystem.Collections.Generic.Dictionary<string, Rewired.Utils.SafeDelegate>(pointer);
                 }
                 set
                 {
                     IntPtr objectPointer = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, IntPtr.Add(objectPointer, (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MRytsaiBFMooDQuyGNljERMaBNB)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+                    UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, IntPtr.Add(objectPointer, (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrDelegatesByName)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -111,11 +111,11 @@ namespace Rewired
             {
                 get
                 {
-                    return *(Rewired.InputMapper.Status*)IntPtr.Add(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FQJdQAOAvoeWIwIGLSvxskAGpvI));
+                    return *(Rewired.InputMapper.Status*)IntPtr.Add(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrStatus));
                 }
                 set
                 {
-                    *(Rewired.InputMapper.Status*)IntPtr.Add(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FQJdQAOAvoeWIwIGLSvxskAGpvI)) = value;
+                    *(Rewired.InputMapper.Status*)IntPtr.Add(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrStatus)) = value;
                 }
             }
 
@@ -127,11 +127,11 @@ namespace Rewired
             {
                 get
                 {
-                    return *(Rewired.InputMapper.MappingSession.SavedState*)IntPtr.Add(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iStfxrDzcuMxfMwYQNFUQMFErHVN));
+                    return *(Rewired.InputMapper.MappingSession.SavedState*)IntPtr.Add(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrSavedStateValue));
                 }
                 set
                 {
-                    *(Rewired.InputMapper.MappingSession.SavedState*)IntPtr.Add(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iStfxrDzcuMxfMwYQNFUQMFErHVN)) = value;
+                    *(Rewired.InputMapper.MappingSession.SavedState*)IntPtr.Add(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrSavedStateValue)) = value;
                 }
             }
 
@@ -143,11 +143,11 @@ namespace Rewired
             {
                 get
                 {
-                    return *(double*)IntPtr.Add(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WVBfDgFmSwgoOKXuNXIRIMTugtl));
+                    return *(double*)IntPtr.Add(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrWeight));
                 }
                 set
                 {
-                    *(double*)IntPtr.Add(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WVBfDgFmSwgoOKXuNXIRIMTugtl)) = value;
+                    *(double*)IntPtr.Add(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrWeight)) = value;
                 }
             }
 
@@ -159,11 +159,11 @@ namespace Rewired
             {
                 get
                 {
-                    return *(bool*)IntPtr.Add(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mJOelzfMUDScStloRSVwkbEunan));
+                    return *(bool*)IntPtr.Add(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrIsActive));
                 }
                 set
                 {
-                    *(bool*)IntPtr.Add(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mJOelzfMUDScStloRSVwkbEunan)) = value;
+                    *(bool*)IntPtr.Add(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrIsActive)) = value;
                 }
             }
 
@@ -175,14 +175,14 @@ namespace Rewired
             {
                 get
                 {
-                    IntPtr fieldAddress = IntPtr.Add(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eRefuotnEXWyUSNgMbrkqsmmmEq));
+                    IntPtr fieldAddress = IntPtr.Add(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrTimer));
                     IntPtr pointer = *(IntPtr*)fieldAddress;
                     return pointer == IntPtr.Zero ? (List<Player>)null : new List<Player>(pointer);
                 }
                 set
                 {
                     IntPtr objectPointer = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, IntPtr.Add(objectPointer, (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eRefuotnEXWyUSNgMbrkqsmmmEq)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+                    UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, IntPtr.Add(objectPointer, (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrTimer)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -209,11 +209,11 @@ namespace Rewired
             {
                 get
                 {
-                    return *(Rewired.ElementAssignment*)IntPtr.Add(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oaekaBcHvtLKlspaopQvstntGhl));
+                    return *(Rewired.ElementAssignment*)IntPtr.Add(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrDefaultAssignment));
                 }
                 set
                 {
-                    *(Rewired.ElementAssignment*)IntPtr.Add(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oaekaBcHvtLKlspaopQvstntGhl)) = value;
+                    *(Rewired.ElementAssignment*)IntPtr.Add(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrDefaultAssignment)) = value;
                 }
             }
 

@@ -37,43 +37,14 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 
     public partial class Options : Il2CppSystem.Object
     {
-        /// <summary>
-        /// Field and method pointers are resolved once when the class is first used; every accessor
-        /// below invokes through them and assumes they are non-zero.
-        /// </summary>
-        private static readonly IntPtr NativeFieldInfoPtr_Field01;
-
-        private static readonly IntPtr NativeFieldInfoPtr_Field02;
-
-        private static readonly IntPtr NativeFieldInfoPtr_Field03;
-
-        private static readonly IntPtr NativeFieldInfoPtr_Field04;
-
-        private static readonly IntPtr NativeFieldInfoPtr_Field05;
-
-        /// <summary>
-        /// These field pointers are only declared here; no accessor in this class reads or writes a
-        /// field directly, and every property goes through its native getter or setter instead.
-        /// </summary>
-        private static readonly IntPtr IsEnabledFieldInfoPointer;
-
-        private static readonly IntPtr IsActiveFieldInfoPointer;
 
         private static readonly IntPtr NativeFieldInfoPtr_Field08;
 
         private static readonly IntPtr NativeFieldInfoPtr_Field09;
 
-        private static readonly IntPtr ChannelIndicesFieldInfoPointer;
-
         private static readonly IntPtr NativeFieldInfoPtr_Field11;
 
-        private static readonly IntPtr AllowDuplicatesFieldInfoPointer;
-
         private static readonly IntPtr NativeFieldInfoPtr_Field13;
-
-        private static readonly IntPtr AutoSaveFieldInfoPointer;
-
-        private static readonly IntPtr ForceRefreshFieldInfoPointer;
 
         private static readonly IntPtr NativeFieldInfoPtr_Field16;
 
@@ -81,87 +52,9 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 
         private static readonly IntPtr NativeFieldInfoPtr_Field18;
 
-        /// <summary>
-        /// Each getter and setter has its own pointer, but several properties below expose only a
-        /// getter even though a setter pointer is held.
-        /// </summary>
-        private static readonly IntPtr NativeMethodInfoPtr_get_allowAxes_Public_Boolean_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_set_allowAxes_Public_Void_Boolean_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_get_allowButtons_Public_Boolean_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_set_allowButtons_Public_Void_Boolean_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_get_allowButtonsOnFullAxisAssignment_Public_Boolean_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_set_allowButtonsOnFullAxisAssignment_Public_Void_Boolean_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_get_timeout_Public_Single_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_set_timeout_Public_Void_Single_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_get_checkForConflicts_Public_Boolean_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_set_checkForConflicts_Public_Void_Boolean_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_get_checkForConflictsWithAllPlayers_Public_Boolean_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_set_checkForConflictsWithAllPlayers_Public_Void_Boolean_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_get_checkForConflictsWithSelf_Public_Boolean_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_set_checkForConflictsWithSelf_Public_Void_Boolean_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_get_checkForConflictsWithSystemPlayer_Public_Boolean_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_set_checkForConflictsWithSystemPlayer_Public_Void_Boolean_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_get_checkForConflictsWithPlayerIds_Public_ArrayOf_Int32_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_set_checkForConflictsWithPlayerIds_Public_Void_ArrayOf_Int32_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_get_defaultActionWhenConflictFound_Public_ConflictResponse_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_set_defaultActionWhenConflictFound_Public_Void_ConflictResponse_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_get_ignoreMouseXAxis_Public_Boolean_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_set_ignoreMouseXAxis_Public_Void_Boolean_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_get_ignoreMouseYAxis_Public_Boolean_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_set_ignoreMouseYAxis_Public_Void_Boolean_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_get_allowKeyboardKeysWithModifiers_Public_Boolean_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_set_allowKeyboardKeysWithModifiers_Public_Void_Boolean_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_get_allowKeyboardModifierKeyAsPrimary_Public_Boolean_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_set_allowKeyboardModifierKeyAsPrimary_Public_Void_Boolean_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_get_holdDurationToMapKeyboardModifierKeyAsPrimary_Public_Single_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_set_holdDurationToMapKeyboardModifierKeyAsPrimary_Public_Void_Single_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_get_isElementAllowedCallback_Public_Predicate_1_ControllerPollingInfo_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_set_isElementAllowedCallback_Public_Void_Predicate_1_ControllerPollingInfo_0;
-
         private static readonly IntPtr NativeMethodInfoPtr_GetSafeDelegate_Internal_T_String_0;
 
-        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr__ctor_Private_Void_Options_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_Clone_Public_Options_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
-
         private static readonly IntPtr NativeMethodInfoPtr_InternalAction_Internal_Void_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_Copy_Public_Static_Void_Options_Options_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_HandleException_Private_Static_Void_Exception_0;
 

@@ -46,11 +46,11 @@ namespace Rewired
             {
                 get
                 {
-                    return *((Boolean*)((IntPtr)this.Pointer + (Int32)IL2CPP.il2cpp_field_get_offset(Options.NativeFieldInfoPtr_acvPrJATAaWdNkAmefZSwUymcMnj)));
+                    return *((Boolean*)((IntPtr)this.Pointer + (Int32)IL2CPP.il2cpp_field_get_offset(Options.IsLockedFieldInfoPointer)));
                 }
                 set
                 {
-                    *((Boolean*)((IntPtr)this.Pointer + (Int32)IL2CPP.il2cpp_field_get_offset(Options.NativeFieldInfoPtr_acvPrJATAaWdNkAmefZSwUymcMnj))) = value;
+                    *((Boolean*)((IntPtr)this.Pointer + (Int32)IL2CPP.il2cpp_field_get_offset(Options.IsLockedFieldInfoPointer))) = value;
                 }
             }
 
@@ -58,11 +58,11 @@ namespace Rewired
             {
                 get
                 {
-                    return *((Boolean*)((IntPtr)this.Pointer + (Int32)IL2CPP.il2cpp_field_get_offset(Options.NativeFieldInfoPtr_wdjTslAIKIIrokkupJhwMazQVRG)));
+                    return *((Boolean*)((IntPtr)this.Pointer + (Int32)IL2CPP.il2cpp_field_get_offset(Options.IsVisibleFieldInfoPointer)));
                 }
                 set
                 {
-                    *((Boolean*)((IntPtr)this.Pointer + (Int32)IL2CPP.il2cpp_field_get_offset(Options.NativeFieldInfoPtr_wdjTslAIKIIrokkupJhwMazQVRG))) = value;
+                    *((Boolean*)((IntPtr)this.Pointer + (Int32)IL2CPP.il2cpp_field_get_offset(Options.IsVisibleFieldInfoPointer))) = value;
                 }
             }
 
@@ -108,11 +108,11 @@ namespace Rewired
             {
                 get
                 {
-                    return *((ConflictResponse*)((IntPtr)this.Pointer + (Int32)IL2CPP.il2cpp_field_get_offset(Options.NativeFieldInfoPtr_SOhUkxGHLAOWhhshlKRwbPXECZY)));
+                    return *((ConflictResponse*)((IntPtr)this.Pointer + (Int32)IL2CPP.il2cpp_field_get_offset(Options.ConflictBehaviorFieldInfoPointer)));
                 }
                 set
                 {
-                    *((ConflictResponse*)((IntPtr)this.Pointer + (Int32)IL2CPP.il2cpp_field_get_offset(Options.NativeFieldInfoPtr_SOhUkxGHLAOWhhshlKRwbPXECZY))) = value;
+                    *((ConflictResponse*)((IntPtr)this.Pointer + (Int32)IL2CPP.il2cpp_field_get_offset(Options.ConflictBehaviorFieldInfoPointer))) = value;
                 }
             }
 
@@ -132,11 +132,11 @@ namespace Rewired
             {
                 get
                 {
-                    return *((Boolean*)((IntPtr)this.Pointer + (Int32)IL2CPP.il2cpp_field_get_offset(Options.NativeFieldInfoPtr_rrBhmEKerdooInfIfQUihhAWcfx)));
+                    return *((Boolean*)((IntPtr)this.Pointer + (Int32)IL2CPP.il2cpp_field_get_offset(Options.NativeFieldInfoPtr_Field06)));
                 }
                 set
                 {
-                    *((Boolean*)((IntPtr)this.Pointer + (Int32)IL2CPP.il2cpp_field_get_offset(Options.NativeFieldInfoPtr_rrBhmEKerdooInfIfQUihhAWcfx))) = value;
+                    *((Boolean*)((IntPtr)this.Pointer + (Int32)IL2CPP.il2cpp_field_get_offset(Options.NativeFieldInfoPtr_Field06))) = value;
                 }
             }
 
@@ -172,11 +172,11 @@ namespace Rewired
             {
                 get
                 {
-                    return *((Single*)((IntPtr)this.Pointer + (Int32)IL2CPP.il2cpp_field_get_offset(Options.NativeFieldInfoPtr_NVunMLbQfUZYJIeYfEuhVbAdvKS)));
+                    return *((Single*)((IntPtr)this.Pointer + (Int32)IL2CPP.il2cpp_field_get_offset(Options.TimeoutFieldInfoPointer)));
                 }
                 set
                 {
-                    *((Single*)((IntPtr)this.Pointer + (Int32)IL2CPP.il2cpp_field_get_offset(Options.NativeFieldInfoPtr_NVunMLbQfUZYJIeYfEuhVbAdvKS))) = value;
+                    *((Single*)((IntPtr)this.Pointer + (Int32)IL2CPP.il2cpp_field_get_offset(Options.TimeoutFieldInfoPointer))) = value;
                 }
             }
 
@@ -186,7 +186,7 @@ namespace Rewired
                 {
                     // A zero pointer gives null; otherwise a fresh dictionary wrapper over the
                     // native instance is returned on every read.
-                    IntPtr intPtr = *(IntPtr*)((IntPtr)this.Pointer + (Int32)IL2CPP.il2cpp_field_get_offset(Options.NativeFieldInfoPtr_MRytsaiBFMooDQuyGNljERMaBNB));
+                    IntPtr intPtr = *(IntPtr*)((IntPtr)this.Pointer + (Int32)IL2CPP.il2cpp_field_get_offset(Options.HandlersFieldInfoPointer));
                     Il2CppSystem.Collections.Generic.Dictionary<String, Rewired.Utils.SafeDelegate> result;
                     if (intPtr == IntPtr.Zero)
                     {
@@ -203,7 +203,7 @@ namespace Rewired
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // As with ChannelIndices, assignment goes through the write barrier, and
                     // assigning null clears the native field.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((IntPtr)intPtr + (Int32)IL2CPP.il2cpp_field_get_offset(Options.NativeFieldInfoPtr_MRytsaiBFMooDQuyGNljERMaBNB)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((IntPtr)intPtr + (Int32)IL2CPP.il2cpp_field_get_offset(Options.HandlersFieldInfoPointer)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -218,7 +218,7 @@ namespace Rewired
                     IntPtr intPtr;
                     // The static getter copies the stored reference into intPtr; zero there means
                     // no callback is set and null is returned.
-                    IL2CPP.il2cpp_field_static_get_value(Options.NativeFieldInfoPtr_vctFuWvxdItJwWUwaSgNvbJxEADG, (void*)(&intPtr));
+                    IL2CPP.il2cpp_field_static_get_value(Options.ErrorCallbackFieldInfoPointer, (void*)(&intPtr));
                     Il2CppSystem.Action<Il2CppSystem.Exception> result;
                     if (intPtr == IntPtr.Zero)
                     {
@@ -234,7 +234,7 @@ namespace Rewired
                 {
                     // The native reference is passed directly as the value buffer, and a null
                     // callback becomes a zero pointer that clears the field.
-                    IL2CPP.il2cpp_field_static_set_value(Options.NativeFieldInfoPtr_vctFuWvxdItJwWUwaSgNvbJxEADG, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_field_static_set_value(Options.ErrorCallbackFieldInfoPointer, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 

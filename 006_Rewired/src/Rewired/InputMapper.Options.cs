@@ -90,6 +90,8 @@ namespace Rewired {
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(nativeException);
             }
 
+            private static readonly IntPtr NativeMethodInfoPtr_IOoadFkoKqUCilYDPkfuHiatmaah_Internal_T_String_0;
+
             /// <summary>
             /// Resolves the native class as the nested type "Options" of InputMapper, so
             /// InputMapper's class pointer must already be stored before this runs. Every field and
@@ -166,6 +168,7 @@ namespace Rewired {
                 NativeMethodInfoPtr_Refresh_Internal_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100671848);
                 NativeMethodInfoPtr_Copy_Public_Static_Void_Options_Options_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100671849);
                 NativeMethodInfoPtr_ReportException_Private_Static_Void_Exception_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100671850);
+            	NativeMethodInfoPtr_IOoadFkoKqUCilYDPkfuHiatmaah_Internal_T_String_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<Options>.NativeClassPtr, 100729499);
             }
 
             /// <summary>

@@ -310,76 +310,11 @@ namespace Rewired
 
 		private static readonly IntPtr fieldInfoPtr13;
 
-		private static readonly IntPtr exceptionHandlerFieldPtr;
-
-		/// <summary>
-		/// Each method pointer's name records the native method's name, access, return and
-		/// parameter types and an overload index, so a mismatched pointer calls a different native
-		/// method.
-		/// </summary>
-		private static readonly IntPtr NativeMethodInfoPtr_get_Default_Public_Static_InputMapper_0;
-
 		private static readonly IntPtr NativeMethodInfoPtr_GetNextIdentifier_Private_Static_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_options_Public_Options_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_set_options_Public_Void_Options_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_mappingContext_Public_Context_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_status_Public_Status_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_timeRemaining_Public_Single_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_id_Internal_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_add_InputMappedEvent_Public_Void_Action_1_InputMappedEventData_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_remove_InputMappedEvent_Public_Void_Action_1_InputMappedEventData_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_add_ErrorEvent_Public_Void_Action_1_ErrorEventData_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_remove_ErrorEvent_Public_Void_Action_1_ErrorEventData_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_add_CanceledEvent_Public_Void_Action_1_CanceledEventData_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_remove_CanceledEvent_Public_Void_Action_1_CanceledEventData_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_add_TimedOutEvent_Public_Void_Action_1_TimedOutEventData_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_remove_TimedOutEvent_Public_Void_Action_1_TimedOutEventData_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_add_StartedEvent_Public_Void_Action_1_StartedEventData_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_remove_StartedEvent_Public_Void_Action_1_StartedEventData_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_add_StoppedEvent_Public_Void_Action_1_StoppedEventData_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_remove_StoppedEvent_Public_Void_Action_1_StoppedEventData_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_add_ConflictFoundEvent_Public_Void_Action_1_ConflictFoundEventData_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_remove_ConflictFoundEvent_Public_Void_Action_1_ConflictFoundEventData_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr__ctor_Private_Void_Boolean_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_RemoveEventListeners_Public_Void_Object_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_RemoveAllEventListeners_Public_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_InternalObjectMethod_Internal_Void_Object_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_InternalMethod_Internal_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Start_Public_Boolean_Context_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Stop_Public_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Clear_Public_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_StartInternal_Private_Boolean_Context_Options_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_ExceptionCallback1_Private_Static_Void_Exception_0;
 

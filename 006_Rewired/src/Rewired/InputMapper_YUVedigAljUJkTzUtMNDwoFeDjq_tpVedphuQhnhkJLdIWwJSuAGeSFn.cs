@@ -126,7 +126,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 					// into a new managed object. Later changes to the record do not show through
 					// the returned value, and with no setter, writes to that copy never reach the
 					// record.
-					return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(UnhollowerRuntimeLib.Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, intPtr));
+					return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, intPtr));
 				}
 			}
 
@@ -147,7 +147,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 
 			[CallerCount(2227)]
 			public unsafe AssignmentRecord()
-				: this(IL2CPP.il2cpp_object_new(UnhollowerRuntimeLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr))
+				: this(IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr))
 			{
 				IntPtr exc = default(IntPtr);
 				// The native object is allocated by the chained constructor, then the native
@@ -212,41 +212,51 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 				return *(ElementAssignment*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 
+			private static readonly IntPtr NativeFieldInfoPtr_DYpEiFIgICUZjXdadJUTGEPYXRr;
+			private static readonly IntPtr NativeFieldInfoPtr_YystZpDjphymGmLVgRaNELeKPmf;
+			private static readonly IntPtr NativeFieldInfoPtr_EmFketkgRUGHtHzHHtnOuEroZjLB;
+			private static readonly IntPtr NativeFieldInfoPtr_UlFnMuElfvPQuGkSWUZBuUthSVC;
+			private static readonly IntPtr NativeMethodInfoPtr_hcndHbmeXZUxtrAYIHutVeluPkV_Public_Void_Player_Context_0;
+			private static readonly IntPtr NativeMethodInfoPtr_EchGZtVRbEDRmJsHkMYRqBiEEZY_Public_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr_cVPKCthXmWndWpobBexrAVuyjaCc_Public_ElementAssignment_ControllerPollingInfo_0;
+			private static readonly IntPtr NativeMethodInfoPtr_cVPKCthXmWndWpobBexrAVuyjaCc_Public_ElementAssignment_0;
+			private static readonly IntPtr NativeMethodInfoPtr_cVPKCthXmWndWpobBexrAVuyjaCc_Public_ElementAssignment_ControllerPollingInfo_ModifierKeyFlags_0;
+
 			static AssignmentRecord()
 			{
 				// The class pointer must be resolved and the runtime class initialized before any
 				// field or method lookup, since every later lookup in this constructor uses that
 				// pointer.
-				UnhollowerRuntimeLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(UnhollowerRuntimeLib.Il2CppClassPointerStore<InputMapper.MappingSession>.NativeClassPtr, "tpVedphuQhnhkJLdIWwJSuAGeSFn");
-				IL2CPP.il2cpp_runtime_class_init(UnhollowerRuntimeLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr);
+				UnhollowerBaseLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(UnhollowerBaseLib.Il2CppClassPointerStore<InputMapper.MappingSession>.NativeClassPtr, "tpVedphuQhnhkJLdIWwJSuAGeSFn");
+				IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr);
 				// Field offsets are looked up by native name once here; every property adds them
 				// to the object address on each access, so a wrong name breaks every accessor on
 				// this record.
-				nativeFieldInfoPtrSlot1 = IL2CPP.GetIl2CppField(UnhollowerRuntimeLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, "DKbOJlqEnqOmdPzQknoFUUMFVyK");
-				NativeFieldInfoPtr_DYpEiFIgICUZjXdadJUTGEPYXRr = IL2CPP.GetIl2CppField(UnhollowerRuntimeLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, "DYpEiFIgICUZjXdadJUTGEPYXRr");
-				NativeFieldInfoPtr_YystZpDjphymGmLVgRaNELeKPmf = IL2CPP.GetIl2CppField(UnhollowerRuntimeLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, "YystZpDjphymGmLVgRaNELeKPmf");
-				NativeFieldInfoPtr_EmFketkgRUGHtHzHHtnOuEroZjLB = IL2CPP.GetIl2CppField(UnhollowerRuntimeLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, "EmFketkgRUGHtHzHHtnOuEroZjLB");
-				NativeFieldInfoPtr_UlFnMuElfvPQuGkSWUZBuUthSVC = IL2CPP.GetIl2CppField(UnhollowerRuntimeLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, "UlFnMuElfvPQuGkSWUZBuUthSVC");
-				nativeFieldInfoPtrSlot6 = IL2CPP.GetIl2CppField(UnhollowerRuntimeLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, "IiqrVseOAKnOqKDyCXuFPQeHRyD");
-				nativeFieldInfoPtrSlot7 = IL2CPP.GetIl2CppField(UnhollowerRuntimeLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, "dKYbdazvZUIKnPoemfKVcjlxGmT");
+				nativeFieldInfoPtrSlot1 = IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, "DKbOJlqEnqOmdPzQknoFUUMFVyK");
+				NativeFieldInfoPtr_DYpEiFIgICUZjXdadJUTGEPYXRr = IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, "DYpEiFIgICUZjXdadJUTGEPYXRr");
+				NativeFieldInfoPtr_YystZpDjphymGmLVgRaNELeKPmf = IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, "YystZpDjphymGmLVgRaNELeKPmf");
+				NativeFieldInfoPtr_EmFketkgRUGHtHzHHtnOuEroZjLB = IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, "EmFketkgRUGHtHzHHtnOuEroZjLB");
+				NativeFieldInfoPtr_UlFnMuElfvPQuGkSWUZBuUthSVC = IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, "UlFnMuElfvPQuGkSWUZBuUthSVC");
+				nativeFieldInfoPtrSlot6 = IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, "IiqrVseOAKnOqKDyCXuFPQeHRyD");
+				nativeFieldInfoPtrSlot7 = IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, "dKYbdazvZUIKnPoemfKVcjlxGmT");
 				// Methods are found by metadata token, so these values must match the loaded game
 				// assembly exactly. Several getters resolved here go unused because the properties
 				// read fields directly.
-				NativeMethodInfoPtr_get_player_Public_Player_0 = IL2CPP.GetIl2CppMethodByToken(UnhollowerRuntimeLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, 100671796);
-				NativeMethodInfoPtr_get_actionId_Public_Int32_0 = IL2CPP.GetIl2CppMethodByToken(UnhollowerRuntimeLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, 100671797);
-				NativeMethodInfoPtr_get_mappingContext_Public_Context_0 = IL2CPP.GetIl2CppMethodByToken(UnhollowerRuntimeLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, 100671798);
-				NativeMethodInfoPtr_get_controllerType_Public_ControllerType_0 = IL2CPP.GetIl2CppMethodByToken(UnhollowerRuntimeLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, 100671799);
-				NativeMethodInfoPtr_get_controllerId_Public_Int32_0 = IL2CPP.GetIl2CppMethodByToken(UnhollowerRuntimeLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, 100671800);
-				NativeMethodInfoPtr_get_pollingInfo_Public_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(UnhollowerRuntimeLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, 100671801);
-				NativeMethodInfoPtr_get_modifierKeyFlags_Public_ModifierKeyFlags_0 = IL2CPP.GetIl2CppMethodByToken(UnhollowerRuntimeLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, 100671802);
-				NativeMethodInfoPtr_get_axisRange_Public_AxisRange_0 = IL2CPP.GetIl2CppMethodByToken(UnhollowerRuntimeLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, 100671803);
-				NativeMethodInfoPtr_get_elementName_Public_String_0 = IL2CPP.GetIl2CppMethodByToken(UnhollowerRuntimeLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, 100671804);
-				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(UnhollowerRuntimeLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, 100671805);
-				NativeMethodInfoPtr_hcndHbmeXZUxtrAYIHutVeluPkV_Public_Void_Player_Context_0 = IL2CPP.GetIl2CppMethodByToken(UnhollowerRuntimeLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, 100671806);
-				NativeMethodInfoPtr_EchGZtVRbEDRmJsHkMYRqBiEEZY_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(UnhollowerRuntimeLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, 100671807);
-				NativeMethodInfoPtr_cVPKCthXmWndWpobBexrAVuyjaCc_Public_ElementAssignment_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(UnhollowerRuntimeLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, 100671808);
-				NativeMethodInfoPtr_cVPKCthXmWndWpobBexrAVuyjaCc_Public_ElementAssignment_ControllerPollingInfo_ModifierKeyFlags_0 = IL2CPP.GetIl2CppMethodByToken(UnhollowerRuntimeLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, 100671809);
-				NativeMethodInfoPtr_cVPKCthXmWndWpobBexrAVuyjaCc_Public_ElementAssignment_0 = IL2CPP.GetIl2CppMethodByToken(UnhollowerRuntimeLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, 100671810);
+				NativeMethodInfoPtr_get_player_Public_Player_0 = IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, 100671796);
+				NativeMethodInfoPtr_get_actionId_Public_Int32_0 = IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, 100671797);
+				NativeMethodInfoPtr_get_mappingContext_Public_Context_0 = IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, 100671798);
+				NativeMethodInfoPtr_get_controllerType_Public_ControllerType_0 = IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, 100671799);
+				NativeMethodInfoPtr_get_controllerId_Public_Int32_0 = IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, 100671800);
+				NativeMethodInfoPtr_get_pollingInfo_Public_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, 100671801);
+				NativeMethodInfoPtr_get_modifierKeyFlags_Public_ModifierKeyFlags_0 = IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, 100671802);
+				NativeMethodInfoPtr_get_axisRange_Public_AxisRange_0 = IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, 100671803);
+				NativeMethodInfoPtr_get_elementName_Public_String_0 = IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, 100671804);
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, 100671805);
+				NativeMethodInfoPtr_hcndHbmeXZUxtrAYIHutVeluPkV_Public_Void_Player_Context_0 = IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, 100671806);
+				NativeMethodInfoPtr_EchGZtVRbEDRmJsHkMYRqBiEEZY_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, 100671807);
+				NativeMethodInfoPtr_cVPKCthXmWndWpobBexrAVuyjaCc_Public_ElementAssignment_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, 100671808);
+				NativeMethodInfoPtr_cVPKCthXmWndWpobBexrAVuyjaCc_Public_ElementAssignment_ControllerPollingInfo_ModifierKeyFlags_0 = IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, 100671809);
+				NativeMethodInfoPtr_cVPKCthXmWndWpobBexrAVuyjaCc_Public_ElementAssignment_0 = IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, 100671810);
 			}
 
 			/// <summary>
@@ -259,7 +269,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 			}
 
 			[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.", false)]
-			public unsafe static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(UnhollowerRuntimeLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr));
+			public unsafe static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr));
 		}
 	}
 }

@@ -9,13 +9,6 @@ namespace Rewired
                 public sealed partial class ConflictCheckRecord :
                     Il2CppSystem.Object
                 {
-                    /// <summary>
-                    /// Native field handle whose offset locates the conflict count inside the
-                    /// managed object's native memory; it must be resolved before any accessor
-                    /// below runs.
-                    /// </summary>
-                    private static readonly System.IntPtr
-                        NativeFieldInfoPtr_Slot13;
 
                     private static readonly System.IntPtr
                         NativeFieldInfoPtr_Controller;

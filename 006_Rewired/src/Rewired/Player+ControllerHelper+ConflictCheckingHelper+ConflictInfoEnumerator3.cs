@@ -20,9 +20,6 @@ namespace Rewired
                         nativeFieldInfoPtrEnumeratorField02;
 
                     private static readonly System.IntPtr
-                        nativeFieldInfoPtrEnumeratorField03;
-
-                    private static readonly System.IntPtr
                         nativeFieldInfoPtrEnumeratorField04;
 
                     private static readonly System.IntPtr
@@ -38,9 +35,6 @@ namespace Rewired
                         nativeFieldInfoPtrEnumeratorField08;
 
                     private static readonly System.IntPtr
-                        nativeFieldInfoPtrEnumeratorField09;
-
-                    private static readonly System.IntPtr
                         nativeFieldInfoPtrEnumeratorField10;
 
                     private static readonly System.IntPtr
@@ -53,47 +47,10 @@ namespace Rewired
                         nativeFieldInfoPtrEnumeratorField13;
 
                     private static readonly System.IntPtr
-                        NativeFieldInfoPtr_IsSuppressed;
-
-                    private static readonly System.IntPtr
                         nativeFieldInfoPtrEnumeratorField15;
 
                     private static readonly System.IntPtr
                         nativeFieldInfoPtrEnumeratorField16;
-
-                    private static readonly System.IntPtr
-                        NativeFieldInfoPtr_CurrentConflict;
-
-                    private static readonly System.IntPtr
-                        NativeFieldInfoPtr_Conflicts;
-
-                    /// <summary>
-                    /// Method handles are resolved once and reused; each wrapper below passes one
-                    /// to the runtime to pick the actual implementation.
-                    /// </summary>
-                    private static readonly System.IntPtr
-                        NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;
-
-                    private static readonly System.IntPtr
-                        NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
-
-                    private static readonly System.IntPtr
-                        NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-
-                    private static readonly System.IntPtr
-                        NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_ElementAssignmentConflictInfo_0;
-
-                    private static readonly System.IntPtr
-                        NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
-
-                    private static readonly System.IntPtr
-                        NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
-
-                    private static readonly System.IntPtr
-                        NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0;
-
-                    private static readonly System.IntPtr
-                        NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 
                     private static readonly System.IntPtr
                         NativeMethodInfoPtr_RefreshConflicts_Private_Void_0;

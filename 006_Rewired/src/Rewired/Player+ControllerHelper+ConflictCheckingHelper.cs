@@ -8,6 +8,121 @@ public sealed partial class Player : Il2CppSystem.Object
     {
         public sealed partial class ConflictCheckingHelper : Rewired.Utils.Classes.CodeHelper
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr_Owner;
+            private static readonly System.IntPtr NativeFieldInfoPtr_Helper;
+            private static readonly System.IntPtr CachedFieldPtrThree;
+            private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerHelper_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Boolean_ControllerType_Int32_ControllerMap_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Boolean_ControllerType_Int32_ControllerMap_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Boolean_ControllerType_Int32_ControllerMap_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Boolean_ControllerType_Int32_ControllerMap_ActionElementMap_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Boolean_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Boolean_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Boolean_ElementAssignmentConflictCheck_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Boolean_ElementAssignmentConflictCheck_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_ElementAssignmentConflicts_Public_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32_ControllerMap_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_ElementAssignmentConflicts_Public_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32_ControllerMap_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_ElementAssignmentConflicts_Public_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32_ControllerMap_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_ElementAssignmentConflicts_Public_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32_ControllerMap_ActionElementMap_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_ElementAssignmentConflicts_Public_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_ElementAssignmentConflicts_Public_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_ElementAssignmentConflicts_Public_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_ElementAssignmentConflicts_Public_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_ElementAssignmentConflicts_Public_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_ControllerType_Int32_ControllerMap_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_ControllerType_Int32_ControllerMap_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_ControllerType_Int32_ControllerMap_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_ElementAssignmentConflictCheck_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_ElementAssignmentConflictCheck_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_RemoveElementAssignmentConflicts_Public_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_DisableElementAssignmentConflicts_Public_Int32_ControllerType_Int32_ControllerMap_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_DisableElementAssignmentConflicts_Public_Int32_ControllerType_Int32_ControllerMap_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_DisableElementAssignmentConflicts_Public_Int32_ControllerType_Int32_ControllerMap_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_DisableElementAssignmentConflicts_Public_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_DisableElementAssignmentConflicts_Public_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_DisableElementAssignmentConflicts_Public_Int32_ControllerType_Int32_ControllerMap_ActionElementMap_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_DisableElementAssignmentConflicts_Public_Int32_ElementAssignmentConflictCheck_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_DisableElementAssignmentConflicts_Public_Int32_ElementAssignmentConflictCheck_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_DisableElementAssignmentConflicts_Public_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_DoesJoystickConflict_Private_Boolean_Int32_JoystickMap_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_DoesJoystickConflict_Private_Boolean_Int32_JoystickMap_ActionElementMap_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_DoesJoystickConflict_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_DoesKeyboardConflict_Private_Boolean_KeyboardMap_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_DoesKeyboardConflict_Private_Boolean_KeyboardMap_ActionElementMap_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_DoesKeyboardConflict_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_DoesMouseConflict_Private_Boolean_MouseMap_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_DoesMouseConflict_Private_Boolean_MouseMap_ActionElementMap_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_DoesMouseConflict_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_DoesCustomControllerConflict_Private_Boolean_Int32_CustomControllerMap_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_DoesCustomControllerConflict_Private_Boolean_Int32_CustomControllerMap_ActionElementMap_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_DoesCustomControllerConflict_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_JoystickConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_Int32_JoystickMap_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_JoystickConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_Int32_JoystickMap_ActionElementMap_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_JoystickConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_KeyboardConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_KeyboardMap_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_KeyboardConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_KeyboardMap_ActionElementMap_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_KeyboardConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_MouseConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_MouseMap_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_MouseConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_MouseMap_ActionElementMap_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_MouseConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_CustomControllerConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_Int32_CustomControllerMap_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_CustomControllerConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_Int32_CustomControllerMap_ActionElementMap_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_CustomControllerConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_ProcessJoystickConflicts_Private_Int32_Int32_JoystickMap_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_ProcessJoystickConflicts_Private_Int32_Int32_JoystickMap_ActionElementMap_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_ProcessJoystickConflicts_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_ProcessKeyboardConflicts_Private_Int32_KeyboardMap_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_ProcessKeyboardConflicts_Private_Int32_KeyboardMap_ActionElementMap_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_ProcessKeyboardConflicts_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_ProcessMouseConflicts_Private_Int32_MouseMap_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_ProcessMouseConflicts_Private_Int32_MouseMap_ActionElementMap_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_ProcessMouseConflicts_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_ProcessCustomControllerConflicts_Private_Int32_Int32_CustomControllerMap_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_ProcessCustomControllerConflicts_Private_Int32_Int32_CustomControllerMap_ActionElementMap_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_ProcessCustomControllerConflicts_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_CollectJoystickConflicts_Private_Int32_Int32_JoystickMap_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_CollectJoystickConflicts_Private_Int32_Int32_JoystickMap_ActionElementMap_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_CollectJoystickConflicts_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_CollectKeyboardConflicts_Private_Int32_KeyboardMap_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_CollectKeyboardConflicts_Private_Int32_KeyboardMap_ActionElementMap_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_CollectKeyboardConflicts_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_CollectMouseConflicts_Private_Int32_MouseMap_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_CollectMouseConflicts_Private_Int32_MouseMap_ActionElementMap_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_CollectMouseConflicts_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_CollectCustomControllerConflicts_Private_Int32_Int32_CustomControllerMap_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_CollectCustomControllerConflicts_Private_Int32_Int32_CustomControllerMap_ActionElementMap_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_CollectCustomControllerConflicts_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_List_1_ActionElementMap_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_DoesMapConflict_Private_Boolean_ControllerType_Int32_T_Boolean_Boolean_MapSet_T_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_DoesMapConflict_Private_Boolean_ControllerType_Int32_T_ActionElementMap_Boolean_Boolean_MapSet_T_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_DoesMapConflict_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_MapSet_T_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_MapConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32_T_Boolean_Boolean_MapSet_T_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_MapConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32_T_ActionElementMap_Boolean_Boolean_MapSet_T_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_MapConflicts_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_MapSet_T_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_ProcessMapConflicts_Private_Int32_ControllerType_Int32_T_Boolean_Boolean_MapSet_T_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_ProcessMapConflicts_Private_Int32_ControllerType_Int32_T_ActionElementMap_Boolean_Boolean_MapSet_T_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_ProcessMapConflicts_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_MapSet_T_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_CollectMapConflicts_Private_Int32_ControllerType_Int32_T_Boolean_Boolean_MapSet_T_List_1_ActionElementMap_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_CollectMapConflicts_Private_Int32_ControllerType_Int32_T_ActionElementMap_Boolean_Boolean_MapSet_T_List_1_ActionElementMap_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_CollectMapConflicts_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_MapSet_T_List_1_ActionElementMap_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_IsCategoryConflictChecked_Private_Boolean_InputMapCategory_ControllerMap_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_GOWwqRIQvqhCmIApeEzsSPEQUkH_Private_Boolean_ControllerType_Int32_T_Boolean_Boolean_tzmKZUCcpsgsBDKoKQAhNqlxaJip_T_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_kMQyDVYlHDpJJoeOyFLRpApQBtd_Private_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32_T_ActionElementMap_Boolean_Boolean_tzmKZUCcpsgsBDKoKQAhNqlxaJip_T_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_kMQyDVYlHDpJJoeOyFLRpApQBtd_Private_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32_T_Boolean_Boolean_tzmKZUCcpsgsBDKoKQAhNqlxaJip_T_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_GOWwqRIQvqhCmIApeEzsSPEQUkH_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_tzmKZUCcpsgsBDKoKQAhNqlxaJip_T_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_GOWwqRIQvqhCmIApeEzsSPEQUkH_Private_Boolean_ControllerType_Int32_T_ActionElementMap_Boolean_Boolean_tzmKZUCcpsgsBDKoKQAhNqlxaJip_T_0;
+
+            private static readonly System.IntPtr NativeMethodInfoPtr_lauDDQrdhOVhJuIoVBSPMVBLhmFf_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_tzmKZUCcpsgsBDKoKQAhNqlxaJip_T_List_1_ActionElementMap_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_lauDDQrdhOVhJuIoVBSPMVBLhmFf_Private_Int32_ControllerType_Int32_T_ActionElementMap_Boolean_Boolean_tzmKZUCcpsgsBDKoKQAhNqlxaJip_T_List_1_ActionElementMap_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_lauDDQrdhOVhJuIoVBSPMVBLhmFf_Private_Int32_ControllerType_Int32_T_Boolean_Boolean_tzmKZUCcpsgsBDKoKQAhNqlxaJip_T_List_1_ActionElementMap_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_nvQzTHDandAJjzBIMvfJFgjaApPe_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_tzmKZUCcpsgsBDKoKQAhNqlxaJip_T_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_nvQzTHDandAJjzBIMvfJFgjaApPe_Private_Int32_ControllerType_Int32_T_ActionElementMap_Boolean_Boolean_tzmKZUCcpsgsBDKoKQAhNqlxaJip_T_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_nvQzTHDandAJjzBIMvfJFgjaApPe_Private_Int32_ControllerType_Int32_T_Boolean_Boolean_tzmKZUCcpsgsBDKoKQAhNqlxaJip_T_0;
+            private static readonly System.IntPtr NativeMethodInfoPtr_kMQyDVYlHDpJJoeOyFLRpApQBtd_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_tzmKZUCcpsgsBDKoKQAhNqlxaJip_T_0;
+
             /// <summary>
             /// The static constructor runs once, on the first use of ConflictCheckingHelper, and
             /// caches every native pointer that the wrapper members rely on. If any single lookup
@@ -181,6 +296,18 @@ public sealed partial class Player : Il2CppSystem.Object
                 // This is the only lookup that takes an InputMapCategory. Its token, 100672270, is
                 // the last one in the sequence.
                 NativeMethodInfoPtr_IsCategoryConflictChecked_Private_Boolean_InputMapCategory_ControllerMap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, 100672270);
+            	NativeMethodInfoPtr_GOWwqRIQvqhCmIApeEzsSPEQUkH_Private_Boolean_ControllerType_Int32_T_Boolean_Boolean_tzmKZUCcpsgsBDKoKQAhNqlxaJip_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, 100729135);
+            	NativeMethodInfoPtr_kMQyDVYlHDpJJoeOyFLRpApQBtd_Private_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32_T_ActionElementMap_Boolean_Boolean_tzmKZUCcpsgsBDKoKQAhNqlxaJip_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, 100729136);
+            	NativeMethodInfoPtr_kMQyDVYlHDpJJoeOyFLRpApQBtd_Private_IEnumerable_1_ElementAssignmentConflictInfo_ControllerType_Int32_T_Boolean_Boolean_tzmKZUCcpsgsBDKoKQAhNqlxaJip_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, 100729137);
+            	NativeMethodInfoPtr_GOWwqRIQvqhCmIApeEzsSPEQUkH_Private_Boolean_ElementAssignmentConflictCheck_Boolean_Boolean_tzmKZUCcpsgsBDKoKQAhNqlxaJip_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, 100729138);
+            	NativeMethodInfoPtr_GOWwqRIQvqhCmIApeEzsSPEQUkH_Private_Boolean_ControllerType_Int32_T_ActionElementMap_Boolean_Boolean_tzmKZUCcpsgsBDKoKQAhNqlxaJip_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, 100729139);
+            	NativeMethodInfoPtr_lauDDQrdhOVhJuIoVBSPMVBLhmFf_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_tzmKZUCcpsgsBDKoKQAhNqlxaJip_T_List_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, 100729838);
+            	NativeMethodInfoPtr_lauDDQrdhOVhJuIoVBSPMVBLhmFf_Private_Int32_ControllerType_Int32_T_ActionElementMap_Boolean_Boolean_tzmKZUCcpsgsBDKoKQAhNqlxaJip_T_List_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, 100729839);
+            	NativeMethodInfoPtr_lauDDQrdhOVhJuIoVBSPMVBLhmFf_Private_Int32_ControllerType_Int32_T_Boolean_Boolean_tzmKZUCcpsgsBDKoKQAhNqlxaJip_T_List_1_ActionElementMap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, 100729840);
+            	NativeMethodInfoPtr_nvQzTHDandAJjzBIMvfJFgjaApPe_Private_Int32_ElementAssignmentConflictCheck_Boolean_Boolean_tzmKZUCcpsgsBDKoKQAhNqlxaJip_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, 100729841);
+            	NativeMethodInfoPtr_nvQzTHDandAJjzBIMvfJFgjaApPe_Private_Int32_ControllerType_Int32_T_ActionElementMap_Boolean_Boolean_tzmKZUCcpsgsBDKoKQAhNqlxaJip_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, 100729842);
+            	NativeMethodInfoPtr_nvQzTHDandAJjzBIMvfJFgjaApPe_Private_Int32_ControllerType_Int32_T_Boolean_Boolean_tzmKZUCcpsgsBDKoKQAhNqlxaJip_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, 100729843);
+            	NativeMethodInfoPtr_kMQyDVYlHDpJJoeOyFLRpApQBtd_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_Boolean_tzmKZUCcpsgsBDKoKQAhNqlxaJip_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, 100729844);
             }
         }
     }

@@ -12,6 +12,43 @@ namespace Rewired
 			{
 				public sealed partial class ElementMapIterator : global::Il2CppSystem.Object
 				{
+					private static readonly System.IntPtr nativeFieldInfoSlot09;
+					private static readonly System.IntPtr nativeFieldInfoSlot10;
+					private static readonly System.IntPtr nativeFieldInfoSlot24;
+					private static readonly System.IntPtr nativeFieldInfoSlot26;
+					private static readonly System.IntPtr NativeFieldInfoPtr_CurrentElement;
+					private static readonly System.IntPtr NativeFieldInfoPtr_State;
+					private static readonly System.IntPtr nativeFieldInfoSlot03;
+					private static readonly System.IntPtr NativeFieldInfoPtr_Owner;
+					private static readonly System.IntPtr nativeFieldInfoSlot05;
+					private static readonly System.IntPtr NativeFieldInfoPtr_TargetParam;
+					private static readonly System.IntPtr NativeFieldInfoPtr_Option;
+					private static readonly System.IntPtr NativeFieldInfoPtr_OptionParam;
+					private static readonly System.IntPtr NativeFieldInfoPtr_IsLoaded;
+					private static readonly System.IntPtr NativeFieldInfoPtr_IsVisible;
+					private static readonly System.IntPtr NativeFieldInfoPtr_ActiveController;
+					private static readonly System.IntPtr NativeFieldInfoPtr_HelperRecord;
+					private static readonly System.IntPtr NativeFieldInfoPtr_Timeout;
+					private static readonly System.IntPtr NativeFieldInfoPtr_Retries;
+					private static readonly System.IntPtr NativeFieldInfoPtr_Handle;
+					private static readonly System.IntPtr NativeFieldInfoPtr_ControllerMaps;
+					private static readonly System.IntPtr NativeFieldInfoPtr_Flags;
+					private static readonly System.IntPtr NativeFieldInfoPtr_Version;
+					private static readonly System.IntPtr NativeFieldInfoPtr_DefaultMap;
+					private static readonly System.IntPtr NativeFieldInfoPtr_PooledElementMaps;
+					private static readonly System.IntPtr NativeFieldInfoPtr_ElementMaps;
+					private static readonly System.IntPtr NativeFieldInfoPtr_SelectedElement;
+					private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0;
+					private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+					private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+					private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_ActionElementMap_0;
+					private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+					private static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+					private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0;
+					private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+					private static readonly System.IntPtr NativeMethodInfoPtr_Finally1_Private_Void_0;
+					private static readonly System.IntPtr NativeMethodInfoPtr_Finally2_Private_Void_0;
+
 					#region Auto generated (don't change)
 
 					static ElementMapIterator()

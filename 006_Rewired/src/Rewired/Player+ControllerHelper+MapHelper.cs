@@ -33,7 +33,7 @@ namespace Rewired
 							// The offset is added to the native object address. The NotNull
 							// conversion stops the read when this wrapper has no native object
 							// behind it.
-							IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator2.NativeFieldInfoPtr_zfSgDQQIeBCRujOnaPoHBZEPfgT));
+							IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator2.NativeFieldInfoPtr_PrimaryMap));
 							IntPtr valuePtr = *(IntPtr*)(void*)fieldPtr;
 							// A zero pointer in the field maps to null. Otherwise a new wrapper is
 							// built on each call, so two reads may give different managed
@@ -47,7 +47,7 @@ namespace Rewired
 							// collector sees the new reference. A plain pointer write here could
 							// let the referenced object be collected or missed. A null value
 							// stores a zero pointer.
-							IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator2.NativeFieldInfoPtr_zfSgDQQIeBCRujOnaPoHBZEPfgT)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator2.NativeFieldInfoPtr_PrimaryMap)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
@@ -75,7 +75,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator2.NativeFieldInfoPtr_OWnsZRxavTCsHKBvcPgzKKspJkD));
+							IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator2.NativeFieldInfoPtr_ControllerMaps));
 							IntPtr valuePtr = *(IntPtr*)(void*)fieldPtr;
 							return (valuePtr != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IList<ControllerMap>(valuePtr) : null;
 						}
@@ -83,7 +83,7 @@ namespace Rewired
 						{
 							IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							// Written through the write barrier for the same reason as PrimaryMap.
-							IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator2.NativeFieldInfoPtr_OWnsZRxavTCsHKBvcPgzKKspJkD)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator2.NativeFieldInfoPtr_ControllerMaps)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
@@ -110,7 +110,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator2.NativeFieldInfoPtr_AcmnETNHzxsKIZbtRlYiTLdsnRz));
+							IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator2.NativeFieldInfoPtr_ActionMap));
 							IntPtr valuePtr = *(IntPtr*)(void*)fieldPtr;
 							return (valuePtr != IntPtr.Zero) ? new ActionElementMap(valuePtr) : null;
 						}
@@ -118,7 +118,7 @@ namespace Rewired
 						{
 							IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							// The write barrier is needed here as for the other reference fields.
-							IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator2.NativeFieldInfoPtr_AcmnETNHzxsKIZbtRlYiTLdsnRz)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator2.NativeFieldInfoPtr_ActionMap)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
@@ -130,7 +130,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator2.NativeFieldInfoPtr_WLITTJmBpnJzYSvMqnskpxPseLD));
+							IntPtr fieldPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator2.NativeFieldInfoPtr_ActionMapEnumerator));
 							IntPtr valuePtr = *(IntPtr*)(void*)fieldPtr;
 							return (valuePtr != IntPtr.Zero) ? new Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap>(valuePtr) : null;
 						}
@@ -138,7 +138,7 @@ namespace Rewired
 						{
 							IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							// Stored through the write barrier like the other reference fields.
-							IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator2.NativeFieldInfoPtr_WLITTJmBpnJzYSvMqnskpxPseLD)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, (IntPtr)((byte*)(void*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator2.NativeFieldInfoPtr_ActionMapEnumerator)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 				}
@@ -238,23 +238,6 @@ namespace Rewired
 						IntPtr exception = System.IntPtr.Zero;
 						IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ActionElementMapEnumerator8.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
 						Il2CppException.RaiseExceptionIfNecessary(exception);
-					}
-
-					/// <summary>
-					/// Non-generic Current reads the same native state as CurrentMap but wraps it
-					/// as a plain object, so casting needs the matching wrapper type.
-					/// </summary>
-					public unsafe Il2CppSystem.Object Current
-					{
-						[CallerCount(46)]
-						get
-						{
-							IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IntPtr exception = System.IntPtr.Zero;
-							IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ActionElementMapEnumerator8.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
-							Il2CppException.RaiseExceptionIfNecessary(exception);
-							return (result != System.IntPtr.Zero) ? new Il2CppSystem.Object(result) : null;
-						}
 					}
 
 					/// <summary>

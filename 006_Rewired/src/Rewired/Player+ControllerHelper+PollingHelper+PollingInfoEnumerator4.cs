@@ -20,8 +20,6 @@ namespace Rewired
 
                     private static readonly IntPtr NativeFieldInfoPtr_ZwdsoJzEvfbyKFyOiWTvmqoyfowD;
 
-                    private static readonly IntPtr nativeFieldInfoPtrSlotC;
-
                     private static readonly IntPtr NativeFieldInfoPtr_TwDBxIanJANgVIOhCHdVQfIiZqVZ;
 
                     private static readonly IntPtr NativeFieldInfoPtr_fgLOVsvLuQvwmQipjIoDIxmmjn;
@@ -30,31 +28,9 @@ namespace Rewired
 
                     private static readonly IntPtr NativeFieldInfoPtr_wWlffcfAViMoeaVJnWBrmiubVJE;
 
-                    private static readonly IntPtr nativeFieldInfoPtrSlotH;
-
                     private static readonly IntPtr NativeFieldInfoPtr_KxlHYsqCmJprtyzcgKmmUFWshU;
 
                     private static readonly IntPtr NativeFieldInfoPtr_nESQMqZjggDQYjTWHIOCkErYXTln;
-
-                    /// <summary>
-                    /// Native method handles. Most are resolved against the runtime type before
-                    /// each call.
-                    /// </summary>
-                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
-
-                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
-
-                    private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-
-                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_ControllerPollingInfo_0;
-
-                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
-
-                    private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
-
-                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0;
-
-                    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 
                     private static readonly IntPtr NativeMethodInfoPtr_laWIPDBHqkvAbsBYTCIhGPAfeNjU_Private_Void_0;
 

@@ -11,6 +11,16 @@ namespace Rewired
             {
                 public sealed partial class ConflictInfoEnumerator2 : Il2CppSystem.Object
                 {
+                    private static readonly IntPtr NativeFieldInfoPtr_ConflictInfo;
+                    private static readonly IntPtr NativeFieldInfoPtr_Owner;
+                    private static readonly IntPtr NativeFieldInfoPtr_AlternateCheck;
+                    private static readonly IntPtr NativeFieldInfoPtr_IsActive;
+                    private static readonly IntPtr NativeFieldInfoPtr_PreviousConflict;
+                    private static readonly IntPtr NativeFieldInfoPtr_Enumerator;
+                    private static readonly IntPtr NativeMethodInfoPtr_Cleanup_Private_Void_0;
+                    private static readonly IntPtr NativeFieldInfoPtr_Index;
+                    private static readonly IntPtr NativeFieldInfoPtr_Id;
+
                     /// <summary>
                     /// Resolves the native class and every field and method handle once, before any
                     /// member runs; the accessors below depend on these handles being set.
@@ -52,6 +62,7 @@ namespace Rewired
                         NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672322);
                         NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672323);
                         NativeMethodInfoPtr_Cleanup_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672324);
+                    	NativeMethodInfoPtr_ProcessPendingConflicts_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, 100729394);
                     }
 
                     /// <summary>

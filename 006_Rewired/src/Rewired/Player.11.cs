@@ -87,6 +87,22 @@ public sealed partial class Player : Il2CppSystem.Object
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 				}
 
+				private static readonly IntPtr NativeMethodInfoPtr_ReleaseState_Private_Void_0;
+				private static readonly IntPtr NativeFieldInfoPtr_CurrentConflictInfo;
+				private static readonly IntPtr NativeFieldInfoPtr_Position;
+				private static readonly IntPtr NativeFieldInfoPtr_OwnerHelper;
+				private static readonly IntPtr NativeFieldInfoPtr_SecondaryConflictCheck;
+				private static readonly IntPtr NativeFieldInfoPtr_IsChecking;
+				private static readonly IntPtr NativeFieldInfoPtr_IsSuppressed;
+				private static readonly IntPtr NativeFieldInfoPtr_IsCancelled;
+				private static readonly IntPtr NativeFieldInfoPtr_Candidates;
+				private static readonly IntPtr NativeFieldInfoPtr_Conflicts;
+				private static readonly IntPtr NativeFieldInfoPtr_Owner;
+				private static readonly IntPtr NativeFieldInfoPtr_Category;
+				private static readonly IntPtr NativeFieldInfoPtr_LastConflict;
+				private static readonly IntPtr NativeFieldInfoPtr_CurrentConflict;
+				private static readonly IntPtr NativeFieldInfoPtr_Index;
+
 				static ConflictInfoEnumerator()
 				{
 					// Resolves the native generic class by looking up the nested type under

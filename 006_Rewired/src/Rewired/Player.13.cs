@@ -17,7 +17,7 @@ namespace Rewired {
                         // The field offset is looked up from the runtime on every access rather
                         // than cached, so it follows whatever layout the loaded native class
                         // reports.
-                        System.IntPtr structPointer = ((System.IntPtr)((byte*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(AssignmentSet.NativeFieldInfoPtr_FlJLmpQjcvrfpTPOosJpZvPasUZ)));
+                        System.IntPtr structPointer = ((System.IntPtr)((byte*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(AssignmentSet.NativeFieldInfoPtr_ControllerTypes)));
                         // The field holds a pointer to the native array, not the array itself, so
                         // it is read once and wrapped; no elements are copied here.
                         System.IntPtr arrayPointer = *((System.IntPtr*)structPointer);
@@ -35,7 +35,7 @@ namespace Rewired {
                         // Reference fields must be stored through the GC write barrier; a plain
                         // pointer write here could let the collector miss the new reference and
                         // free the array while it is still in use.
-                        UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, ((System.IntPtr)((byte*)thisPtr + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(AssignmentSet.NativeFieldInfoPtr_FlJLmpQjcvrfpTPOosJpZvPasUZ))), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+                        UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, ((System.IntPtr)((byte*)thisPtr + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(AssignmentSet.NativeFieldInfoPtr_ControllerTypes))), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
                 
@@ -45,7 +45,7 @@ namespace Rewired {
                 /// </summary>
                 public unsafe Il2CppReferenceArray<Player.ControllerHelper.ControllerCursor> ControllerElements {
                     get {
-                        System.IntPtr structPointer = ((System.IntPtr)((byte*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(AssignmentSet.NativeFieldInfoPtr_oeSjezalXWDpCfBtfQZVgSodiNnt)));
+                        System.IntPtr structPointer = ((System.IntPtr)((byte*)(System.IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(AssignmentSet.NativeFieldInfoPtr_ControllerElements)));
                         System.IntPtr arrayPointer = *((System.IntPtr*)structPointer);
                         if ((arrayPointer == (IntPtr.Zero))) {
                             return null;
@@ -58,7 +58,7 @@ namespace Rewired {
                         System.IntPtr thisPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         // A null value stores a zero pointer, which the getter then reports as
                         // null.
-                        UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, ((System.IntPtr)((byte*)thisPtr + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(AssignmentSet.NativeFieldInfoPtr_oeSjezalXWDpCfBtfQZVgSodiNnt))), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+                        UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPtr, ((System.IntPtr)((byte*)thisPtr + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(AssignmentSet.NativeFieldInfoPtr_ControllerElements))), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
             }

@@ -25,13 +25,13 @@ namespace Rewired
 							IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							// Offset is added to the object base pointer; reading as double
 							// assumes the native field really is 8-byte floating point.
-							byte* address = (byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QOBdgDpciWePOnPGhaqHfZrrDTN);
+							byte* address = (byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Amount);
 							return *(double*)address;
 						}
 						set
 						{
 							IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							byte* address = (byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QOBdgDpciWePOnPGhaqHfZrrDTN);
+							byte* address = (byte*)instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Amount);
 							*(double*)address = value;
 						}
 					}

@@ -9,6 +9,16 @@ namespace Rewired {
         public sealed partial class ControllerHelper : Il2CppSystem.Object {
             public sealed partial class MapHelper : CodeHelper {
                 public sealed partial class ControllerMapEnumerator4 : Il2CppSystem.Object {
+                    private static readonly IntPtr NativeFieldInfoPtr_Current;
+                    private static readonly IntPtr NativeFieldInfoPtr_State;
+                    private static readonly IntPtr NativeFieldInfoPtr_Owner;
+                    private static readonly IntPtr NativeFieldInfoPtr_Version;
+                    private static readonly IntPtr NativeFieldInfoPtr_Flags;
+                    private static readonly IntPtr NativeFieldInfoPtr_Offset;
+                    private static readonly IntPtr NativeFieldInfoPtr_Cursor;
+                    private static readonly IntPtr NativeFieldInfoPtr_Length;
+                    private static readonly IntPtr NativeFieldInfoPtr_Mark;
+
                     /// <summary>
                     /// Binds this wrapper to its native nested class, looked up by name under the
                     /// MapHelper class pointer. Every field and method handle below is read from

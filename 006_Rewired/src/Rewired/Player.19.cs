@@ -32,11 +32,11 @@ namespace Rewired
 						{
 							// Il2CppObjectBaseToPtrNotNull throws if this wrapper has no native
 							// object, so no accessor ever dereferences a zero base address.
-							return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qGwHekntzvPYutCVnnvgqcZzlUi));
+							return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapId));
 						}
 						set
 						{
-							*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qGwHekntzvPYutCVnnvgqcZzlUi)) = value;
+							*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapId)) = value;
 						}
 					}
 
@@ -44,11 +44,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ANIsuHDYPmEihsYoPMvXQCeHUvG));
+							return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CategoryId));
 						}
 						set
 						{
-							*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ANIsuHDYPmEihsYoPMvXQCeHUvG)) = value;
+							*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CategoryId)) = value;
 						}
 					}
 
@@ -60,7 +60,7 @@ namespace Rewired
 							// null, and any other value gets a fresh managed wrapper on every
 							// read, so two reads can return different wrapper instances for the
 							// same native object.
-							IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hiXewonjhEgbWXjbMMqMjYjkfga));
+							IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ExtraMapSet));
 							ExtraMapSet result;
 							if (intPtr == IntPtr.Zero)
 							{
@@ -78,7 +78,7 @@ namespace Rewired
 							// barrier sees the new reference. A plain store here could let the
 							// collector miss the stored object. Passing null stores a zero pointer
 							// and clears the field.
-							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hiXewonjhEgbWXjbMMqMjYjkfga), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ExtraMapSet), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 						}
 					}
 
@@ -86,11 +86,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iUjRVDojsLjzZxkCkuNbWJHowQW));
+							return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SortOrder));
 						}
 						set
 						{
-							*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iUjRVDojsLjzZxkCkuNbWJHowQW)) = value;
+							*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SortOrder)) = value;
 						}
 					}
 
@@ -133,7 +133,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OjqLIornOPEfQROogCtIbWYVlxPH));
+							IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementMapEntry));
 							ActionElementMap result;
 							if (intPtr == IntPtr.Zero)
 							{
@@ -146,7 +146,7 @@ namespace Rewired
 						set
 						{
 							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OjqLIornOPEfQROogCtIbWYVlxPH), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementMapEntry), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 						}
 					}
 
@@ -154,7 +154,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xuNBfKmasBbNJgxUppdIRCmgGVVw));
+							IntPtr intPtr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementMapEnumeratorRef));
 							IEnumerator<ActionElementMap> result;
 							if (intPtr == IntPtr.Zero)
 							{
@@ -170,7 +170,7 @@ namespace Rewired
 						set
 						{
 							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xuNBfKmasBbNJgxUppdIRCmgGVVw), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementMapEnumeratorRef), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 						}
 					}
 				}

@@ -11,6 +11,20 @@ namespace Rewired
 			{
 				public sealed partial class ActionElementMapEnumerator4 : Il2CppSystem.Object
 				{
+					private static readonly IntPtr NativeFieldInfoPtr_ElementMap;
+					private static readonly IntPtr NativeFieldInfoPtr_ElementIndex;
+					private static readonly IntPtr NativeFieldInfoPtr_OwnerHelper;
+					private static readonly IntPtr NativeFieldInfoPtr_IsDisposed;
+					private static readonly IntPtr NativeFieldInfoPtr_IsReset;
+					private static readonly IntPtr NativeFieldInfoPtr_MapCount;
+					private static readonly IntPtr NativeFieldInfoPtr_ControllerMaps;
+					private static readonly IntPtr NativeFieldInfoPtr_Flags;
+					private static readonly IntPtr NativeFieldInfoPtr_Mode;
+					private static readonly IntPtr NativeFieldInfoPtr_ControllerMap;
+					private static readonly IntPtr NativeFieldInfoPtr_ElementMap2;
+					private static readonly IntPtr NativeFieldInfoPtr_ElementMapEnumerator;
+					private static readonly IntPtr NativeMethodInfoPtr_Finally_Private_Void_0;
+
 					/// <summary>
 					/// Resolves the native class and every field and method handle once, before any
 					/// member runs. Each property and method reads these static pointers, so none
@@ -62,6 +76,7 @@ namespace Rewired
 						// even though this wrapper only constructs from an existing pointer.
 						Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4>.NativeClassPtr, 100672819);
 						Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeMethodInfoPtr_Finally_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4>.NativeClassPtr, 100672820);
+						NativeMethodInfoPtr_Refresh_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionElementMapEnumerator4>.NativeClassPtr, 100729320);
 					}
 
 					/// <summary>

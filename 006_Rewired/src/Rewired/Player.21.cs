@@ -22,6 +22,8 @@ namespace Rewired
                             IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr));
                     }
 
+                    private static readonly IntPtr NativeMethodInfoPtr_FinallyHandler_Private_Void_0;
+
                     /// <summary>
                     /// Runs once, before first use of the type, and fills in every native class,
                     /// field and method pointer the members below rely on; any member used before
@@ -132,6 +134,7 @@ namespace Rewired
                         NativeMethodInfoPtr_FinallyHandler_Private_Void_0 =
                             IL2CPP.GetIl2CppMethodByToken(
                                 Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr, 100672829);
+                    	NativeMethodInfoPtr_ProcessPending_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr, 100729571);
                     }
 
                     /// <summary>

@@ -96,32 +96,13 @@ namespace Rewired
                 {
                     private static readonly nint nativeFieldInfoPtrUnused01;
                     private static readonly nint nativeFieldInfoPtrUnused02;
-                    private static readonly nint nativeFieldInfoPtrUnused03;
                     private static readonly nint nativeFieldInfoPtrUnused04;
-                    private static readonly nint nativeFieldInfoPtrUnused05;
                     private static readonly nint nativeFieldInfoPtrUnused06;
-                    private static readonly nint nativeFieldInfoPtrUnused07;
-                    private static readonly nint nativeFieldInfoPtrUnused08;
                     private static readonly nint nativeFieldInfoPtrUnused09;
                     private static readonly nint nativeFieldInfoPtrUnused10;
-                    private static readonly nint nativeFieldInfoPtrUnused11;
                     private static readonly nint nativeFieldInfoPtrUnused12;
                     private static readonly nint nativeFieldInfoPtrUnused13;
                     private static readonly nint nativeFieldInfoPtrUnused14;
-                    /// <summary>
-                    /// These static fields hold native field and method info pointers. They are
-                    /// read only and shared by all instances of the proxy.
-                    /// </summary>
-                    private static readonly nint nativeCurrentElementMapField;
-                    private static readonly nint nativeElementMapEnumeratorField;
-                    private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0;
-                    private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
-                    private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-                    private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_ActionElementMap_0;
-                    private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
-                    private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
-                    private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0;
-                    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
                     private static readonly nint NativeMethodInfoPtr_DisposeNative_Private_Void_0;
 
                     /// <summary>

@@ -91,30 +91,16 @@ namespace Rewired
                 {
                     private static readonly IntPtr enumeratorFieldPtr01;
                     private static readonly IntPtr enumeratorFieldPtr02;
-                    private static readonly IntPtr enumeratorFieldPtr03;
                     private static readonly IntPtr enumeratorFieldPtr04;
-                    private static readonly IntPtr enumeratorFieldPtr05;
                     private static readonly IntPtr enumeratorFieldPtr06;
                     private static readonly IntPtr enumeratorFieldPtr07;
                     private static readonly IntPtr enumeratorFieldPtr08;
-                    private static readonly IntPtr enumeratorFieldPtr09;
-                    private static readonly IntPtr enumeratorFieldPtr10;
                     private static readonly IntPtr enumeratorFieldPtr11;
                     private static readonly IntPtr enumeratorFieldPtr12;
                     private static readonly IntPtr enumeratorFieldPtr13;
-                    private static readonly IntPtr enumeratorFieldPtr14;
                     private static readonly IntPtr enumeratorFieldPtr15;
-                    private static readonly IntPtr enumeratorFieldPtr16;
                     private static readonly IntPtr enumeratorFieldPtr17;
                     private static readonly IntPtr enumeratorFieldPtr18;
-                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0;
-                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
-                    private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_ActionElementMap_0;
-                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
-                    private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
-                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0;
-                    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
                     private static readonly IntPtr NativeMethodInfoPtr_RefreshState_Private_Void_0;
                     [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 332269, XrefRangeEnd = 332279, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                     public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap> System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator() { 
@@ -184,19 +170,6 @@ namespace Rewired
                         IntPtr exception = IntPtr.Zero;
                         IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
                         Il2CppException.RaiseExceptionIfNecessary(exception);
-                    }
-
-                    /// <summary>
-                    /// The untyped current value, wrapped as a plain runtime object; callers that
-                    /// need the binding should use Current2 to avoid a cast.
-                    /// </summary>
-                    public unsafe Il2CppSystem.Object Current { [CallerCount(46)] get { 
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        IntPtr exception = IntPtr.Zero;
-                        var result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
-                        Il2CppException.RaiseExceptionIfNecessary(exception);
-                        return result == IntPtr.Zero ? null : new Il2CppSystem.Object(result);
-                    }
                     }
 
                     /// <summary>

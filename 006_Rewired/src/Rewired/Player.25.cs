@@ -46,11 +46,11 @@ namespace Rewired
                     {
                         get
                         {
-                            return *GetField<bool>(NativeFieldInfoPtr_LIPxYYZRjwpCbTsyACUjHGQklAv);
+                            return *GetField<bool>(NativeFieldInfoPtr_IsLoaded);
                         }
                         set
                         {
-                            SetField<bool>(NativeFieldInfoPtr_LIPxYYZRjwpCbTsyACUjHGQklAv, value);
+                            SetField<bool>(NativeFieldInfoPtr_IsLoaded, value);
                         }
                     }
 
@@ -58,11 +58,11 @@ namespace Rewired
                     {
                         get
                         {
-                            return *GetField<bool>(NativeFieldInfoPtr_McvjNbtgyQTzaviLLLltuqfObaG);
+                            return *GetField<bool>(NativeFieldInfoPtr_IsVisible);
                         }
                         set
                         {
-                            SetField<bool>(NativeFieldInfoPtr_McvjNbtgyQTzaviLLLltuqfObaG, value);
+                            SetField<bool>(NativeFieldInfoPtr_IsVisible, value);
                         }
                     }
 
@@ -70,14 +70,14 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr target = *GetField<IntPtr>(NativeFieldInfoPtr_HgPPfJLXiZBaSCAENHnipGLNVbj);
+                            IntPtr target = *GetField<IntPtr>(NativeFieldInfoPtr_ActiveController);
                             // A zero pointer means the native field is empty; every reference
                             // getter maps it to null instead of wrapping it.
                             return target == IntPtr.Zero ? null : new Controller(target);
                         }
                         set
                         {
-                            SetPointer(NativeFieldInfoPtr_HgPPfJLXiZBaSCAENHnipGLNVbj, value);
+                            SetPointer(NativeFieldInfoPtr_ActiveController, value);
                         }
                     }
 
@@ -85,12 +85,12 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr target = *GetField<IntPtr>(NativeFieldInfoPtr_AtrJyppPRaRHfpMLjPgEGyASHlm);
+                            IntPtr target = *GetField<IntPtr>(NativeFieldInfoPtr_HelperRecord);
                             return target == IntPtr.Zero ? null : new Player.ControllerHelper.ControllerCursor(target);
                         }
                         set
                         {
-                            SetPointer(NativeFieldInfoPtr_AtrJyppPRaRHfpMLjPgEGyASHlm, value);
+                            SetPointer(NativeFieldInfoPtr_HelperRecord, value);
                         }
                     }
 
@@ -98,11 +98,11 @@ namespace Rewired
                     {
                         get
                         {
-                            return *GetField<int>(NativeFieldInfoPtr_FNNHQQcYQZNAKOZuUCWASrPRsdL);
+                            return *GetField<int>(NativeFieldInfoPtr_Timeout);
                         }
                         set
                         {
-                            SetField<int>(NativeFieldInfoPtr_FNNHQQcYQZNAKOZuUCWASrPRsdL, value);
+                            SetField<int>(NativeFieldInfoPtr_Timeout, value);
                         }
                     }
 
@@ -110,11 +110,11 @@ namespace Rewired
                     {
                         get
                         {
-                            return *GetField<int>(NativeFieldInfoPtr_utZewuCxGapUWFduMEspzjchpyLG);
+                            return *GetField<int>(NativeFieldInfoPtr_Retries);
                         }
                         set
                         {
-                            SetField<int>(NativeFieldInfoPtr_utZewuCxGapUWFduMEspzjchpyLG, value);
+                            SetField<int>(NativeFieldInfoPtr_Retries, value);
                         }
                     }
 
@@ -122,12 +122,12 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr target = *GetField<IntPtr>(NativeFieldInfoPtr_USGwSFJZFmWkfITvClPghJrpLKo);
+                            IntPtr target = *GetField<IntPtr>(NativeFieldInfoPtr_Handle);
                             return target == IntPtr.Zero ? null : new ExtraMapSet(target);
                         }
                         set
                         {
-                            SetPointer(NativeFieldInfoPtr_USGwSFJZFmWkfITvClPghJrpLKo, value);
+                            SetPointer(NativeFieldInfoPtr_Handle, value);
                         }
                     }
 
@@ -135,12 +135,12 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr target = *GetField<IntPtr>(NativeFieldInfoPtr_FLBJucnpysqDbIXcYazPYDOhocC);
+                            IntPtr target = *GetField<IntPtr>(NativeFieldInfoPtr_ControllerMaps);
                             return target == IntPtr.Zero ? null : new IList<ControllerMap>(target);
                         }
                         set
                         {
-                            SetPointer(NativeFieldInfoPtr_FLBJucnpysqDbIXcYazPYDOhocC, value);
+                            SetPointer(NativeFieldInfoPtr_ControllerMaps, value);
                         }
                     }
 
@@ -148,11 +148,11 @@ namespace Rewired
                     {
                         get
                         {
-                            return *GetField<int>(NativeFieldInfoPtr_DkicqyIvHuahtHlnfqDyqikmXfme);
+                            return *GetField<int>(NativeFieldInfoPtr_Flags);
                         }
                         set
                         {
-                            SetField<int>(NativeFieldInfoPtr_DkicqyIvHuahtHlnfqDyqikmXfme, value);
+                            SetField<int>(NativeFieldInfoPtr_Flags, value);
                         }
                     }
 
@@ -160,11 +160,11 @@ namespace Rewired
                     {
                         get
                         {
-                            return *GetField<int>(NativeFieldInfoPtr_DUfQfVLlwWwaWGpoRwZNYreslGd);
+                            return *GetField<int>(NativeFieldInfoPtr_Version);
                         }
                         set
                         {
-                            SetField<int>(NativeFieldInfoPtr_DUfQfVLlwWwaWGpoRwZNYreslGd, value);
+                            SetField<int>(NativeFieldInfoPtr_Version, value);
                         }
                     }
 
@@ -172,12 +172,12 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr target = *GetField<IntPtr>(NativeFieldInfoPtr_kVhXwanlqQgUxsddBJgYESosNEDI);
+                            IntPtr target = *GetField<IntPtr>(NativeFieldInfoPtr_DefaultMap);
                             return target == IntPtr.Zero ? null : new ControllerMap(target);
                         }
                         set
                         {
-                            SetPointer(NativeFieldInfoPtr_kVhXwanlqQgUxsddBJgYESosNEDI, value);
+                            SetPointer(NativeFieldInfoPtr_DefaultMap, value);
                         }
                     }
 
@@ -185,12 +185,12 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr target = *GetField<IntPtr>(NativeFieldInfoPtr_uXDsOXHmisCddNzEgADMHUWOdDu);
+                            IntPtr target = *GetField<IntPtr>(NativeFieldInfoPtr_PooledElementMaps);
                             return target == IntPtr.Zero ? null : new TList<ActionElementMap>(target);
                         }
                         set
                         {
-                            SetPointer(NativeFieldInfoPtr_uXDsOXHmisCddNzEgADMHUWOdDu, value);
+                            SetPointer(NativeFieldInfoPtr_PooledElementMaps, value);
                         }
                     }
 
@@ -198,12 +198,12 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr target = *GetField<IntPtr>(NativeFieldInfoPtr_NfADEjUErRGiCyKCLDYkgVxTGxXu);
+                            IntPtr target = *GetField<IntPtr>(NativeFieldInfoPtr_ElementMaps);
                             return target == IntPtr.Zero ? null : new List<ActionElementMap>(target);
                         }
                         set
                         {
-                            SetPointer(NativeFieldInfoPtr_NfADEjUErRGiCyKCLDYkgVxTGxXu, value);
+                            SetPointer(NativeFieldInfoPtr_ElementMaps, value);
                         }
                     }
 
@@ -223,12 +223,12 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr target = *GetField<IntPtr>(NativeFieldInfoPtr_dnCoPPLhcpWehgZcWBiDDinOdjKI);
+                            IntPtr target = *GetField<IntPtr>(NativeFieldInfoPtr_SelectedElement);
                             return target == IntPtr.Zero ? null : new ActionElementMap(target);
                         }
                         set
                         {
-                            SetPointer(NativeFieldInfoPtr_dnCoPPLhcpWehgZcWBiDDinOdjKI, value);
+                            SetPointer(NativeFieldInfoPtr_SelectedElement, value);
                         }
                     }
 

@@ -28,7 +28,7 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TwDBxIanJANgVIOhCHdVQfIiZqVZ);
+                            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Helper);
                             // The field holds an object reference; a zero pointer maps to null
                             // rather than to a wrapper around a null handle.
                             IntPtr pointer = *(IntPtr*)fieldAddress.ToPointer();
@@ -40,7 +40,7 @@ namespace Rewired
                             // Reference fields are stored through the GC write barrier rather than
                             // a raw pointer write, so the native collector sees the new reference.
                             // A null value is stored as a zero pointer.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TwDBxIanJANgVIOhCHdVQfIiZqVZ), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Helper), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 
@@ -48,7 +48,7 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OoHaemOOgIqAGUIeYiQZbKRBYHu);
+                            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Joysticks5);
                             IntPtr pointer = *(IntPtr*)fieldAddress.ToPointer();
                             return pointer == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IList<Rewired.Joystick>(pointer);
                         }
@@ -57,7 +57,7 @@ namespace Rewired
                             IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             // Goes through the write barrier for the same reason as the Helper
                             // setter; assigning null clears the field.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OoHaemOOgIqAGUIeYiQZbKRBYHu), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Joysticks5), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 
@@ -69,14 +69,14 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xzohpOWLaBoRiSgAEwjwZixFBgT);
+                            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollCount);
                             return *(int*)fieldAddress.ToPointer();
                         }
                         set
                         {
                             // Value-type field, so a plain write at the field offset is enough and
                             // no write barrier is involved.
-                            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xzohpOWLaBoRiSgAEwjwZixFBgT);
+                            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollCount);
                             *(int*)fieldAddress.ToPointer() = value;
                         }
                     }
@@ -88,12 +88,12 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kXoeslAwSJWltAZbdIQnFqSeszyG);
+                            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollIndex);
                             return *(int*)fieldAddress.ToPointer();
                         }
                         set
                         {
-                            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kXoeslAwSJWltAZbdIQnFqSeszyG);
+                            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollIndex);
                             *(int*)fieldAddress.ToPointer() = value;
                         }
                     }
@@ -102,7 +102,7 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_haYGrpjtdmJkqHjFkgPaYHTEDIIo);
+                            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastPollingInfo);
                             // Boxes a copy of the native struct at this field offset, so changes
                             // to the returned value are never written back into the enumerator's
                             // field.
@@ -114,7 +114,7 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YqOtQBGvPYthHhwlLtENTOaEYan);
+                            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentPollingInfo);
                             // Like LastPollingInfo, this boxes a copy of the field; the wrapper
                             // does not alias the live struct, and the property has no setter.
                             return new Rewired.ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Rewired.ControllerPollingInfo>.NativeClassPtr, fieldAddress));
@@ -128,7 +128,7 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LjlqHEnszgAWiAbVgJVTiePBGwph);
+                            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Iterator);
                             IntPtr pointer = *(IntPtr*)fieldAddress.ToPointer();
                             return pointer == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IEnumerator<Rewired.ControllerPollingInfo>(pointer);
                         }
@@ -138,7 +138,7 @@ namespace Rewired
                             // The iterator reference is stored through the write barrier like the
                             // other reference fields; writing it with a raw store would skip the
                             // barrier.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LjlqHEnszgAWiAbVgJVTiePBGwph), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Iterator), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
                 }

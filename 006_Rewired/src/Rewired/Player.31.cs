@@ -12,6 +12,16 @@ namespace Rewired {
 		public sealed partial class ControllerHelper : Il2CppSystem.Object {
 			public sealed partial class PollingHelper : Utils.Classes.CodeHelper {
 				public sealed partial class PollingInfoEnumerator6 : Il2CppSystem.Object {
+					private static readonly IntPtr NativeFieldInfoPtr_PressInfo;
+					private static readonly IntPtr NativeFieldInfoPtr_ButtonIndex;
+					private static readonly IntPtr NativeFieldInfoPtr_Flags;
+					private static readonly IntPtr NativeFieldInfoPtr_Controller;
+					private static readonly IntPtr NativeFieldInfoPtr_LastInfo;
+					private static readonly IntPtr NativeFieldInfoPtr_CurrentInfo;
+					private static readonly IntPtr NativeFieldInfoPtr_Enumerator;
+					private static readonly IntPtr NativeMethodInfoPtr_Finally_Private_Void_0;
+					private static readonly IntPtr NativeFieldInfoPtr_Index;
+
 					static PollingInfoEnumerator6() {
 						// The nested class is resolved by its native name under PollingHelper's
 						// class pointer, so PollingHelper's static constructor must already have
@@ -44,6 +54,7 @@ namespace Rewired {
 						NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoEnumerator6>.NativeClassPtr, 100673080);
 						NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoEnumerator6>.NativeClassPtr, 100673081);
 						NativeMethodInfoPtr_Finally_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoEnumerator6>.NativeClassPtr, 100673082);
+						NativeMethodInfoPtr_RefreshState_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoEnumerator6>.NativeClassPtr, 100729500);
 					}
 					
 					/// <summary>

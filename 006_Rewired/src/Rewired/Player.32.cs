@@ -108,6 +108,11 @@ namespace Rewired {
 						IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(PollingInfoEnumerator9.NativeMethodInfoPtr_MoveNext2_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 						Il2CppException.RaiseExceptionIfNecessary(exception);
 					}
+					private static readonly IntPtr NativeMethodInfoPtr_MoveNext2_Private_Void_0;
+					private static readonly IntPtr NativeFieldInfoPtr_InitialInfo;
+					private static readonly IntPtr NativeFieldInfoPtr_ResultInfo;
+					private static readonly IntPtr NativeFieldInfoPtr_Source;
+
 					static PollingInfoEnumerator9()
 					{
 						// The native class pointer must be resolved first, because every field and

@@ -25,7 +25,7 @@ namespace Rewired
                             // The field offset is looked up from the native field info on every
                             // access, so the address always follows the native class layout; the
                             // int is read in place with no copy.
-                            IntPtr intPtr = (IntPtr)((void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_icQfLDQraRzzYZicUACMgrWwsrV))));
+                            IntPtr intPtr = (IntPtr)((void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index))));
                             return *(int*)(void*)intPtr;
                         }
 
@@ -33,7 +33,7 @@ namespace Rewired
                         {
                             // The write goes straight into native memory with no barrier, which is
                             // enough because the field holds a plain int and no reference.
-                            IntPtr intPtr = (IntPtr)((void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_icQfLDQraRzzYZicUACMgrWwsrV))));
+                            IntPtr intPtr = (IntPtr)((void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index))));
                             *(int*)(void*)intPtr = value;
                         }
                     }
@@ -42,13 +42,13 @@ namespace Rewired
 
                         get
                         {
-                            IntPtr intPtr = (IntPtr)((void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yjuORIKcHgLofqRjKrogSKhLBbX))));
+                            IntPtr intPtr = (IntPtr)((void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority))));
                             return *(int*)(void*)intPtr;
                         }
 
                         set
                         {
-                            IntPtr intPtr = (IntPtr)((void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_yjuORIKcHgLofqRjKrogSKhLBbX))));
+                            IntPtr intPtr = (IntPtr)((void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority))));
                             *(int*)(void*)intPtr = value;
                         }
                     }
@@ -57,7 +57,7 @@ namespace Rewired
 
                         get
                         {
-                            IntPtr intPtr = (IntPtr)((void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CmnVIZaKvsRXxJDLFyOYAMjTAxce))));
+                            IntPtr intPtr = (IntPtr)((void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controller))));
                             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                             CustomController result;
                             // A null native reference maps to a null wrapper rather than a wrapper
@@ -84,7 +84,7 @@ namespace Rewired
                             // Reference fields are stored through the garbage collector write
                             // barrier rather than a raw pointer write, so the collector sees the
                             // new reference; assigning null clears the field.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((long)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CmnVIZaKvsRXxJDLFyOYAMjTAxce)))), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((long)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controller)))), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
                     public unsafe ControllerPollingInfo PollingInfo
@@ -92,7 +92,7 @@ namespace Rewired
 
                         get
                         {
-                            IntPtr intPtr = (IntPtr)((void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JtszheayEqvlMHpPthYwhisrqlj))));
+                            IntPtr intPtr = (IntPtr)((void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingInfo))));
                             // The struct field is boxed into a new native object, so the returned
                             // value is a snapshot; changing it does not change the field in this
                             // record.
@@ -115,7 +115,7 @@ namespace Rewired
 
                         get
                         {
-                            IntPtr intPtr = (IntPtr)((void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cWVglBGZEcemEaUaidHUXYUEdsDa))));
+                            IntPtr intPtr = (IntPtr)((void*)((long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingInfos))));
                             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                             Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> result;
                             // A zero pointer means no enumerator is stored; callers get null and
@@ -136,7 +136,7 @@ namespace Rewired
                             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             // Storing an enumerator reference needs the write barrier just like
                             // the Controller setter.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((long)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cWVglBGZEcemEaUaidHUXYUEdsDa)))), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((long)intPtr + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingInfos)))), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
                 }

@@ -8,6 +8,15 @@ namespace Rewired
             {
                 public sealed partial class ControllerPollingInfoEnumerator : Il2CppSystem.Object
                 {
+                    private static readonly System.IntPtr NativeFieldInfoPtr_JazVNapdHRausKlGHDHObsMHlAvL;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ZwdsoJzEvfbyKFyOiWTvmqoyfowD;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_TwDBxIanJANgVIOhCHdVQfIiZqVZ;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_EFqSLODnNBRdsRcNTIHoxhEIzjr;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_cvOccSFSXQiLoMheHEvBOrcbEebA;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_AsxMArnafTJwIAxvBfQLprXiXOn;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_BPMNuGCEsLKPtFNawUCjUFtKLVi;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_bbztxOrDHVReELwjGVJWqiBEncx_Private_Void_0;
+
                     static ControllerPollingInfoEnumerator()
                     {
                         // The nested class is found by name inside PollingHelper, so
@@ -46,6 +55,7 @@ namespace Rewired
                         // wrapper here calls it.
                         NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator>.NativeClassPtr, 100673135);
                         NativeMethodInfoPtr_bbztxOrDHVReELwjGVJWqiBEncx_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator>.NativeClassPtr, 100673136);
+                    	NativeMethodInfoPtr_RefreshPolling_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfoEnumerator>.NativeClassPtr, 100729512);
                     }
 
                     /// <summary>

@@ -128,6 +128,13 @@ namespace Rewired
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
 
+                    private static readonly IntPtr NativeMethodInfoPtr_RefreshPollingState_Private_Void_0;
+                    private static readonly IntPtr NativeFieldInfoPtr_Controllers4;
+                    private static readonly IntPtr NativeFieldInfoPtr_PollCount;
+                    private static readonly IntPtr NativeFieldInfoPtr_Flags;
+                    private static readonly IntPtr NativeFieldInfoPtr_LastPollingInfo;
+                    private static readonly IntPtr NativeFieldInfoPtr_NextPollingInfo;
+
                     /// <summary>
                     /// Every native class, field and method pointer is resolved once here; every
                     /// other member depends on these being set, so nothing in this type works if a

@@ -20,6 +20,18 @@ namespace Rewired
             {
                 public sealed partial class PollingInfoEnumerator : Il2CppSystem.Object
                 {
+                    private static readonly IntPtr NativeFieldInfoPtr_JazVNapdHRausKlGHDHObsMHlAvL;
+                    private static readonly IntPtr NativeFieldInfoPtr_ZwdsoJzEvfbyKFyOiWTvmqoyfowD;
+                    private static readonly IntPtr NativeFieldInfoPtr_cBaRzFQPVRgcbUbnLiWKAgyKHyVF;
+                    private static readonly IntPtr NativeFieldInfoPtr_TwDBxIanJANgVIOhCHdVQfIiZqVZ;
+                    private static readonly IntPtr NativeFieldInfoPtr_ZiZJUMInXZCbtovCGcaPemDtIwKV;
+                    private static readonly IntPtr NativeFieldInfoPtr_XagghxPQsyYZVniuNQrAgsQsPaC;
+                    private static readonly IntPtr NativeFieldInfoPtr_mSBoxUnUrlgHSnCKiObZyDnVwri;
+                    private static readonly IntPtr NativeFieldInfoPtr_ehvwInrJbmkKnwsnLJNHuRDRVBO;
+                    private static readonly IntPtr NativeFieldInfoPtr_fyabhJYZZynVLbgDJoSEDLlqYLP;
+                    private static readonly IntPtr NativeFieldInfoPtr_hnpzNRVwnkLRpyIcExMmgfABmCN;
+                    private static readonly IntPtr NativeMethodInfoPtr_vJRHEKNZwCUNAgGVzcGdBIxZIbwh_Private_Void_0;
+
                     static PollingInfoEnumerator()
                     {
                         // The nested type is looked up by its native name inside PollingHelper's
@@ -53,6 +65,7 @@ namespace Rewired
                         Player.ControllerHelper.PollingHelper.PollingInfoEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, 100673161);
                         Player.ControllerHelper.PollingHelper.PollingInfoEnumerator.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, 100673162);
                         Player.ControllerHelper.PollingHelper.PollingInfoEnumerator.NativeMethodInfoPtr_vJRHEKNZwCUNAgGVzcGdBIxZIbwh_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoEnumerator>.NativeClassPtr, 100673163);
+                    	NativeMethodInfoPtr_ReleaseResources_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, 100729202);
                     }
 
                     /// <summary>

@@ -4,15 +4,6 @@ using UnhollowerBaseLib;
 
 namespace Rewired {
     public sealed partial class Player : Il2CppSystem.Object {
-        public object Config { get; }
-        public object AutoAssign { get; }
-        public object Id { get; }
-        public object Name { get; }
-        public object Tag { get; }
-        public object IsEnabled { get; }
-        public object Index { get; }
-        public Rewired.ControllerCollection controllers { get; private set; }
-
         /// <summary>
         /// Resolves the native class once per domain. Every later call depends on these handles, so
         /// all lookups happen here before any instance exists.

@@ -39,7 +39,7 @@ namespace Rewired {
         /// </summary>
         public unsafe PlayerConfig Config {
             get {
-                nint pointer = *(nint*)GetFieldAddress(NativeFieldInfoPtr_fCgPvOPaQJvtAnYgIBQWhaScjO);
+                nint pointer = *(nint*)GetFieldAddress(NativeFieldInfoPtr_Config);
                 // A zero pointer means the native field holds null, and is surfaced as null rather
                 // than as a wrapper around address zero.
                 return pointer == 0 ? null : new PlayerConfig(pointer);
@@ -47,7 +47,7 @@ namespace Rewired {
             set {
                 // Il2CppObjectBaseToPtr is used here, not the NotNull form, so assigning null
                 // stores zero and clears the native field.
-                SetReferenceField(NativeFieldInfoPtr_fCgPvOPaQJvtAnYgIBQWhaScjO, IL2CPP.Il2CppObjectBaseToPtr(value));
+                SetReferenceField(NativeFieldInfoPtr_Config, IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -57,39 +57,39 @@ namespace Rewired {
         /// </summary>
         public unsafe bool AutoAssign {
             // The native field is read as a single C# bool byte; any non-zero byte reads as true.
-            get { return *(bool*)GetFieldAddress(NativeFieldInfoPtr_PdaHEpeMeqjgrAmTCIHaxXAoeKsY); }
-            set { *(bool*)GetFieldAddress(NativeFieldInfoPtr_PdaHEpeMeqjgrAmTCIHaxXAoeKsY) = value; }
+            get { return *(bool*)GetFieldAddress(NativeFieldInfoPtr_AutoAssign); }
+            set { *(bool*)GetFieldAddress(NativeFieldInfoPtr_AutoAssign) = value; }
         }
 
         public unsafe int Id {
-            get { return *(int*)GetFieldAddress(NativeFieldInfoPtr_GxdiAedCQiaVeyHTNiMLiPMCCye); }
-            set { *(int*)GetFieldAddress(NativeFieldInfoPtr_GxdiAedCQiaVeyHTNiMLiPMCCye) = value; }
+            get { return *(int*)GetFieldAddress(NativeFieldInfoPtr_Id); }
+            set { *(int*)GetFieldAddress(NativeFieldInfoPtr_Id) = value; }
         }
 
         public unsafe string Name {
             // The native string is copied into a new managed string on each read, so changing the
             // returned string never changes the player's name.
-            get { return IL2CPP.Il2CppStringToManaged(*(nint*)GetFieldAddress(NativeFieldInfoPtr_xVgETLaRjSnnHdGxAPocEpbjNjFe)); }
+            get { return IL2CPP.Il2CppStringToManaged(*(nint*)GetFieldAddress(NativeFieldInfoPtr_Name)); }
             // A new native string is allocated from the managed value on every set and stored
             // through the write barrier so the collector keeps it alive.
-            set { SetReferenceField(NativeFieldInfoPtr_xVgETLaRjSnnHdGxAPocEpbjNjFe, IL2CPP.ManagedStringToIl2Cpp(value)); }
+            set { SetReferenceField(NativeFieldInfoPtr_Name, IL2CPP.ManagedStringToIl2Cpp(value)); }
         }
 
         public unsafe string Tag {
             // Same copy rules as Name: each read returns a new managed copy, and each write
             // allocates a new native string.
-            get { return IL2CPP.Il2CppStringToManaged(*(nint*)GetFieldAddress(NativeFieldInfoPtr_WJQauOeOHkJgdBErFCIvnUtxXOMp)); }
-            set { SetReferenceField(NativeFieldInfoPtr_WJQauOeOHkJgdBErFCIvnUtxXOMp, IL2CPP.ManagedStringToIl2Cpp(value)); }
+            get { return IL2CPP.Il2CppStringToManaged(*(nint*)GetFieldAddress(NativeFieldInfoPtr_Tag)); }
+            set { SetReferenceField(NativeFieldInfoPtr_Tag, IL2CPP.ManagedStringToIl2Cpp(value)); }
         }
 
         public unsafe bool IsEnabled {
-            get { return *(bool*)GetFieldAddress(NativeFieldInfoPtr_otzUwJTCmIiuuFRyEmYvLPHEizRA); }
-            set { *(bool*)GetFieldAddress(NativeFieldInfoPtr_otzUwJTCmIiuuFRyEmYvLPHEizRA) = value; }
+            get { return *(bool*)GetFieldAddress(NativeFieldInfoPtr_IsEnabled); }
+            set { *(bool*)GetFieldAddress(NativeFieldInfoPtr_IsEnabled) = value; }
         }
 
         public unsafe int Index {
-            get { return *(int*)GetFieldAddress(NativeFieldInfoPtr_QpMmVvTzTLLflLtoTnKzGkyXfiF); }
-            set { *(int*)GetFieldAddress(NativeFieldInfoPtr_QpMmVvTzTLLflLtoTnKzGkyXfiF) = value; }
+            get { return *(int*)GetFieldAddress(NativeFieldInfoPtr_Index); }
+            set { *(int*)GetFieldAddress(NativeFieldInfoPtr_Index) = value; }
         }
 
         /// <summary>

@@ -35,7 +35,7 @@ namespace Rewired {
                         // The field offset is looked up from native field info on each access,
                         // then added to the object's base address; the stored value is a raw
                         // object pointer.
-                        nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZxWtXxpGbrCnrOZrgNTOUZSGKfr));
+                        nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
                         nint objectPointer = *(nint*)fieldAddress;
                         // A zero pointer means the native field is null; otherwise a new wrapper
                         // is built around the same native object on every read.
@@ -43,7 +43,7 @@ namespace Rewired {
                     }
                     set {
                         nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        nint fieldAddress = (nint)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZxWtXxpGbrCnrOZrgNTOUZSGKfr));
+                        nint fieldAddress = (nint)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
                         // Reference stores go through the GC write barrier so the native collector
                         // sees the new reference; a plain pointer write could let the object be
                         // collected while still referenced. A null value stores zero.
@@ -53,7 +53,7 @@ namespace Rewired {
 
                 public unsafe ControllerHelper Helper {
                     get {
-                        nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tIyUtqePwUdujsWKdsLSDxRZkyY));
+                        nint fieldAddress = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Helper));
                         nint objectPointer = *(nint*)fieldAddress;
                         // A new ControllerHelper wrapper is made per read, so two reads are not
                         // the same managed instance even when they point to one native object.
@@ -61,7 +61,7 @@ namespace Rewired {
                     }
                     set {
                         nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        nint fieldAddress = (nint)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tIyUtqePwUdujsWKdsLSDxRZkyY));
+                        nint fieldAddress = (nint)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Helper));
                         // Same barrier rule as Owner: writing the pointer directly would bypass
                         // the collector's tracking.
                         IL2CPP.il2cpp_gc_wbarrier_set_field(self, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));

@@ -126,6 +126,23 @@ namespace Rewired
                     return result;
                 }
 
+                private static readonly IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetEntry_Private_Virtual_Final_New_ControllerEntry_Controller_0;
+                private static readonly IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_AddEntry_Private_Virtual_Final_New_Void_ControllerEntry_0;
+                private static readonly IntPtr NativeFieldInfoPtr_Entries;
+                private static readonly IntPtr NativeFieldInfoPtr_Controllers2;
+                private static readonly IntPtr NativeFieldInfoPtr_ReadOnlyControllers;
+                private static readonly IntPtr NativeFieldInfoPtr_ControllerKind;
+                private static readonly IntPtr NativeMethodInfoPtr_get_Item_Public_ControllerListItem_TController_TMap_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetItem_Public_ControllerListItem_TController_TMap_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetItem_Public_ControllerListItem_TController_TMap_TController_0;
+                private static readonly IntPtr NativeMethodInfoPtr_AddItem_Public_Void_ControllerListItem_TController_TMap_0;
+                private static readonly IntPtr NativeMethodInfoPtr_RemoveController_Public_Void_TController_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GetController_Public_TController_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_Contains_Public_Boolean_TController_0;
+                private static readonly IntPtr NativeMethodInfoPtr_IndexOf_Public_Int32_TController_0;
+                private static readonly IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_get_Item_Private_Virtual_Final_New_ControllerEntry_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetEntry_Private_Virtual_Final_New_ControllerEntry_Int32_0;
+
                 static ControllerSet()
                 {
                     // Resolves the closed native generic class by finding the open nested type
@@ -177,6 +194,10 @@ namespace Rewired
                     Player.ControllerHelper.ControllerSet<TController, TMap>.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_Contains_Private_Virtual_Final_New_Boolean_Controller_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet<TController, TMap>>.NativeClassPtr, 100672396);
                     Player.ControllerHelper.ControllerSet<TController, TMap>.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_IndexOf_Private_Virtual_Final_New_Int32_Controller_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet<TController, TMap>>.NativeClassPtr, 100672397);
                     Player.ControllerHelper.ControllerSet<TController, TMap>.NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_GetControllerWithTag_Private_Virtual_Final_New_Controller_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ControllerSet<TController, TMap>>.NativeClassPtr, 100672398);
+                	NativeFieldInfoPtr_LwCPHjnXwuoPUUACHNeHDpSCtbS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerSet<TController, TMap>>.NativeClassPtr, "LwCPHjnXwuoPUUACHNeHDpSCtbS");
+                	NativeFieldInfoPtr_kkVghmHivkENUSnPDeUWITMUiKxM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerSet<TController, TMap>>.NativeClassPtr, "kkVghmHivkENUSnPDeUWITMUiKxM");
+                	NativeFieldInfoPtr_EmFketkgRUGHtHzHHtnOuEroZjLB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerSet<TController, TMap>>.NativeClassPtr, "EmFketkgRUGHtHzHHtnOuEroZjLB");
+                	NativeMethodInfoPtr_DSAGYpGkWIIEjitfbVwyjyQwsxAm_Public_Void_nkayJjKwQkWcckTPiJOfdbelWBb_TController_TMap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerSet<TController, TMap>>.NativeClassPtr, 100729343);
                 }
 
                 /// <summary>

@@ -25,6 +25,19 @@ public sealed partial class Player {
                 /// </summary>
                 public ControllerMapEnumerator5(System.IntPtr pointer) : base(pointer) { }
 
+                private static readonly IntPtr NativeFieldInfoPtr_Map;
+                private static readonly IntPtr NativeFieldInfoPtr_Index;
+                private static readonly IntPtr NativeFieldInfoPtr_ParentHelper;
+                private static readonly IntPtr NativeFieldInfoPtr_TargetType;
+                private static readonly IntPtr NativeFieldInfoPtr_Flags;
+                private static readonly IntPtr NativeFieldInfoPtr_Priority;
+                private static readonly IntPtr NativeFieldInfoPtr_Order;
+                private static readonly IntPtr NativeFieldInfoPtr_Group;
+                private static readonly IntPtr NativeFieldInfoPtr_Binding;
+                private static readonly IntPtr NativeFieldInfoPtr_Weight;
+                private static readonly IntPtr NativeFieldInfoPtr_Maps;
+                private static readonly IntPtr NativeFieldInfoPtr_Version;
+
                 static ControllerMapEnumerator5() {
                     // The native class is found as a nested type of MapHelper, so MapHelper's
                     // class pointer must already be set in its own store before this line runs; if

@@ -80,12 +80,12 @@ namespace Rewired {
                     {
                         get
                         {
-                            nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_uVILQEuoKftzvJfUgquJqUtUmnP);
+                            nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_Flags);
                             return *(int*)num;
                         }
                         set
                         {
-                            *(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_uVILQEuoKftzvJfUgquJqUtUmnP)) = value;
+                            *(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_Flags)) = value;
                         }
                     }
 
@@ -96,12 +96,12 @@ namespace Rewired {
                     {
                         get
                         {
-                            nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_HTKCXZGElOBQhkVpEfFZnUQnbyxn);
+                            nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_Mode);
                             return *(int*)num;
                         }
                         set
                         {
-                            *(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_HTKCXZGElOBQhkVpEfFZnUQnbyxn)) = value;
+                            *(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_Mode)) = value;
                         }
                     }
 
@@ -113,14 +113,14 @@ namespace Rewired {
                     {
                         get
                         {
-                            nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_pUcNbaZqfoEAtIGmOVGnfDQhLPsb);
+                            nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_ControllerMap);
                             nint pointer = *(nint*)num;
                             return (pointer != 0) ? new global::Rewired.ControllerMapWithAxes(pointer) : null;
                         }
                         set
                         {
                             nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_pUcNbaZqfoEAtIGmOVGnfDQhLPsb), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_ControllerMap), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 
@@ -132,14 +132,14 @@ namespace Rewired {
                     {
                         get
                         {
-                            nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_kDAgtoLyuOKIOAIuBbJxvmvWkTf);
+                            nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_ElementMap2);
                             nint pointer = *(nint*)num;
                             return (pointer != 0) ? new global::Rewired.ActionElementMap(pointer) : null;
                         }
                         set
                         {
                             nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_kDAgtoLyuOKIOAIuBbJxvmvWkTf), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_ElementMap2), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 
@@ -151,14 +151,14 @@ namespace Rewired {
                     {
                         get
                         {
-                            nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_MAVhkOsrKGrwJnXOEClbjZvLxdO);
+                            nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_ElementMapEnumerator);
                             nint pointer = *(nint*)num;
                             return (pointer != 0) ? new global::Il2CppSystem.Collections.Generic.IEnumerator<global::Rewired.ActionElementMap>(pointer) : null;
                         }
                         set
                         {
                             nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_MAVhkOsrKGrwJnXOEClbjZvLxdO), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_ElementMapEnumerator), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
                 }

@@ -200,6 +200,22 @@ public sealed partial class Player : Il2CppSystem.Object
 					}
 				}
 
+				private static readonly IntPtr NativeFieldInfoPtr_Current;
+				private static readonly IntPtr NativeFieldInfoPtr_State;
+				private static readonly IntPtr NativeFieldInfoPtr_Owner;
+				private static readonly IntPtr NativeFieldInfoPtr_SourceControllerKind;
+				private static readonly IntPtr NativeFieldInfoPtr_ControllerId;
+				private static readonly IntPtr NativeFieldInfoPtr_SourceControllerId;
+				private static readonly IntPtr NativeFieldInfoPtr_IsStarted;
+				private static readonly IntPtr NativeFieldInfoPtr_IsFinished;
+				private static readonly IntPtr NativeFieldInfoPtr_MapEnumerator;
+				private static readonly IntPtr NativeFieldInfoPtr_Index;
+				private static readonly IntPtr NativeFieldInfoPtr_ControllerMaps;
+				private static readonly IntPtr NativeFieldInfoPtr_Priority;
+				private static readonly IntPtr NativeFieldInfoPtr_CurrentElementMap;
+				private static readonly IntPtr NativeFieldInfoPtr_ElementMapEnumerator;
+				private static readonly IntPtr NativeMethodInfoPtr_OnFinally_Private_Void_0;
+
 				static ActionElementMapEnumerator8()
 				{
 					// Resolves the native class as a nested type of MapHelper's class, so
@@ -244,6 +260,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					ActionElementMapEnumerator8.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, 100672888);
 					ActionElementMapEnumerator8.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, 100672889);
 					ActionElementMapEnumerator8.NativeMethodInfoPtr_OnFinally_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, 100672890);
+					NativeMethodInfoPtr_ReleaseResources_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, 100729551);
 				}
 
 				/// <summary>

@@ -24,12 +24,12 @@ namespace Rewired
 							// Il2CppObjectBaseToPtrNotNull throws when this wrapper has no native
 							// object, so a wrapper that was never bound fails here instead of
 							// reading address zero plus the offset.
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapData<T>.NativeFieldInfoPtr_sSSaqtxQvLAxgQnkkbmXrWhdYaS));
+							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapData<T>.NativeFieldInfoPtr_Id));
 							return *(int*)((void*)intPtr);
 						}
 						set
 						{
-							*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapData<T>.NativeFieldInfoPtr_sSSaqtxQvLAxgQnkkbmXrWhdYaS)) = value;
+							*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapData<T>.NativeFieldInfoPtr_Id)) = value;
 						}
 					}
 
@@ -37,12 +37,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapData<T>.NativeFieldInfoPtr_MxwzYhcdYShizRixSCLoaYPsYlV));
+							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapData<T>.NativeFieldInfoPtr_Priority));
 							return *(int*)((void*)intPtr);
 						}
 						set
 						{
-							*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapData<T>.NativeFieldInfoPtr_MxwzYhcdYShizRixSCLoaYPsYlV)) = value;
+							*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapData<T>.NativeFieldInfoPtr_Priority)) = value;
 						}
 					}
 
@@ -50,12 +50,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapData<T>.NativeFieldInfoPtr_hItegFLigviIxSwcDDKvQxmHAHWc));
+							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapData<T>.NativeFieldInfoPtr_Flags));
 							return *(int*)((void*)intPtr);
 						}
 						set
 						{
-							*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapData<T>.NativeFieldInfoPtr_hItegFLigviIxSwcDDKvQxmHAHWc)) = value;
+							*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapData<T>.NativeFieldInfoPtr_Flags)) = value;
 						}
 					}
 
@@ -67,12 +67,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapData<T>.NativeFieldInfoPtr_bDgNsartPitVXEiQedVMdrIBusS));
+							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapData<T>.NativeFieldInfoPtr_ControllerKind));
 							return *(ControllerType*)((void*)intPtr);
 						}
 						set
 						{
-							*(ControllerType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapData<T>.NativeFieldInfoPtr_bDgNsartPitVXEiQedVMdrIBusS)) = value;
+							*(ControllerType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapData<T>.NativeFieldInfoPtr_ControllerKind)) = value;
 						}
 					}
 
@@ -84,7 +84,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapData<T>.NativeFieldInfoPtr_zhUrJxwJtBhRtqJwChPuKbERXooi));
+							IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapData<T>.NativeFieldInfoPtr_Parent2));
 							IntPtr intPtr = *(IntPtr*)((void*)ptr);
 							ControllerHelper.ControllerCursor result;
 							if (intPtr == (IntPtr)0)
@@ -108,7 +108,7 @@ namespace Rewired
 							IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							// Il2CppObjectBaseToPtr is used for the value, not the NotNull form,
 							// so assigning null stores a zero pointer and clears the field.
-							IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(void*)ptr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapData<T>.NativeFieldInfoPtr_zhUrJxwJtBhRtqJwChPuKbERXooi)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(void*)ptr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapData<T>.NativeFieldInfoPtr_Parent2)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
@@ -116,12 +116,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapData<T>.NativeFieldInfoPtr_WtrbXddLWsFNtHMcjmBJHJKbiU));
+							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapData<T>.NativeFieldInfoPtr_Group));
 							return *(int*)((void*)intPtr);
 						}
 						set
 						{
-							*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapData<T>.NativeFieldInfoPtr_WtrbXddLWsFNtHMcjmBJHJKbiU)) = value;
+							*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapData<T>.NativeFieldInfoPtr_Group)) = value;
 						}
 					}
 
@@ -134,7 +134,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapData<T>.NativeFieldInfoPtr_zaBWBPQUEQhKbmMwjmTttycHHOK));
+							IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapData<T>.NativeFieldInfoPtr_Items));
 							IntPtr intPtr = *(IntPtr*)((void*)ptr);
 							Il2CppSystem.Collections.Generic.IList<T> result;
 							if (intPtr == (IntPtr)0)
@@ -152,7 +152,7 @@ namespace Rewired
 						set
 						{
 							IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(void*)ptr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapData<T>.NativeFieldInfoPtr_zaBWBPQUEQhKbmMwjmTttycHHOK)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(void*)ptr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapData<T>.NativeFieldInfoPtr_Items)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
@@ -160,12 +160,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapData<T>.NativeFieldInfoPtr_PcmLLoDxPvLFFRcyrKwqNRufQOs));
+							IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapData<T>.NativeFieldInfoPtr_Capacity));
 							return *(int*)((void*)intPtr);
 						}
 						set
 						{
-							*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapData<T>.NativeFieldInfoPtr_PcmLLoDxPvLFFRcyrKwqNRufQOs)) = value;
+							*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ControllerMapData<T>.NativeFieldInfoPtr_Capacity)) = value;
 						}
 					}
 				}

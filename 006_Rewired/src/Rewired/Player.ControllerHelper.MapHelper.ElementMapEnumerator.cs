@@ -9,31 +9,6 @@ namespace Rewired {
             public partial class MapHelper
             {
                 public sealed partial class ElementMapEnumerator : global::Il2CppSystem.Object {
-                    /// <summary>
-                    /// Calls the native getter and wraps the result. A zero return becomes null
-                    /// rather than throwing.
-                    /// </summary>
-                    public unsafe global::Rewired.ActionElementMap Current
-                    {
-                        [UnhollowerBaseLib.Attributes.CallerCountAttribute(46)]
-                        get
-                        {
-                            // Called only for its null check. It throws on a missing native object
-                            // before any runtime call is made.
-                            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            IntPtr intPtr = default;
-                            IntPtr* ptr = null;
-                            // The method is resolved as a virtual on the live object, so the
-                            // native type's override runs. A null argument pointer is passed
-                            // because the getter takes no parameters.
-                            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Player.ControllerHelper.MapHelper.ElementMapEnumerator.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_ActionElementMap_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
-                            // A native exception comes back through intPtr instead of unwinding.
-                            // It is rethrown here as a managed exception, before the result is
-                            // touched.
-                            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                            return (result != IntPtr.Zero) ? new global::Rewired.ActionElementMap(result) : null;
-                        }
-                    }
 
                     [UnhollowerBaseLib.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 332067, XrefRangeEnd = 332076, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                     [UnhollowerBaseLib.Attributes.CallerCountAttribute(0)]

@@ -16,6 +16,12 @@ namespace Rewired
             {
                 public sealed partial class PollingInfoEnumerator8 : Il2CppSystem.Object
                 {
+                    private static readonly IntPtr NativeFieldInfoPtr_PollingInfo;
+                    private static readonly IntPtr NativeFieldInfoPtr_ElementIndex;
+                    private static readonly IntPtr NativeFieldInfoPtr_Owner;
+                    private static readonly IntPtr NativeFieldInfoPtr_Controller;
+                    private static readonly IntPtr NativeMethodInfoPtr_Cleanup_Private_Void_0;
+
                     static PollingInfoEnumerator8()
                     {
                         // Resolves the nested native class by its stored name under PollingHelper;
@@ -47,6 +53,7 @@ namespace Rewired
                         NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoEnumerator8>.NativeClassPtr, 100673107);
                         NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoEnumerator8>.NativeClassPtr, 100673108);
                         NativeMethodInfoPtr_Cleanup_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoEnumerator8>.NativeClassPtr, 100673109);
+                    	NativeMethodInfoPtr_ResetState_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoEnumerator8>.NativeClassPtr, 100729393);
                     }
 
                     /// <summary>

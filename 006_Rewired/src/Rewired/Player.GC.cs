@@ -30,8 +30,8 @@ namespace Rewired
                     /// </summary>
                     public unsafe ElementAssignmentConflictCheck SecondaryConflictCheck
                     {
-                        get => *(ElementAssignmentConflictCheck*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator<T>.NativeFieldInfoPtr_WOEGeNEFWthdZiAqhtBtIRptzpF));
-                        set => *(ElementAssignmentConflictCheck*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator<T>.NativeFieldInfoPtr_WOEGeNEFWthdZiAqhtBtIRptzpF)) = value;
+                        get => *(ElementAssignmentConflictCheck*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator<T>.NativeFieldInfoPtr_SecondaryConflictCheck));
+                        set => *(ElementAssignmentConflictCheck*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator<T>.NativeFieldInfoPtr_SecondaryConflictCheck)) = value;
                     }
 
                     /// <summary>
@@ -40,10 +40,10 @@ namespace Rewired
                     /// </summary>
                     public unsafe bool IsChecking
                     {
-                        get => *(bool*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator<T>.NativeFieldInfoPtr_LIPxYYZRjwpCbTsyACUjHGQklAv));
+                        get => *(bool*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator<T>.NativeFieldInfoPtr_IsChecking));
                         // A bool cannot be stored through a byte pointer directly, so it is
                         // written as 1 or 0 to keep the native value canonical.
-                        set => *(byte*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator<T>.NativeFieldInfoPtr_LIPxYYZRjwpCbTsyACUjHGQklAv)) = value ? (byte)1 : (byte)0;
+                        set => *(byte*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator<T>.NativeFieldInfoPtr_IsChecking)) = value ? (byte)1 : (byte)0;
                     }
 
                     /// <summary>
@@ -52,8 +52,8 @@ namespace Rewired
                     /// </summary>
                     public unsafe bool IsSuppressed
                     {
-                        get => *(bool*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator<T>.NativeFieldInfoPtr_McvjNbtgyQTzaviLLLltuqfObaG));
-                        set => *(byte*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator<T>.NativeFieldInfoPtr_McvjNbtgyQTzaviLLLltuqfObaG)) = value ? (byte)1 : (byte)0;
+                        get => *(bool*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator<T>.NativeFieldInfoPtr_IsSuppressed));
+                        set => *(byte*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator<T>.NativeFieldInfoPtr_IsSuppressed)) = value ? (byte)1 : (byte)0;
                     }
 
                     /// <summary>
@@ -62,8 +62,8 @@ namespace Rewired
                     /// </summary>
                     public unsafe bool IsCancelled
                     {
-                        get => *(bool*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator<T>.NativeFieldInfoPtr_bbFFooiQBMGiTJLRhubKQvcqACDy));
-                        set => *(byte*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator<T>.NativeFieldInfoPtr_bbFFooiQBMGiTJLRhubKQvcqACDy)) = value ? (byte)1 : (byte)0;
+                        get => *(bool*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator<T>.NativeFieldInfoPtr_IsCancelled));
+                        set => *(byte*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator<T>.NativeFieldInfoPtr_IsCancelled)) = value ? (byte)1 : (byte)0;
                     }
 
                     /// <summary>
@@ -85,7 +85,7 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr field_1mbr = *(IntPtr*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator<T>.NativeFieldInfoPtr_bpbUBPdpRbeYuEdRoYwodefEpRh));
+                            IntPtr field_1mbr = *(IntPtr*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator<T>.NativeFieldInfoPtr_Candidates));
                             MapSet<T> field_2mbr;
                             // A zero pointer means the native field is empty, so the getter
                             // returns null instead of wrapping a null address.
@@ -102,7 +102,7 @@ namespace Rewired
                             // than a raw pointer write, which keeps the collector aware of the new
                             // reference. Il2CppObjectBaseToPtr is used for the value so that
                             // assigning null clears the field.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator<T>.NativeFieldInfoPtr_bpbUBPdpRbeYuEdRoYwodefEpRh)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator<T>.NativeFieldInfoPtr_Candidates)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
                         }
                     }
 
@@ -114,7 +114,7 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr field_1mbr = *(IntPtr*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator<T>.NativeFieldInfoPtr_oTwQtMNblpvChWYfXmdtDpLJRua));
+                            IntPtr field_1mbr = *(IntPtr*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator<T>.NativeFieldInfoPtr_Conflicts));
                             MapSet<T> field_2mbr;
                             if (field_1mbr == IntPtr.Zero)
                                 field_2mbr = (MapSet<T>)null;
@@ -125,7 +125,7 @@ namespace Rewired
                         set
                         {
                             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator<T>.NativeFieldInfoPtr_oTwQtMNblpvChWYfXmdtDpLJRua)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator<T>.NativeFieldInfoPtr_Conflicts)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
                         }
                     }
 
@@ -137,7 +137,7 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr field_1mbr = *(IntPtr*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator<T>.NativeFieldInfoPtr_cEQmOlQnCDDOcPIBqVpdHByDEgF));
+                            IntPtr field_1mbr = *(IntPtr*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator<T>.NativeFieldInfoPtr_Owner));
                             Player field_2mbr;
                             if (field_1mbr == IntPtr.Zero)
                                 field_2mbr = (Player)null;
@@ -150,7 +150,7 @@ namespace Rewired
                             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                             // Goes through the write barrier so the referenced Player stays
                             // visible to the collector while this object holds it.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator<T>.NativeFieldInfoPtr_cEQmOlQnCDDOcPIBqVpdHByDEgF)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator<T>.NativeFieldInfoPtr_Owner)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
                         }
                     }
 
@@ -185,7 +185,7 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr field_1mbr = *(IntPtr*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator<T>.NativeFieldInfoPtr_GCSJIonjnZQZwWjfjummCWDsORi));
+                            IntPtr field_1mbr = *(IntPtr*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator<T>.NativeFieldInfoPtr_Category));
                             InputMapCategory field_2mbr;
                             if (field_1mbr == IntPtr.Zero)
                                 field_2mbr = (InputMapCategory)null;
@@ -196,7 +196,7 @@ namespace Rewired
                         set
                         {
                             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator<T>.NativeFieldInfoPtr_GCSJIonjnZQZwWjfjummCWDsORi)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator<T>.NativeFieldInfoPtr_Category)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
                         }
                     }
 
@@ -240,8 +240,8 @@ namespace Rewired
                     /// </summary>
                     public unsafe ElementAssignmentConflictInfo LastConflict
                     {
-                        get => *(ElementAssignmentConflictInfo*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator<T>.NativeFieldInfoPtr_vWuYejCwPjijtZZiXAPhZYuYuSS));
-                        set => *(ElementAssignmentConflictInfo*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator<T>.NativeFieldInfoPtr_vWuYejCwPjijtZZiXAPhZYuYuSS)) = value;
+                        get => *(ElementAssignmentConflictInfo*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator<T>.NativeFieldInfoPtr_LastConflict));
+                        set => *(ElementAssignmentConflictInfo*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator<T>.NativeFieldInfoPtr_LastConflict)) = value;
                     }
 
                     /// <summary>
@@ -249,8 +249,8 @@ namespace Rewired
                     /// </summary>
                     public unsafe ElementAssignmentConflictInfo CurrentConflict
                     {
-                        get => *(ElementAssignmentConflictInfo*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator<T>.NativeFieldInfoPtr_BsxBaZDGZWhKbjELZkaIWNMBTHv));
-                        set => *(ElementAssignmentConflictInfo*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator<T>.NativeFieldInfoPtr_BsxBaZDGZWhKbjELZkaIWNMBTHv)) = value;
+                        get => *(ElementAssignmentConflictInfo*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator<T>.NativeFieldInfoPtr_CurrentConflict));
+                        set => *(ElementAssignmentConflictInfo*)(void*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator<T>.NativeFieldInfoPtr_CurrentConflict)) = value;
                     }
 
                     /// <summary>

@@ -102,6 +102,12 @@ public partial class PlayerController : Il2CppSystem.Object
 		UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
+	private static readonly IntPtr NativeMethodInfoPtr_AssignElement_Internal_Void_Element_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AssignElementSet_Private_Void_Element_List_1_Element_List_1_Element_List_1_Button_List_1_Axis_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateInternal_Private_Void_UpdateLoopType_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_VYtvOeQQptswZFhYngYTqmGFGOR_Internal_Static_Int32_IList_1_T_Predicate_1_T_Int32_0;
+
 	/// <summary>
 	/// Runs once before first use of the type: looks up the native class, forces its static
 	/// initialisation, then caches field and method handles that every member below depends on.
@@ -162,6 +168,7 @@ public partial class PlayerController : Il2CppSystem.Object
 		NativeMethodInfoPtr_AssignElement_Internal_Void_Element_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, 100666222);
 		NativeMethodInfoPtr_AssignElementSet_Private_Void_Element_List_1_Element_List_1_Element_List_1_Button_List_1_Axis_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, 100666223);
 		NativeMethodInfoPtr_FindIndex_Internal_Static_Int32_IList_1_T_Predicate_1_T_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, 100666224);
+		NativeMethodInfoPtr_VYtvOeQQptswZFhYngYTqmGFGOR_Internal_Static_Int32_IList_1_T_Predicate_1_T_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, 100729857);
 	}
 
 	/// <summary>

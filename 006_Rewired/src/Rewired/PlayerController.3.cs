@@ -49,7 +49,7 @@ namespace Rewired
         {
             get
             {
-                IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_xlTSheEKdethqHvXfIdWwDDWkTO));
+                IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.FieldInfoPtr8));
                 IntPtr intPtr = *(IntPtr*)((void*)value);
                 ReadOnlyCollection<PlayerController.Button> result;
                 if (intPtr == IntPtr.Zero)
@@ -65,7 +65,7 @@ namespace Rewired
             set
             {
                 IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(IntPtr)ptr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_xlTSheEKdethqHvXfIdWwDDWkTO)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(IntPtr)ptr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.FieldInfoPtr8)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -73,7 +73,7 @@ namespace Rewired
         {
             get
             {
-                IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_gLxKTyGhkLSnSblrkoyAjHuOBpy));
+                IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.FieldInfoPtr9));
                 IntPtr intPtr = *(IntPtr*)((void*)value);
                 ReadOnlyCollection<PlayerController.Axis> result;
                 if (intPtr == IntPtr.Zero)
@@ -89,7 +89,7 @@ namespace Rewired
             set
             {
                 IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(IntPtr)ptr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_gLxKTyGhkLSnSblrkoyAjHuOBpy)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(IntPtr)ptr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.FieldInfoPtr9)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -97,7 +97,7 @@ namespace Rewired
         {
             get
             {
-                IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_BCFwrpFKYKCcseQbaTbDipFhIGV));
+                IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.FieldInfoPtr10));
                 IntPtr intPtr = *(IntPtr*)((void*)value);
                 List<PlayerController.Element.jmIDsToXLMJCrtSygCKacXBrrBt> result;
                 if (intPtr == IntPtr.Zero)
@@ -113,7 +113,7 @@ namespace Rewired
             set
             {
                 IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(IntPtr)ptr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_BCFwrpFKYKCcseQbaTbDipFhIGV)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(IntPtr)ptr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.FieldInfoPtr10)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -149,7 +149,7 @@ namespace Rewired
         {
             get
             {
-                IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_GhIktVJABHxuAmRMNiupFnFuuiD));
+                IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.FieldInfoPtr12));
                 IntPtr intPtr = *(IntPtr*)((void*)value);
                 Il2CppSystem.Action<int, float> result;
                 if (intPtr == IntPtr.Zero)
@@ -165,7 +165,7 @@ namespace Rewired
             set
             {
                 IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(IntPtr)ptr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_GhIktVJABHxuAmRMNiupFnFuuiD)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(IntPtr)ptr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.FieldInfoPtr12)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -173,7 +173,7 @@ namespace Rewired
         {
             get
             {
-                IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_ihFfHcFYNDmhyHyqtYbOLSOuHIf));
+                IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.FieldInfoPtr13));
                 IntPtr intPtr = *(IntPtr*)((void*)value);
                 Il2CppSystem.Action<bool> result;
                 if (intPtr == IntPtr.Zero)
@@ -189,7 +189,7 @@ namespace Rewired
             set
             {
                 IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(IntPtr)ptr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_ihFfHcFYNDmhyHyqtYbOLSOuHIf)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(IntPtr)ptr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.FieldInfoPtr13)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

@@ -11,6 +11,12 @@ namespace Rewired
 	{
 		public sealed partial class MouseWheelAxis : PlayerController.Axis
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_KfLNHxCmFrkbdfQFBUlMCiDFubH;
+			private static readonly IntPtr NativeFieldInfoPtr_sLmWxqGHbBjAbrCFYTyIepWHpRA;
+			private static readonly IntPtr NativeFieldInfoPtr_uCxgaGrQkgEAIfHyHxFUkPjPUEWq;
+			private static readonly IntPtr NativeMethodInfoPtr_iCkRKwYqRlQZKGzXFJnEvfZlqDX_Private_Single_0;
+			private static readonly IntPtr NativeMethodInfoPtr_EchGZtVRbEDRmJsHkMYRqBiEEZY_Private_Void_0;
+
 			static MouseWheelAxis()
 			{
 				// The nested class is resolved inside the native PlayerController class, so
@@ -37,6 +43,8 @@ namespace Rewired
 				NativeMethodInfoPtr_EnabledStateChanged_Protected_Virtual_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MouseWheelAxis>.NativeClassPtr, 100666316);
 				NativeMethodInfoPtr_iCkRKwYqRlQZKGzXFJnEvfZlqDX_Private_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MouseWheelAxis>.NativeClassPtr, 100666317);
 				NativeMethodInfoPtr_EchGZtVRbEDRmJsHkMYRqBiEEZY_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MouseWheelAxis>.NativeClassPtr, 100666318);
+				NativeMethodInfoPtr_ReadFloatValue_Private_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MouseWheelAxis>.NativeClassPtr, 100729530);
+				NativeMethodInfoPtr_ResetState_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MouseWheelAxis>.NativeClassPtr, 100729531);
 			}
 			
 			/// <summary>

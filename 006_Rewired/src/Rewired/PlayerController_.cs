@@ -132,6 +132,8 @@ namespace Rewired
             }
 
 
+            private static readonly IntPtr NativeFieldInfoPtr_KxCeTaNiCNQbytieYdlidQAdmrk;
+
             static Axis2D()
             {
                 // Order matters here: the class pointer has to be resolved and the class

@@ -18,11 +18,11 @@ public sealed partial class Player : Il2CppSystem.Object
 						// The field offset is queried from the runtime on each access rather than
 						// cached. The int is read straight from the object's memory with no bounds
 						// or null check on Pointer.
-						return *(int*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fgLOVsvLuQvwmQipjIoDIxmmjn));
+						return *(int*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollCount));
 					}
 					set
 					{
-						*(int*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fgLOVsvLuQvwmQipjIoDIxmmjn)) = value;
+						*(int*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollCount)) = value;
 					}
 				}
 
@@ -30,11 +30,11 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						return *(int*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pOtuRdqZUjUpWgjoLgjkIIDZRtkk));
+						return *(int*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollIndex));
 					}
 					set
 					{
-						*(int*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pOtuRdqZUjUpWgjoLgjkIIDZRtkk)) = value;
+						*(int*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollIndex)) = value;
 					}
 				}
 
@@ -82,7 +82,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					get
 					{
 						// As with CurrentPollingInfo, the box is a copy taken at read time.
-						nint vALUE = (nint)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AQyOoCIvBhOzrCSOCzVuYsGaIiZ));
+						nint vALUE = (nint)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastPollingInfo));
 						return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, vALUE));
 					}
 				}
@@ -91,7 +91,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint value = *(nint*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EEbzdwgKViBwTsSUORRLOUxWuHy));
+						nint value = *(nint*)((byte*)(nint)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingInfoEnumerator));
 						// Each read makes a new wrapper, so reference equality between two reads
 						// does not hold even when the native enumerator is the same.
 						return (value != 0) ? new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(value) : null;
@@ -99,7 +99,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					set
 					{
 						nint pointer = ((Il2CppObjectBase)(object)this).Pointer;
-						IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EEbzdwgKViBwTsSUORRLOUxWuHy)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+						IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (nint)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingInfoEnumerator)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 					}
 				}
 			}

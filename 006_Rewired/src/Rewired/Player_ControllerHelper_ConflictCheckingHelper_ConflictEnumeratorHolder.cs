@@ -80,6 +80,19 @@ namespace Rewired
                     /// </summary>
                     public unsafe Rewired.ElementAssignmentConflictInfo LastConflict { get => *(Rewired.ElementAssignmentConflictInfo*)((nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumeratorHolder.NativeFieldInfoPtr_LastConflict)); set => *(Rewired.ElementAssignmentConflictInfo*)((nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumeratorHolder.NativeFieldInfoPtr_LastConflict)) = value; }
 
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Current;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Index;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Owner;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_PendingCheck;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_IsDone;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_IsReplacing;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_IsSwapped;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Version;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ActiveJoystick;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_LastConflict;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Enumerator;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_Cleanup_Private_Void_0;
+
                     static ConflictEnumeratorHolder()
                     {
                         // The nested class is found by its native name inside the outer class's
@@ -125,6 +138,7 @@ namespace Rewired
                         // handle and defines no managed constructor that calls it.
                         NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumeratorHolder>.NativeClassPtr, 100672296);
                         NativeMethodInfoPtr_Cleanup_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictEnumeratorHolder>.NativeClassPtr, 100672297);
+                    	NativeMethodInfoPtr_RefreshConflicts_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictEnumeratorHolder>.NativeClassPtr, 100729214);
                     }
 
                     /// <summary>

@@ -62,6 +62,32 @@ namespace Rewired
                     public unsafe bool IsValid { get { var ptr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bbFFooiQBMGiTJLRhubKQvcqACDy)); return *(bool*)ptr; } set { *(bool*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bbFFooiQBMGiTJLRhubKQvcqACDy)) = value; } }
                     public unsafe bool IsRunning { get { var ptr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(enumeratorFieldPtr12)); return *(bool*)ptr; } set { *(bool*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(enumeratorFieldPtr12)) = value; } }
 
+                    private static readonly System.IntPtr NativeFieldInfoPtr_JazVNapdHRausKlGHDHObsMHlAvL;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ZwdsoJzEvfbyKFyOiWTvmqoyfowD;
+                    private static readonly System.IntPtr enumeratorFieldPtr03;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_TwDBxIanJANgVIOhCHdVQfIiZqVZ;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_fgLOVsvLuQvwmQipjIoDIxmmjn;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_pOtuRdqZUjUpWgjoLgjkIIDZRtkk;
+                    private static readonly System.IntPtr enumeratorFieldPtr07;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_REAMiGHstMgjZuAnKdxAPdMpTmo;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_LIPxYYZRjwpCbTsyACUjHGQklAv;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_McvjNbtgyQTzaviLLLltuqfObaG;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_bbFFooiQBMGiTJLRhubKQvcqACDy;
+                    private static readonly System.IntPtr enumeratorFieldPtr12;
+                    private static readonly System.IntPtr elementIndexFieldPtr;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_yiHxRaGfIvQaGGNFtCGLFwAfnjLO;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_KwycRgkixTsLUrGoieOFJwJoDWfH;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_NEacDxdbTfgaHnRtCNJPUtGzSDRV;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_ElementAssignmentConflictInfo_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_UqsUzPkaNRhyAosksVCccvBBwJm_Private_Void_0;
+
                     /// <summary>
                     /// Order matters here: the class pointer must be resolved and the class
                     /// initialized before any field or method lookup, because every lookup below

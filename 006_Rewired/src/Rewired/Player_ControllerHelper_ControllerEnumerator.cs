@@ -15,6 +15,16 @@ namespace Rewired
         {
             public sealed partial class ControllerEnumerator : Il2CppSystem.Object
             {
+                private static readonly IntPtr NativeFieldInfoPtr_JazVNapdHRausKlGHDHObsMHlAvL;
+                private static readonly IntPtr NativeFieldInfoPtr_ZwdsoJzEvfbyKFyOiWTvmqoyfowD;
+                private static readonly IntPtr NativeFieldInfoPtr_TwDBxIanJANgVIOhCHdVQfIiZqVZ;
+                private static readonly IntPtr NativeFieldInfoPtr_rXBEyZasfMEBOUUfpfUgMAUqCqjb;
+                private static readonly IntPtr NativeFieldInfoPtr_lJRawEdMjtgHAOKyMHeqtlalmGy;
+                private static readonly IntPtr NativeFieldInfoPtr_wPifQxWSsIxezzJoCcERbPDuCmQA;
+                private static readonly IntPtr NativeFieldInfoPtr_zoSRyxFuvFHCAutPsXUIBgbpuQS;
+                private static readonly IntPtr NativeFieldInfoPtr_eiGwTntaxIaQHfbvOKBHtLZFCGz;
+                private static readonly IntPtr NativeFieldInfoPtr_SpsZRsbLwHoXnziQFuQTRfxLMND;
+
                 static ControllerEnumerator()
                 {
                     // The native class must be resolved first, since every field and method lookup
@@ -243,21 +253,21 @@ namespace Rewired
                 /// Custom-controller list, handled like Joysticks3: the getter wraps the pointer
                 /// and the setter writes through the barrier.
                 /// </summary>
-                public unsafe Il2CppSystem.Collections.Generic.IList<Rewired.Custom.CustomController> CustomControllers3
+                public unsafe Il2CppSystem.Collections.Generic.IList<Rewired.CustomController> CustomControllers3
                 {
                     get
                     {
                         IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerEnumerator.NativeFieldInfoPtr_eiGwTntaxIaQHfbvOKBHtLZFCGz));
                         IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
                         bool flag = intPtr2 == IntPtr.Zero;
-                        Il2CppSystem.Collections.Generic.IList<Rewired.Custom.CustomController> result;
+                        Il2CppSystem.Collections.Generic.IList<Rewired.CustomController> result;
                         if (flag)
                         {
                             result = null;
                         }
                         else
                         {
-                            result = new Il2CppSystem.Collections.Generic.IList<Rewired.Custom.CustomController>(intPtr2);
+                            result = new Il2CppSystem.Collections.Generic.IList<Rewired.CustomController>(intPtr2);
                         }
                         return result;
                     }

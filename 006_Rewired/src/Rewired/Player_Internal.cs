@@ -12,26 +12,10 @@ namespace Rewired
             {
                 public sealed partial class PollingEnumerator2 : Il2CppSystem.Object
                 {
-                    // Field
-                    private static readonly global::System.IntPtr NativeFieldInfoPtr_PollingInfo;
-                    private static readonly global::System.IntPtr NativeFieldInfoPtr_Index;
-                    private static readonly global::System.IntPtr nativeThreadIdPtr;
-                    private static readonly global::System.IntPtr NativeFieldInfoPtr_Helper;
-                    private static readonly global::System.IntPtr NativeFieldInfoPtr_Mode;
-                    private static readonly global::System.IntPtr NativeFieldInfoPtr_Slot;
                     private static readonly global::System.IntPtr NativeFieldInfoPtr_Field7;
                     private static readonly global::System.IntPtr NativeFieldInfoPtr_Field8;
                     private static readonly global::System.IntPtr NativeFieldInfoPtr_Field9;
                     private static readonly global::System.IntPtr NativeFieldInfoPtr_Field10;
-                    // Method
-                    private static readonly global::System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
-                    private static readonly global::System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
-                    private static readonly global::System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-                    private static readonly global::System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_ControllerPollingInfo_0;
-                    private static readonly global::System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
-                    private static readonly global::System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
-                    private static readonly global::System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0;
-                    private static readonly global::System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
                     private static readonly global::System.IntPtr NativeMethodInfoPtr_Cleanup_Private_Void_0;
                     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 335510, XrefRangeEnd = 335518, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
                     [CallerCount(0)]
@@ -402,6 +386,7 @@ namespace Rewired
                         NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator4>.NativeClassPtr, 100672999);
                         NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator4>.NativeClassPtr, 100673000);
                         NativeMethodInfoPtr_Cleanup_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator4>.NativeClassPtr, 100673001);
+                    	NativeMethodInfoPtr_laWIPDBHqkvAbsBYTCIhGPAfeNjU_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoEnumerator4>.NativeClassPtr, 100729379);
                     }
                     
                     /// <summary>

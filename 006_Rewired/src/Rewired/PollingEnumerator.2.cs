@@ -22,8 +22,8 @@ public abstract partial class ReInput : Il2CppSystem.Object
 						// come from field info resolved in the static constructor and are added to
 						// the object base on every call.
 						byte* self = (byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						nint field = (nint)(self + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JazVNapdHRausKlGHDHObsMHlAvL));
-						return new ControllerPollingInfo(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, field));
+						nint @field = (nint)(self + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JazVNapdHRausKlGHDHObsMHlAvL));
+						return new ControllerPollingInfo(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, @field));
 					}
 				}
 
@@ -92,8 +92,8 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					get
 					{
 						byte* self = (byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						nint field = (nint)(self + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZEmclxiDpznLYArcmnNXHJlsvIx));
-						return new ControllerPollingInfo(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, field));
+						nint @field = (nint)(self + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZEmclxiDpznLYArcmnNXHJlsvIx));
+						return new ControllerPollingInfo(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, @field));
 					}
 				}
 
@@ -102,8 +102,8 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					get
 					{
 						byte* self = (byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						nint field = (nint)(self + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(fieldInfoPtrF));
-						return new ControllerPollingInfo(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, field));
+						nint @field = (nint)(self + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(fieldInfoPtrF));
+						return new ControllerPollingInfo(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, @field));
 					}
 				}
 
@@ -112,8 +112,8 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					get
 					{
 						byte* self = (byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						nint field = (nint)(self + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(fieldInfoPtrG));
-						return new ControllerPollingInfo(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, field));
+						nint @field = (nint)(self + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(fieldInfoPtrG));
+						return new ControllerPollingInfo(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, @field));
 					}
 				}
 
@@ -122,8 +122,8 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					get
 					{
 						byte* self = (byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						nint field = (nint)(self + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XqIwJsGdBdsLYmdeAQaOoovxASYJ));
-						return new ControllerPollingInfo(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, field));
+						nint @field = (nint)(self + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XqIwJsGdBdsLYmdeAQaOoovxASYJ));
+						return new ControllerPollingInfo(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, @field));
 					}
 				}
 
@@ -201,6 +201,17 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				[System.Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 				public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(UnhollowerBaseLib.Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr));
 
+				private static readonly System.IntPtr NativeFieldInfoPtr_JazVNapdHRausKlGHDHObsMHlAvL;
+				private static readonly System.IntPtr NativeFieldInfoPtr_ZwdsoJzEvfbyKFyOiWTvmqoyfowD;
+				private static readonly System.IntPtr NativeFieldInfoPtr_TwDBxIanJANgVIOhCHdVQfIiZqVZ;
+				private static readonly System.IntPtr NativeFieldInfoPtr_ZEmclxiDpznLYArcmnNXHJlsvIx;
+				private static readonly System.IntPtr NativeFieldInfoPtr_XqIwJsGdBdsLYmdeAQaOoovxASYJ;
+				private static readonly System.IntPtr NativeFieldInfoPtr_SIMHtkSXpSnxbQPfKdAQtoaxikO;
+				private static readonly System.IntPtr NativeMethodInfoPtr_YrAxIcRovpPdLvyMXHMJcQdAjJq_Private_Void_0;
+				private static readonly System.IntPtr NativeMethodInfoPtr_doAjyJYIVMqqJPZoSujFtuZvEqe_Private_Void_0;
+				private static readonly System.IntPtr NativeMethodInfoPtr_tKuhEajgAaVfvuRGMLtaEhdsGKtF_Private_Void_0;
+				private static readonly System.IntPtr NativeMethodInfoPtr_HtZCHJazEZLeclQTmeUcXDRBVhre_Private_Void_0;
+
 				/// <summary>
 				/// The order here matters. The nested class pointer must be resolved first, since
 				/// every field and method lookup below takes it as the owning class, and class init
@@ -241,6 +252,10 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					NativeMethodInfoPtr_doAjyJYIVMqqJPZoSujFtuZvEqe_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, 100673780);
 					NativeMethodInfoPtr_tKuhEajgAaVfvuRGMLtaEhdsGKtF_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, 100673781);
 					NativeMethodInfoPtr_HtZCHJazEZLeclQTmeUcXDRBVhre_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, 100673782);
+					NativeMethodInfoPtr_RunStep_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, 100729532);
+					NativeMethodInfoPtr_ResetState_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, 100729533);
+					NativeMethodInfoPtr_Flush_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, 100729534);
+					NativeMethodInfoPtr_Cleanup_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, 100729535);
 				}
 
 				/// <summary>

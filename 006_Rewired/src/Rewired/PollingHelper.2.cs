@@ -40,7 +40,7 @@ namespace Rewired
 						IntPtr value;
 						// Reads the static field into a local pointer; the shared instance can be
 						// unset, in which case the getter returns null instead of a wrapper.
-						IL2CPP.il2cpp_field_static_get_value(PollingHelper.NativeFieldInfoPtr_JjUCWpERNsADMIMzaaYYvVvjOhqV, &value);
+						IL2CPP.il2cpp_field_static_get_value(PollingHelper.NativeFieldInfoPtr_Instance3, &value);
 						IntPtr intPtr = value;
 						// Each read returns a new wrapper object, so two reads compare unequal by
 						// reference even when they point at the same native instance.
@@ -50,7 +50,7 @@ namespace Rewired
 					{
 						// Passing null stores a zero pointer, which clears the shared instance for
 						// all native callers too.
-						IL2CPP.il2cpp_field_static_set_value(PollingHelper.NativeFieldInfoPtr_JjUCWpERNsADMIMzaaYYvVvjOhqV, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_field_static_set_value(PollingHelper.NativeFieldInfoPtr_Instance3, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 

@@ -22,7 +22,7 @@ namespace Rewired
                             // The field address is the object base plus the offset the runtime
                             // reports for this field. The offset is looked up on every access
                             // rather than kept.
-                            IntPtr fieldAddress = new IntPtr((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cARktcVGhzYWYgLrswEiYXQQaQW));
+                            IntPtr fieldAddress = new IntPtr((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(CustomControllersFieldPtr));
                             IntPtr valuePtr = *(IntPtr*)fieldAddress.ToPointer();
                             // A zero pointer means the native field holds no list, and it comes
                             // back as null instead of a wrapper around address zero.
@@ -31,7 +31,7 @@ namespace Rewired
                         set
 						{
                             IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            IntPtr fieldAddress = new IntPtr((byte*)objectPtr.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cARktcVGhzYWYgLrswEiYXQQaQW));
+                            IntPtr fieldAddress = new IntPtr((byte*)objectPtr.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(CustomControllersFieldPtr));
                             // Reference fields are written through the GC write barrier instead of
                             // a plain pointer store, so the collector sees the new reference. A
                             // null value stores a zero pointer.
@@ -60,12 +60,12 @@ namespace Rewired
 					{
                         get
 						{
-                            byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XTnCSgtgxmdFIbcIJUXAXFrSkoL);
+                            byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(PollIndexFieldPtr);
                             return *(int*)fieldAddress;
                         }
                         set
 						{
-                            byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XTnCSgtgxmdFIbcIJUXAXFrSkoL);
+                            byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(PollIndexFieldPtr);
                             *(int*)fieldAddress = value;
                         }
                     }
@@ -87,7 +87,7 @@ namespace Rewired
 					{
                         get
 						{
-                            IntPtr fieldAddress = new IntPtr((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RIeEIkxhKCeaDIuIXpqByCPWoVJ));
+                            IntPtr fieldAddress = new IntPtr((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(LastPollingInfoFieldPtr));
                             return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, fieldAddress));
                         }
                     }
@@ -100,14 +100,14 @@ namespace Rewired
 					{
                         get
 						{
-                            IntPtr fieldAddress = new IntPtr((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WbkcoYFkXeOmhHapSCTyYzAIsQj));
+                            IntPtr fieldAddress = new IntPtr((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumeratorFieldPtr));
                             IntPtr valuePtr = *(IntPtr*)fieldAddress.ToPointer();
                             return valuePtr == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(valuePtr);
                         }
                         set
 						{
                             IntPtr objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            IntPtr fieldAddress = new IntPtr((byte*)objectPtr.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WbkcoYFkXeOmhHapSCTyYzAIsQj));
+                            IntPtr fieldAddress = new IntPtr((byte*)objectPtr.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumeratorFieldPtr));
                             IL2CPP.il2cpp_gc_wbarrier_set_field(objectPtr, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }

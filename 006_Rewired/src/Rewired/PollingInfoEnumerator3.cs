@@ -11,6 +11,26 @@ namespace Rewired
 			{
 				public sealed partial class PollingInfoEnumerator3 : Il2CppSystem.Object
 				{
+					private static readonly IntPtr NativeFieldInfoPtr_JazVNapdHRausKlGHDHObsMHlAvL;
+					private static readonly IntPtr NativeFieldInfoPtr_ZwdsoJzEvfbyKFyOiWTvmqoyfowD;
+					private static readonly IntPtr fieldInfoPtr3;
+					private static readonly IntPtr NativeFieldInfoPtr_TwDBxIanJANgVIOhCHdVQfIiZqVZ;
+					private static readonly IntPtr NativeFieldInfoPtr_dQzXQtWZeTNacalIWOHfTzlSuTz;
+					private static readonly IntPtr fieldInfoPtr6;
+					private static readonly IntPtr fieldInfoPtr7;
+					private static readonly IntPtr NativeFieldInfoPtr_AZgWoFygjFHidJOSSEUiipMiyUhS;
+					private static readonly IntPtr NativeFieldInfoPtr_WLDxuPDkkJaqNzAokmtaRAjXgrt;
+					private static readonly IntPtr NativeFieldInfoPtr_AWIsetnceWABBLgcqbMLUbEYHfK;
+					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
+					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+					private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_ControllerPollingInfo_0;
+					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+					private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0;
+					private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+					private static readonly IntPtr NativeMethodInfoPtr_ozsYllUOMyQLmOZDTGITnQZVBdt_Private_Void_0;
+
 					static PollingInfoEnumerator3()
 					{
 						// The nested type is looked up by its native name under PollingHelper, so

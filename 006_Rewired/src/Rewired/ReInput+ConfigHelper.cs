@@ -24,6 +24,10 @@ namespace Rewired
             [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
             public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(UnhollowerBaseLib.IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<ConfigHelper>.NativeClassPtr));
 
+            private static readonly IntPtr NativeFieldInfoPtr_JjUCWpERNsADMIMzaaYYvVvjOhqV;
+            private static readonly IntPtr NativeFieldInfoPtr_hTagnAEPYHlujRmOGzljAuhQBoAV;
+            private static readonly IntPtr NativeFieldInfoPtr_YJVehAFUhBOuGVDjrdsvaBmDCCvY;
+
             /// <summary>
             /// The static constructor resolves every native handle once, when the type is first
             /// used. The member pointers depend on the class pointer set in the first step, so the

@@ -68,6 +68,11 @@ namespace Rewired
                         Il2CppException.RaiseExceptionIfNecessary(exc);
                     }
 
+                    private static readonly IntPtr nativeFieldSlotA;
+                    private static readonly IntPtr nativeFieldSlotB;
+                    private static readonly IntPtr nativeFieldSlotC;
+                    private static readonly IntPtr nativeFieldSlotE;
+
                     /// <summary>
                     /// Runs once, before first use of the type. Every static pointer below is
                     /// filled here, and all accessors depend on them.
@@ -111,6 +116,10 @@ namespace Rewired
                         NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674005);
                         NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674006);
                         NativeMethodInfoPtr_RunCheck_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674007);
+                    	nativeFieldSlotA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData2>.NativeClassPtr, "nativeFieldSlotA");
+                    	nativeFieldSlotB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData2>.NativeClassPtr, "nativeFieldSlotB");
+                    	nativeFieldSlotC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData2>.NativeClassPtr, "nativeFieldSlotC");
+                    	nativeFieldSlotE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingData2>.NativeClassPtr, "nativeFieldSlotE");
                     }
 
                     /// <summary>

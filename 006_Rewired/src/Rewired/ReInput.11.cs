@@ -13,6 +13,84 @@ namespace Rewired
         {
             public sealed partial class PollingHelper : CodeHelper
             {
+                private static readonly IntPtr NativeMethodInfoPtr_eDdBjTCPBqbYKxDbYZjqDYzNxoCm_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_skmGucDgqRFsEdRvvbRFdApcjmM_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_lWRWnJogEUcwaTmglPiADYSfnbT_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_czaEJhJfWSOgrZdDSvmFBecHNEP_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_NxIRTLfTZPvLPgQAJBQiaVxqFMf_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_OGNBmvILPXmoplGXOTwyedphuHTn_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_XNSoKrAivZAEqVWGYJACdioaeKS_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_RiqahCglwvWIebPTDBADYjQFren_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_fYgVGjDtyeEqmKKGVWiXdiRvMBy_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_NDQBpJizPwZdAiWZjdwXPeOIvOC_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_NDDpMpkGFQPWUkCCOGRmjykEMyO_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_yAyKlLajRUoJlLFhUHfkGhLYkgA_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_GMdvFRtpdSASCxDoiIIBemlFKJtg_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_mDdyBdzvwFLfkGCBKIBGxqSJBhN_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_XHlljbeyFGjvnfexcujspIHurgU_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_fttbiwxLFuvseCJdPXPXhYBiZFH_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_SbUIMTcuPjqfQdXGdGnzOwhUIHR_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_ocQeeHcxiBWbQNNkNxzEzzJzvwQ_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PJEBHrjpzBjPaFQOpQdWhnedkcDz_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_rxipzsPrZDNXvEWBwHuKGrjgUnP_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_XHnTHwspttfLkvTqVvbpKrqRkyk_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_lhpNYZjNUoHJnCOonVCVBhDRWWd_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeFieldInfoPtr_Instance3;
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstElementInternal_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstElementDownInternal_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstButtonInternal_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstButtonDownInternal_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstAxisInternal_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstElementByIdInternal_Private_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstElementDownByIdInternal_Private_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstButtonByIdInternal_Private_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstButtonDownByIdInternal_Private_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstAxisByIdInternal_Private_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstInternal01_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstInternal02_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstInternal03_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstInternal04_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstInternal05_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstInternal06_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstInternal07_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstInternal08_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstInternal09_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstInternal10_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstInternal11_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstInternal12_Private_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstByIdInternal01_Private_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstByIdInternal02_Private_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstByIdInternal03_Private_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstByIdInternal04_Private_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollFirstByIdInternal05_Private_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllElementsInternal_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllElementsDownInternal_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllButtonsInternal_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllButtonsDownInternal_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllAxesInternal_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllElementsByIdInternal_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllElementsDownByIdInternal_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllButtonsByIdInternal_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllButtonsDownByIdInternal_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllAxesByIdInternal_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllInternal01_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllInternal02_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllInternal03_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllInternal04_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllInternal05_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllInternal06_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllInternal07_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllInternal08_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllInternal09_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllInternal10_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllInternal11_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllInternal12_Private_IEnumerable_1_ControllerPollingInfo_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllByIdInternal01_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllByIdInternal02_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllByIdInternal03_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllByIdInternal04_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+                private static readonly IntPtr NativeMethodInfoPtr_PollAllByIdInternal05_Private_IEnumerable_1_ControllerPollingInfo_Int32_0;
+
                 /// <summary>
                 /// Runs once, the first time PollingHelper is touched. It resolves the native
                 /// class, one field and every native routine, and stores them in the static handles
@@ -163,6 +241,30 @@ namespace Rewired
                     NativeMethodInfoPtr_PollAllByIdInternal03_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673768);
                     NativeMethodInfoPtr_PollAllByIdInternal04_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673769);
                     NativeMethodInfoPtr_PollAllByIdInternal05_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673770);
+                	NativeMethodInfoPtr_eDdBjTCPBqbYKxDbYZjqDYzNxoCm_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100729395);
+                	NativeMethodInfoPtr_skmGucDgqRFsEdRvvbRFdApcjmM_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100729396);
+                	NativeMethodInfoPtr_lWRWnJogEUcwaTmglPiADYSfnbT_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100729397);
+                	NativeMethodInfoPtr_czaEJhJfWSOgrZdDSvmFBecHNEP_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100729398);
+                	NativeMethodInfoPtr_NxIRTLfTZPvLPgQAJBQiaVxqFMf_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100729399);
+                	NativeMethodInfoPtr_OGNBmvILPXmoplGXOTwyedphuHTn_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100729400);
+                	NativeMethodInfoPtr_XNSoKrAivZAEqVWGYJACdioaeKS_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100729401);
+                	NativeMethodInfoPtr_RiqahCglwvWIebPTDBADYjQFren_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100729402);
+                	NativeMethodInfoPtr_fYgVGjDtyeEqmKKGVWiXdiRvMBy_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100729403);
+                	NativeMethodInfoPtr_NDQBpJizPwZdAiWZjdwXPeOIvOC_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100729404);
+                	NativeMethodInfoPtr_NDDpMpkGFQPWUkCCOGRmjykEMyO_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100729405);
+                	NativeMethodInfoPtr_yAyKlLajRUoJlLFhUHfkGhLYkgA_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100729406);
+                	NativeMethodInfoPtr_GMdvFRtpdSASCxDoiIIBemlFKJtg_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100729407);
+                	NativeMethodInfoPtr_mDdyBdzvwFLfkGCBKIBGxqSJBhN_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100729408);
+                	NativeMethodInfoPtr_XHlljbeyFGjvnfexcujspIHurgU_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100729409);
+                	NativeMethodInfoPtr_fttbiwxLFuvseCJdPXPXhYBiZFH_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100729410);
+                	NativeMethodInfoPtr_SbUIMTcuPjqfQdXGdGnzOwhUIHR_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100729411);
+                	NativeMethodInfoPtr_ocQeeHcxiBWbQNNkNxzEzzJzvwQ_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100729412);
+                	NativeMethodInfoPtr_PJEBHrjpzBjPaFQOpQdWhnedkcDz_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100729413);
+                	NativeMethodInfoPtr_rxipzsPrZDNXvEWBwHuKGrjgUnP_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100729414);
+                	NativeMethodInfoPtr_XHnTHwspttfLkvTqVvbpKrqRkyk_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100729415);
+                	NativeMethodInfoPtr_lhpNYZjNUoHJnCOonVCVBhDRWWd_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100729416);
+                	NativeMethodInfoPtr_GetFirstPollingInfo_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100729417);
+                	NativeMethodInfoPtr_GetSecondPollingInfo_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100729418);
                 }
             }
         }

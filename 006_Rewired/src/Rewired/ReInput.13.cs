@@ -241,6 +241,31 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					}
 				}
 
+				private static readonly IntPtr NativeFieldInfoPtr_JazVNapdHRausKlGHDHObsMHlAvL;
+				private static readonly IntPtr NativeFieldInfoPtr_ZwdsoJzEvfbyKFyOiWTvmqoyfowD;
+				private static readonly IntPtr NativeFieldInfoPtr03;
+				private static readonly IntPtr NativeFieldInfoPtr_TwDBxIanJANgVIOhCHdVQfIiZqVZ;
+				private static readonly IntPtr NativeFieldInfoPtr_dhLJTKBfXMMiIwRWwMiGRUIQhCn;
+				private static readonly IntPtr NativeFieldInfoPtr_IZlPOgSOXNZYeEMNuxVqVAUItMt;
+				private static readonly IntPtr NativeFieldInfoPtr_srNnTeAaCehkxGkNcxfaITBNFgUd;
+				private static readonly IntPtr NativeFieldInfoPtr08;
+				private static readonly IntPtr NativeFieldInfoPtr_gwKCeZTheGsOALmlYRaoPpyvdokc;
+				private static readonly IntPtr NativeFieldInfoPtr_BAGCTbSMvIggqPfXRqojUaKOQHm;
+				private static readonly IntPtr NativeFieldInfoPtr11;
+				private static readonly IntPtr NativeFieldInfoPtr_sabRtNgMkXCwKNSyZCYnWvbwHff;
+				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
+				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+				private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_ControllerPollingInfo_0;
+				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+				private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0;
+				private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+				private static readonly IntPtr NativeMethodInfoPtr_geNcIhTlPNTMasPzVZMydBlfEpN_Private_Void_0;
+				private static readonly IntPtr NativeMethodInfoPtr_lkumxGLAHRuAeMZnyttVKnOOhpp_Private_Void_0;
+				private static readonly IntPtr NativeMethodInfoPtr_pTChfZbiMRcMgrBQHPCmptWXkEMF_Private_Void_0;
+				private static readonly IntPtr NativeMethodInfoPtr_GOIdpDAgyjhajjBYbvQEkoixQzc_Private_Void_0;
+
 				/// <summary>
 				/// Runs once before first use of the type; every accessor below reads a handle set
 				/// here, so the class pointer must be resolved first and each field or method

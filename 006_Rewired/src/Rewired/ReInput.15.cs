@@ -24,6 +24,13 @@ namespace Rewired
                         }
                     }
                     
+                    private static readonly System.IntPtr pollingInfoFieldPtr;
+                    private static readonly System.IntPtr positionFieldPtr;
+                    private static readonly System.IntPtr controllersFieldPtr;
+                    private static readonly System.IntPtr pollingModeFieldPtr;
+                    private static readonly System.IntPtr enumeratorFieldPtr;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_Finally_Private_Void_0;
+
                     /// <summary>
                     /// Resolves everything once per process: the nested native class, then its
                     /// fields and methods. Every accessor below dereferences these pointers, so
@@ -59,6 +66,7 @@ namespace Rewired
                         NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.PollingHelper.PollingHelperState>.NativeClassPtr, 100673881);
                         NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.PollingHelper.PollingHelperState>.NativeClassPtr, 100673882);
                         NativeMethodInfoPtr_Finally_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.PollingHelper.PollingHelperState>.NativeClassPtr, 100673883);
+                    	NativeMethodInfoPtr_DisposeNative_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<PollingHelperState>.NativeClassPtr, 100729572);
                     }
                     
                     /// <summary>

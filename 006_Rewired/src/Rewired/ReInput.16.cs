@@ -199,6 +199,24 @@ namespace Rewired
 						Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					}
 
+					private static readonly IntPtr NativeFieldInfoPtr_JazVNapdHRausKlGHDHObsMHlAvL;
+					private static readonly IntPtr NativeFieldInfoPtr_ZwdsoJzEvfbyKFyOiWTvmqoyfowD;
+					private static readonly IntPtr activeIndexFieldPtr;
+					private static readonly IntPtr NativeFieldInfoPtr_gnusgGAyAOmOFqAOHgZSWxfbyjk;
+					private static readonly IntPtr NativeFieldInfoPtr_IDUdRzwMRfjwHtFfqKITrfGLPhP;
+					private static readonly IntPtr NativeFieldInfoPtr_nyatsXhjlasrVXiYHHnyPGQMBRr;
+					private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+					private static readonly IntPtr NativeFieldInfoPtr_TwDBxIanJANgVIOhCHdVQfIiZqVZ;
+					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_ControllerPollingInfo_0;
+					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+					private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0;
+					private static readonly IntPtr NativeMethodInfoPtr_DkHYpXZyyRGMmvyxYacTUflFznx_Private_Void_0;
+					private static readonly IntPtr pollingEnumeratorFieldPtr;
+					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
+					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+					private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
 					/// <summary>
 					/// Runs once before any member is used; every field and method pointer used by
 					/// the accessors is resolved here, so the accessors depend on these lookups

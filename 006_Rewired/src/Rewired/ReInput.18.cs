@@ -48,7 +48,7 @@ namespace Rewired {
 						IntPtr value;
 						// Reads the native static field into a local pointer; a zero pointer means
 						// the static was never set or was cleared.
-						IL2CPP.il2cpp_field_static_get_value(ReInput.ControllerHelper.ConflictCheckingHelper.NativeFieldInfoPtr_JjUCWpERNsADMIMzaaYYvVvjOhqV, (void*)(&value));
+						IL2CPP.il2cpp_field_static_get_value(ReInput.ControllerHelper.ConflictCheckingHelper.NativeFieldInfoPtr_Instance2, (void*)(&value));
 						IntPtr intPtr = value;
 						ReInput.ControllerHelper.ConflictCheckingHelper result;
 						// A null native reference maps to a managed null rather than a wrapper
@@ -71,7 +71,7 @@ namespace Rewired {
 					{
 						// Il2CppObjectBaseToPtr turns a null value into a zero pointer, so
 						// assigning null clears the native static.
-						IL2CPP.il2cpp_field_static_set_value(ReInput.ControllerHelper.ConflictCheckingHelper.NativeFieldInfoPtr_JjUCWpERNsADMIMzaaYYvVvjOhqV, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.il2cpp_field_static_set_value(ReInput.ControllerHelper.ConflictCheckingHelper.NativeFieldInfoPtr_Instance2, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 

@@ -159,28 +159,9 @@ namespace Rewired
                     // Fields
                     private static readonly nint NativeFieldInfoPtr_State;
                     private static readonly nint NativeFieldInfoPtr_CurrentValue;
-                    private static readonly nint CountFieldPtr;
-                    private static readonly nint CurrentFieldPtr;
                     private static readonly nint NativeFieldInfoPtr_Source;
-                    private static readonly nint NativeFieldInfoPtr_IsActive;
-                    private static readonly nint NativeFieldInfoPtr_IsChecked;
-                    private static readonly nint NativeFieldInfoPtr_IsSuppressed;
-                    private static readonly nint IsRequiredFieldPtr;
-                    private static readonly nint NativeFieldInfoPtr_IsHandled;
-                    private static readonly nint NativeFieldInfoPtr_IsEnabled;
                     private static readonly nint NativeFieldInfoPtr_SlotB;
                     private static readonly nint NativeFieldInfoPtr_SlotC;
-                    private static readonly nint ConflictInfoFieldInfoPtr;
-                    private static readonly nint NativeFieldInfoPtr_InnerHelper;
-                    private static readonly nint ConflictEnumeratorFieldInfoPtr;
-                    private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;
-                    private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
-                    private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-                    private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_ElementAssignmentConflictInfo_0;
-                    private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
-                    private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
-                    private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0;
-                    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
                     private static readonly nint NativeMethodInfoPtr_Advance_Private_Void_0;
 
                     // Property methods

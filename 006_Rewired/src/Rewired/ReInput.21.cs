@@ -426,8 +426,6 @@ namespace Rewired
 
 					private static readonly IntPtr helperFieldPtr;
 
-					private static readonly IntPtr nativeConflictsFieldPtr;
-
 					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;
 
 					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;

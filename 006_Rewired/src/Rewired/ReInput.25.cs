@@ -116,6 +116,32 @@ namespace Rewired
 				return IL2CPP.Il2CppStringToManaged(result);
 			}
 
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr_Refresh_Public_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr_Reset2_Public_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr_IsActive_Private_Static_Boolean_0;
+			private static readonly IntPtr NativeMethodInfoPtr_IsPaused_Private_Static_Boolean_0;
+			private static readonly IntPtr NativeMethodInfoPtr_GetFrameCount_Private_Static_Int32_0;
+			private static readonly IntPtr NativeMethodInfoPtr_GetElapsedTime_Private_Static_Single_0;
+			private static readonly IntPtr NativeMethodInfoPtr_IsEnabled_Private_Static_Boolean_0;
+			private static readonly IntPtr NativeMethodInfoPtr_GetLabel_Private_Static_String_0;
+			private static readonly IntPtr NativeFieldInfoPtr_PrimaryBoolWatcher;
+			private static readonly IntPtr NativeFieldInfoPtr_SecondaryBoolWatcher;
+			private static readonly IntPtr NativeFieldInfoPtr_TertiaryBoolWatcher;
+			private static readonly IntPtr NativeFieldInfoPtr_IntWatcher;
+			private static readonly IntPtr NativeFieldInfoPtr_FloatWatcher;
+			private static readonly IntPtr NativeFieldInfoPtr_TextWatcher;
+			private static readonly IntPtr NativeFieldInfoPtr_FlagWatcher;
+			private static readonly IntPtr NativeFieldInfoPtr_IntValue;
+			private static readonly IntPtr NativeFieldInfoPtr_Watchers;
+			private static readonly IntPtr NativeFieldInfoPtr_ActiveCheck;
+			private static readonly IntPtr NativeFieldInfoPtr_VisibleCheck;
+			private static readonly IntPtr NativeFieldInfoPtr_CountGetter;
+			private static readonly IntPtr NativeFieldInfoPtr_ScaleGetter;
+			private static readonly IntPtr NativeFieldInfoPtr_ReadyCheck;
+			private static readonly IntPtr NativeFieldInfoPtr_LabelGetter;
+			private static readonly IntPtr NativeMethodInfoPtr_get_currentFrame_Public_Int32_0;
+
 			/// <summary>
 			/// Runs once before the first use of FrameState and fills every native class, field and
 			/// method pointer the members below read; if a lookup fails, the pointer stays zero and

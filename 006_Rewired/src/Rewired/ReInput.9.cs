@@ -14,6 +14,8 @@ namespace Rewired
 
         public sealed partial class ControllerHelper : Rewired.Utils.Classes.CodeHelper
         {
+            private static readonly IntPtr NativeFieldInfoPtr_CachedHelper;
+
             /// <summary>
             /// The static constructor runs once per process, before the first use of the type. It
             /// resolves every native handle up front, so later accessors only use the stored

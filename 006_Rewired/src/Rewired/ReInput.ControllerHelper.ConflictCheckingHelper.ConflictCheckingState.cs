@@ -18,7 +18,7 @@ namespace Rewired
                 /// enumerator over the conflicts. Every property reads or writes native fields in
                 /// place, so two wrappers around the same pointer always see the same data.
                 /// </summary>
-                public sealed class ConflictCheckingState : Il2CppSystem.Object
+                public sealed partial class ConflictCheckingState : Il2CppSystem.Object
                 {
                     private static readonly IntPtr NativeFieldInfoPtr_Players4;
                     private static readonly IntPtr NativeFieldInfoPtr_ConflictCount;

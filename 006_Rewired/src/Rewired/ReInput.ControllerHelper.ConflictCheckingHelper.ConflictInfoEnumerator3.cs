@@ -11,6 +11,24 @@ namespace Rewired
 			{
 				public sealed partial class ConflictInfoEnumerator3 : Il2CppSystem.Object
 				{
+					private static readonly System.IntPtr NativeFieldInfoPtr_CurrentConflict;
+					private static readonly System.IntPtr NativeFieldInfoPtr_State;
+					private static readonly System.IntPtr NativeFieldInfoPtr_ElementIndex;
+					private static readonly System.IntPtr NativeFieldInfoPtr_FirstMouseMap;
+					private static readonly System.IntPtr NativeFieldInfoPtr_SecondMouseMap;
+					private static readonly System.IntPtr NativeFieldInfoPtr_SecondElementMap;
+					private static readonly System.IntPtr NativeFieldInfoPtr_HasConflict;
+					private static readonly System.IntPtr NativeFieldInfoPtr_IsLocked;
+					private static readonly System.IntPtr NativeFieldInfoPtr_IsReplaceable;
+					private static readonly System.IntPtr NativeFieldInfoPtr_IsIgnored;
+					private static readonly System.IntPtr NativeFieldInfoPtr_IsSwapAllowed;
+					private static readonly System.IntPtr NativeFieldInfoPtr_Players8;
+					private static readonly System.IntPtr NativeFieldInfoPtr_ConflictCount;
+					private static readonly System.IntPtr NativeFieldInfoPtr_ConflictInfo;
+					private static readonly System.IntPtr NativeFieldInfoPtr_OwnerHelper;
+					private static readonly System.IntPtr NativeFieldInfoPtr_ConflictEnumerator;
+					private static readonly System.IntPtr NativeMethodInfoPtr_Prepare_Private_Void_0;
+
 					static ConflictInfoEnumerator3()
 					{
 						// The nested type is found by its runtime name under
@@ -56,6 +74,7 @@ namespace Rewired
 						ConflictInfoEnumerator3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, 100674032);
 						ConflictInfoEnumerator3.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, 100674033);
 						ConflictInfoEnumerator3.NativeMethodInfoPtr_Prepare_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, 100674034);
+						NativeMethodInfoPtr_ReleaseNativeResources_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, 100729498);
 					}
 
 					/// <summary>

@@ -8,6 +8,8 @@ public abstract partial class ReInput : Il2CppSystem.Object
     {
         public sealed partial class ConflictCheckingHelper : Rewired.Utils.Classes.CodeHelper
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr_Instance2;
+
             // Static constructor, field info, and method info pointer information
             static ConflictCheckingHelper()
             {

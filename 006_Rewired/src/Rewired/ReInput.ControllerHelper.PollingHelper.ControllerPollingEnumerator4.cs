@@ -280,10 +280,10 @@ namespace Rewired
 							// reference; a raw pointer store here could let the list be collected
 							// while still referenced.
 							nint target = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							nint field = (nint)((byte*)(void*)target + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controllers7));
+							nint @field = (nint)((byte*)(void*)target + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controllers7));
 							// A null value stores zero and clears the field.
 							nint @object = IL2CPP.Il2CppObjectBaseToPtr(value);
-							IL2CPP.il2cpp_gc_wbarrier_set_field(target, field, @object);
+							IL2CPP.il2cpp_gc_wbarrier_set_field(target, @field, @object);
 						}
 					}
 					/// <summary>

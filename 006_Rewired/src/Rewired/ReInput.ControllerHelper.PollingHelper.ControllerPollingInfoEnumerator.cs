@@ -14,6 +14,20 @@ namespace Rewired
             {
                 public sealed partial class ControllerPollingInfoEnumerator : Il2CppSystem.Object
                 {
+                    private static readonly IntPtr NativeFieldInfoPtr_JazVNapdHRausKlGHDHObsMHlAvL;
+                    private static readonly IntPtr NativeFieldInfoPtr_ZwdsoJzEvfbyKFyOiWTvmqoyfowD;
+                    private static readonly IntPtr NativeFieldInfoPtr_TwDBxIanJANgVIOhCHdVQfIiZqVZ;
+                    private static readonly IntPtr NativeFieldInfoPtr_IoWprqGkIkivanGfDmktTHLQbQAB;
+                    private static readonly IntPtr NativeFieldInfoPtr_fkfLoIsAoVWFjOkZVLhuVBzzUwa;
+                    private static readonly IntPtr NativeFieldInfoPtr_ZedxxCKSbgAwXWjQWaOliVgMgmk;
+                    private static readonly IntPtr NativeFieldInfoPtr_TIoFvNUUVcfmyVqZoyyIALmbDVD;
+                    private static readonly IntPtr NativeFieldInfoPtr_uuHCPhceceSEUijMFBawLWLRkOdk;
+                    private static readonly IntPtr NativeFieldInfoPtr_cmweXdDHxSDIoXHefeWiBzNEXkdP;
+                    private static readonly IntPtr NativeMethodInfoPtr_OtKcZdiPNTEktTSiZkNKmRlCVZn_Private_Void_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_PXofhvNyPcZnvStNmvxLIHJNyTL_Private_Void_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_CIrDRAdvalLCQlPbsBMBBfgswIUk_Private_Void_0;
+                    private static readonly IntPtr NativeMethodInfoPtr_qaWYNawNWFzrXZawftCzIdGWgcLh_Private_Void_0;
+
                     static ControllerPollingInfoEnumerator()
                     {
                         // The nested type is found through the PollingHelper class pointer, so
@@ -57,6 +71,10 @@ namespace Rewired
                     NativeMethodInfoPtr_PXofhvNyPcZnvStNmvxLIHJNyTL_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerPollingInfoEnumerator>.NativeClassPtr, 100673792);
                     NativeMethodInfoPtr_CIrDRAdvalLCQlPbsBMBBfgswIUk_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerPollingInfoEnumerator>.NativeClassPtr, 100673793);
                     NativeMethodInfoPtr_qaWYNawNWFzrXZawftCzIdGWgcLh_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerPollingInfoEnumerator>.NativeClassPtr, 100673794);
+                    	NativeMethodInfoPtr_RunPollingStepA_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerPollingInfoEnumerator>.NativeClassPtr, 100729560);
+                    	NativeMethodInfoPtr_RunPollingStepB_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerPollingInfoEnumerator>.NativeClassPtr, 100729561);
+                    	NativeMethodInfoPtr_RunPollingStepC_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerPollingInfoEnumerator>.NativeClassPtr, 100729562);
+                    	NativeMethodInfoPtr_RunPollingStepD_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerPollingInfoEnumerator>.NativeClassPtr, 100729563);
                     }
                     
                     /// <summary>

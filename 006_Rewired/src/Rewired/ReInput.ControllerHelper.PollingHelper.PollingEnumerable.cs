@@ -169,6 +169,24 @@ namespace Rewired
 						}
 					}
 
+					private static readonly IntPtr NativeFieldInfoPtr_JazVNapdHRausKlGHDHObsMHlAvL;
+					private static readonly IntPtr NativeFieldInfoPtr_ZwdsoJzEvfbyKFyOiWTvmqoyfowD;
+					private static readonly IntPtr NativeFieldInfoPtr_StepCount;
+					private static readonly IntPtr NativeFieldInfoPtr_NvkCJZIbzDykVBLeGEBeMpASDytP;
+					private static readonly IntPtr NativeFieldInfoPtr_Mapping;
+					private static readonly IntPtr NativeFieldInfoPtr_WytqMqcvNWRGitiTXaPaHCKRDlWm;
+					private static readonly IntPtr NativeFieldInfoPtr_TwDBxIanJANgVIOhCHdVQfIiZqVZ;
+					private static readonly IntPtr NativeFieldInfoPtr_Handle;
+					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
+					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+					private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_ControllerPollingInfo_0;
+					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+					private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+					private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0;
+					private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+					private static readonly IntPtr NativeMethodInfoPtr_RyvrWiDxuWFUuBCyKKJyxYxrfCq_Private_Void_0;
+
 					static PollingEnumerable()
 					{
 						// Binding order matters: the nested class is looked up inside

@@ -241,6 +241,22 @@ namespace Rewired
 							IL2CPP.il2cpp_gc_wbarrier_set_field(ptr2, (IntPtr) ((byte*) ptr2 + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fxlnpNEptfktippmiuAKNDzcpax)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
+					private static readonly IntPtr NativeFieldInfoPtr_JazVNapdHRausKlGHDHObsMHlAvL;
+					private static readonly IntPtr NativeFieldInfoPtr_ZwdsoJzEvfbyKFyOiWTvmqoyfowD;
+					private static readonly IntPtr NativeFieldInfoPtr_TwDBxIanJANgVIOhCHdVQfIiZqVZ;
+					private static readonly IntPtr NativeFieldInfoPtr_LIzfkHRwmuETjMUcXjbvRvOmYXV;
+					private static readonly IntPtr NativeFieldInfoPtr_SDbqARFKUlvbXLkPttYyFrVmoum;
+					private static readonly IntPtr NativeFieldInfoPtr_dZmmPORHeVOrvcIRbaYdvguDfBhK;
+					private static readonly IntPtr NativeFieldInfoPtr_WYkJHQwBuNnsNsAnVFxBlmlnnLs;
+					private static readonly IntPtr NativeFieldInfoPtr_LfGwlTnGPIapeIKgaiIlPFpBvmtR;
+					private static readonly IntPtr NativeFieldInfoPtr_RGXeqFYSzDIfcpMIICWbllEIhCo;
+					private static readonly IntPtr NativeFieldInfoPtr_xxktXYFInEOMAtREVhQQeCscveX;
+					private static readonly IntPtr NativeFieldInfoPtr_fxlnpNEptfktippmiuAKNDzcpax;
+					private static readonly IntPtr NativeMethodInfoPtr_qaNmItfiVGWpFsplzLkioAYCwfo_Private_Void_0;
+					private static readonly IntPtr NativeMethodInfoPtr_ckXZYGlzRfDHPjOCnAgBXMxUIUS_Private_Void_0;
+					private static readonly IntPtr NativeMethodInfoPtr_XdiIpIPrayhsZiNhmWkLqLswSUM_Private_Void_0;
+					private static readonly IntPtr NativeMethodInfoPtr_uUCcCkdwxyoAnwBrfffmnGEVLyIM_Private_Void_0;
+
 					#endregion
 
 					#region STATIC CONSTRUCTORS
@@ -292,6 +308,10 @@ namespace Rewired
 						NativeMethodInfoPtr_ckXZYGlzRfDHPjOCnAgBXMxUIUS_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr, 100673816);
 						NativeMethodInfoPtr_XdiIpIPrayhsZiNhmWkLqLswSUM_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr, 100673817);
 						NativeMethodInfoPtr_uUCcCkdwxyoAnwBrfffmnGEVLyIM_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr, 100673818);
+						NativeMethodInfoPtr_PrepareNextPoll_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr, 100729503);
+						NativeMethodInfoPtr_ReleasePollResources_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr, 100729504);
+						NativeMethodInfoPtr_ClearPollBuffer_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr, 100729505);
+						NativeMethodInfoPtr_ApplyPollChanges_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr, 100729506);
 					}
 					#endregion
 				}

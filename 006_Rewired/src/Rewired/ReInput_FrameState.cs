@@ -18,7 +18,7 @@ namespace Rewired
 				{
 					// Throws if this wrapper has no native object behind it, instead of reading
 					// through a null pointer.
-					IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KEXkjECfrAGAcDrFLOFqUISIAXQ));
+					IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TextWatcher));
 					// A zero slot comes back as null; any other value gets a fresh managed wrapper
 					// on each read, so two reads can give distinct wrapper objects for the same
 					// native watcher.
@@ -30,7 +30,7 @@ namespace Rewired
 					// Reference fields are stored through the GC write barrier so the collector
 					// sees the new reference; a plain pointer store here could let the target be
 					// collected or missed.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KEXkjECfrAGAcDrFLOFqUISIAXQ)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TextWatcher)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -38,13 +38,13 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kMrxiJgCsSQNZAKDHEDAUbjdNgl));
+					IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FlagWatcher));
 					return (IntPtr)(*(long*)num) != IntPtr.Zero ? new Rewired.Utils.Classes.Utility.ValueWatcher<bool>((IntPtr)(*(long*)num)) : null;
 				}
 				set
 				{
 					IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kMrxiJgCsSQNZAKDHEDAUbjdNgl)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FlagWatcher)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -52,14 +52,14 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XeBUzyzgFLnKXolIyXBRhjAOfoH));
+					IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IntValue));
 					// Value-type field: read and written directly as four bytes, with no barrier
 					// because no reference is stored.
 					return *(int*)num;
 				}
 				set
 				{
-					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XeBUzyzgFLnKXolIyXBRhjAOfoH)) = value;
+					*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IntValue)) = value;
 				}
 			}
 
@@ -67,7 +67,7 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UOvfJpaaoWaBGDzxbtYKAjlFAft));
+					IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Watchers));
 					// Wraps the native array without copying, so element writes through the
 					// wrapper land in the native array.
 					return (IntPtr)(*(long*)num) != IntPtr.Zero ? new Il2CppReferenceArray<Rewired.Utils.Classes.Utility.ValueWatcher>((IntPtr)(*(long*)num)) : null;
@@ -75,7 +75,7 @@ namespace Rewired
 				set
 				{
 					IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UOvfJpaaoWaBGDzxbtYKAjlFAft)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(value2, (IntPtr)((byte*)(void*)value2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Watchers)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -88,7 +88,7 @@ namespace Rewired
 				get
 				{
 					IntPtr intPtr;
-					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DkSxpMkNredYFwBVyHvaSwMcTrK, (void*)(&intPtr));
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ActiveCheck, (void*)(&intPtr));
 					IntPtr num = intPtr;
 					// An empty static slot reads as null rather than as a wrapper around zero.
 					return (long)num != 0 ? new Il2CppSystem.Func<bool>(num) : null;
@@ -96,7 +96,7 @@ namespace Rewired
 				set
 				{
 					// Passing null stores zero, which later reads back as null.
-					IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_DkSxpMkNredYFwBVyHvaSwMcTrK, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ActiveCheck, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -105,13 +105,13 @@ namespace Rewired
 				get
 				{
 					IntPtr intPtr;
-					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_YHuDiFEixTYSiOsFalWaCiBApwQC, (void*)(&intPtr));
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_VisibleCheck, (void*)(&intPtr));
 					IntPtr num = intPtr;
 					return (long)num != 0 ? new Il2CppSystem.Func<bool>(num) : null;
 				}
 				set
 				{
-					IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_YHuDiFEixTYSiOsFalWaCiBApwQC, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_VisibleCheck, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -120,13 +120,13 @@ namespace Rewired
 				get
 				{
 					IntPtr intPtr;
-					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_yenpYQgTSAXHQlEjqhcUrPJqhUz, (void*)(&intPtr));
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_CountGetter, (void*)(&intPtr));
 					IntPtr num = intPtr;
 					return (long)num != 0 ? new Il2CppSystem.Func<int>(num) : null;
 				}
 				set
 				{
-					IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_yenpYQgTSAXHQlEjqhcUrPJqhUz, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_CountGetter, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -135,13 +135,13 @@ namespace Rewired
 				get
 				{
 					IntPtr intPtr;
-					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_fEavnSPYxQUkTGceVRqcQbKLHDo, (void*)(&intPtr));
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ScaleGetter, (void*)(&intPtr));
 					IntPtr num = intPtr;
 					return (long)num != 0 ? new Il2CppSystem.Func<float>(num) : null;
 				}
 				set
 				{
-					IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_fEavnSPYxQUkTGceVRqcQbKLHDo, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ScaleGetter, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -150,13 +150,13 @@ namespace Rewired
 				get
 				{
 					IntPtr intPtr;
-					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_YUbYLVujdcnffWLngUzkEqJisKt, (void*)(&intPtr));
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ReadyCheck, (void*)(&intPtr));
 					IntPtr num = intPtr;
 					return (long)num != 0 ? new Il2CppSystem.Func<bool>(num) : null;
 				}
 				set
 				{
-					IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_YUbYLVujdcnffWLngUzkEqJisKt, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ReadyCheck, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -165,13 +165,13 @@ namespace Rewired
 				get
 				{
 					IntPtr intPtr;
-					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_WxzlTUldpmnkebPftgQpRcoRGDN, (void*)(&intPtr));
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_LabelGetter, (void*)(&intPtr));
 					IntPtr num = intPtr;
 					return (long)num != 0 ? new Il2CppSystem.Func<string>(num) : null;
 				}
 				set
 				{
-					IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_WxzlTUldpmnkebPftgQpRcoRGDN, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_LabelGetter, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 		}

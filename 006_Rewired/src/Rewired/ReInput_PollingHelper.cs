@@ -202,7 +202,7 @@ namespace Rewired
                         {
                             // A reference field holds a raw object pointer. A zero value means no
                             // list, and the getter returns null for it.
-                            IntPtr result = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)((long)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_SMfuYelfKBckFccooQbDRTAKqTG)));
+                            IntPtr result = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)((long)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_Joysticks)));
                             return (!(result == (IntPtr)0)) ? new Il2CppSystem.Collections.Generic.IList<Joystick>(result) : null;
                         }
                         set
@@ -212,7 +212,7 @@ namespace Rewired
                             // with a raw pointer write, so the collector sees the new reference.
                             // Passing null stores a zero pointer, because Il2CppObjectBaseToPtr is
                             // used rather than the NotNull variant.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)((long)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_SMfuYelfKBckFccooQbDRTAKqTG))), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)((long)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_Joysticks))), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 
@@ -222,11 +222,11 @@ namespace Rewired
                         {
                             // A plain int read, just like Index, with the same lack of checks.
                             // Nothing here ties Count to the size of the list.
-                            return *(int*)(void*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)((long)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_dBYeqfVptyeJphaApxMmeCDOZwg)));
+                            return *(int*)(void*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)((long)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_Count)));
                         }
                         set
                         {
-                            *(int*)(void*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)((long)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_dBYeqfVptyeJphaApxMmeCDOZwg))) = value;
+                            *(int*)(void*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)((long)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_Count))) = value;
                         }
                     }
 
@@ -237,7 +237,7 @@ namespace Rewired
                             // The struct field is boxed from its inline bytes, so the returned
                             // ControllerPollingInfo is a snapshot. Changes to it do not write back
                             // to this object. Info has no setter.
-                            return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)((long)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_lxxwAKKSPXZubbjDUaaSNUndmu)))));
+                            return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)((long)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_Info)))));
                         }
                     }
 
@@ -245,7 +245,7 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr result = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)((long)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_TwDBxIanJANgVIOhCHdVQfIiZqVZ)));
+                            IntPtr result = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)((long)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_Helper)));
                             // A zero owner pointer yields null, so a missing helper never becomes
                             // an empty proxy.
                             return (!(result == (IntPtr)0)) ? new ReInput.ControllerHelper.PollingHelper(result) : null;
@@ -255,7 +255,7 @@ namespace Rewired
                             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             // This store uses the same write barrier rule as Joysticks11. A null
                             // value clears the owner field.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)((long)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_TwDBxIanJANgVIOhCHdVQfIiZqVZ))), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)((long)IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.PollingHelper.PollingEnumerator2.NativeFieldInfoPtr_Helper))), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 

@@ -11,6 +11,27 @@ namespace Rewired.InputManagers
 {
     public partial class CustomInputManager : PlatformInputManager
     {
+        private static readonly IntPtr ControllerStateFieldPtr;
+        private static readonly IntPtr UpdateModeFieldPtr;
+        private static readonly IntPtr ControllerUpdatedFieldPtr;
+        private static readonly IntPtr IsEnabledFieldPtr;
+        private static readonly IntPtr JoystickMapResolverFieldPtr;
+        private static readonly IntPtr IdProviderFieldPtr;
+        private static readonly IntPtr NativeMethodInfoPtr_ProcessJoysticks_Private_Void_ArrayOf_Joystick_0;
+        private static readonly IntPtr NativeMethodInfoPtr_RefreshDevices_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_MoveController_Private_Void_Int32_Int32_List_1_ControllerData_List_1_ControllerData_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SwapControllers_Private_Void_List_1_ControllerData_Int32_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ContainsController_Private_Boolean_List_1_ControllerData_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CountControllers_Private_Int32_List_1_ControllerData_0;
+        private static readonly IntPtr NativeMethodInfoPtr_HasController_Private_Boolean_List_1_ControllerData_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CopyValues_Private_Void_Int32_List_1_ControllerData_Int32_List_1_NativeValueBlock_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ApplyValues_Private_Void_Int32_List_1_ControllerData_NativeValueBlock_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ClearControllers_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_JoysticksChanged_Private_Boolean_ArrayOf_Joystick_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SyncControllerLists_Private_Void_List_1_ControllerData_List_1_ControllerData_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AddController_Private_Void_ControllerData_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_RemoveController_Private_Void_ControllerData_Boolean_0;
+
         static CustomInputManager()
         {
             // The class pointer is resolved first because every field and method lookup below is
@@ -114,6 +135,11 @@ namespace Rewired.InputManagers
                 IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, 100670411);
             CustomInputManager.NativeMethodInfoPtr_RemoveController_Private_Void_ControllerData_Boolean_0 =
                 IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, 100670412);
+        	NativeMethodInfoPtr_RefreshJoysticks = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, 100729598);
+        	NativeMethodInfoPtr_ResetDeviceState = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, 100729599);
+        	NativeMethodInfoPtr_CountMatchingJoysticks = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, 100729600);
+        	NativeMethodInfoPtr_ReleaseResources = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, 100729601);
+        	NativeMethodInfoPtr_IsJoystickSupported = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, 100729602);
         }
 
         /// <summary>

@@ -221,7 +221,7 @@ namespace Rewired.InputManagers {
                 IntPtr* arg_2F_0 = null;
                 // Reset is invoked non-virtually, unlike Update below. An override of Reset in a
                 // native subclass will not run through this wrapper.
-                IL2CPP.il2cpp_runtime_invoke(ControllerData.NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg_2F_0, ref num);
+                IL2CPP.il2cpp_runtime_invoke(ControllerData.NativeMethodInfoPtr_Reset_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg_2F_0, ref num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
 
@@ -347,7 +347,6 @@ namespace Rewired.InputManagers {
             /// object natively needs all of these arguments in this order.
             /// </summary>
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_CustomInputSource_Nullable_1_Int64_Int32_Joystick_InputSource_Extension_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_0;
-            private static readonly IntPtr NativeMethodInfoPtr_Reset_Public_Void_0;
             private static readonly IntPtr NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0;
             private static readonly IntPtr NativeMethodInfoPtr_CompareWith_Public_Int32_ControllerData_0;
             private static readonly IntPtr NativeMethodInfoPtr_SetHardwareInfo_Private_Void_BridgedControllerHWInfo_0;

@@ -92,6 +92,42 @@ public partial class CustomInputManager : PlatformInputManager
 		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 		public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<ControllerData>.NativeClassPtr));
 
+		private static readonly IntPtr NativeMethodInfoPtr_wcHkRJBABsnXJMnwBQfwDfTRsEM_Public_BridgedControllerHWInfo_0;
+		private static readonly IntPtr NativeMethodInfoPtr_liNddsIbKMrPCwzHhMXmmFAekUZr_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_WhhjxfMPaMhRneLDLVHDAPcncUMf_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_PIHMUFzZISadVeteYLjprzSWyOZ_Private_Boolean_Button_0;
+		private static readonly IntPtr NativeMethodInfoPtr_bASIukLsWxKyNivraNlsOsAaTsW_Private_Single_Axis_0;
+		private static readonly IntPtr NativeMethodInfoPtr_kwAyTWgCTIQkcKRtnSoWwbreRXo_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_CqTbPatgbfgdVPUaHAOkJGCYyJF_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_cUJAdDNnSHGavfCEbvPkfAqVZqlE_Private_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_TFagCyDSPMKcwdtlKpYWOAaLQwUa_Public_Static_Int32_OmCBiPDQepUKbrlMDHALCQgqEseV_OmCBiPDQepUKbrlMDHALCQgqEseV_0;
+		private static readonly IntPtr NativeMethodInfoPtr_wzmtbiGFycUNtGkunGYXubfauQu_Public_Static_Int32_OmCBiPDQepUKbrlMDHALCQgqEseV_OmCBiPDQepUKbrlMDHALCQgqEseV_0;
+		private static readonly IntPtr NativeFieldInfoPtr_SourceKind;
+		private static readonly IntPtr NativeFieldInfoPtr_SlotIndex;
+		private static readonly IntPtr NativeFieldInfoPtr_PlayerId;
+		private static readonly IntPtr NativeFieldInfoPtr_Flags;
+		private static readonly IntPtr NativeFieldInfoPtr_DeviceGuid;
+		private static readonly IntPtr NativeFieldInfoPtr_DeviceName;
+		private static readonly IntPtr NativeFieldInfoPtr_ProductName;
+		private static readonly IntPtr NativeFieldInfoPtr_VendorId;
+		private static readonly IntPtr NativeFieldInfoPtr_ProductId;
+		private static readonly IntPtr NativeFieldInfoPtr_DeviceInfo;
+		private static readonly IntPtr NativeFieldInfoPtr_ActiveJoystick;
+		private static readonly IntPtr NativeFieldInfoPtr_IsConnected;
+		private static readonly IntPtr NativeFieldInfoPtr_MapFactory;
+		private static readonly IntPtr NativeMethodInfoPtr_Initialize_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_CompareTo_Public_Int32_ControllerData_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedControllerHWInfo_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedController_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ToHardwareInfo_Public_BridgedControllerHWInfo_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Refresh_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Reset_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_AxisValuesDiffer_Private_Boolean_Single_Single_0;
+		private static readonly IntPtr NativeMethodInfoPtr_UpdateButtonValues_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_UpdateAxisValues_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_CompareBySlot_Public_Static_Int32_ControllerData_ControllerData_0;
+		private static readonly IntPtr NativeMethodInfoPtr_CompareById_Public_Static_Int32_ControllerData_ControllerData_0;
+
 		/// <summary>
 		/// Runs once before the first use of the type and fills every field and method handle the
 		/// members rely on.
@@ -163,6 +199,19 @@ public partial class CustomInputManager : PlatformInputManager
 			NativeMethodInfoPtr_BuildName_Private_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerData>.NativeClassPtr, 100670446);
 			NativeMethodInfoPtr_CompareBySlot_Public_Static_Int32_ControllerData_ControllerData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerData>.NativeClassPtr, 100670447);
 			NativeMethodInfoPtr_CompareById_Public_Static_Int32_ControllerData_ControllerData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerData>.NativeClassPtr, 100670448);
+			NativeMethodInfoPtr_wcHkRJBABsnXJMnwBQfwDfTRsEM_Public_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerData>.NativeClassPtr, 100729603);
+			NativeMethodInfoPtr_liNddsIbKMrPCwzHhMXmmFAekUZr_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerData>.NativeClassPtr, 100729604);
+			NativeMethodInfoPtr_WhhjxfMPaMhRneLDLVHDAPcncUMf_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerData>.NativeClassPtr, 100729605);
+			NativeMethodInfoPtr_PIHMUFzZISadVeteYLjprzSWyOZ_Private_Boolean_Button_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerData>.NativeClassPtr, 100729606);
+			NativeMethodInfoPtr_bASIukLsWxKyNivraNlsOsAaTsW_Private_Single_Axis_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerData>.NativeClassPtr, 100729607);
+			NativeMethodInfoPtr_kwAyTWgCTIQkcKRtnSoWwbreRXo_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerData>.NativeClassPtr, 100729608);
+			NativeMethodInfoPtr_CqTbPatgbfgdVPUaHAOkJGCYyJF_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerData>.NativeClassPtr, 100729609);
+			NativeMethodInfoPtr_cUJAdDNnSHGavfCEbvPkfAqVZqlE_Private_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerData>.NativeClassPtr, 100729610);
+			NativeMethodInfoPtr_TFagCyDSPMKcwdtlKpYWOAaLQwUa_Public_Static_Int32_OmCBiPDQepUKbrlMDHALCQgqEseV_OmCBiPDQepUKbrlMDHALCQgqEseV_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerData>.NativeClassPtr, 100729611);
+			NativeMethodInfoPtr_wzmtbiGFycUNtGkunGYXubfauQu_Public_Static_Int32_OmCBiPDQepUKbrlMDHALCQgqEseV_OmCBiPDQepUKbrlMDHALCQgqEseV_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerData>.NativeClassPtr, 100729612);
+			NativeMethodInfoPtr_CompareWith_Public_Int32_ControllerData_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerData>.NativeClassPtr, 100729613);
+			NativeMethodInfoPtr_SetHardwareInfo_Private_Void_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerData>.NativeClassPtr, 100729614);
+			NativeMethodInfoPtr_SetBridgedController_Private_Void_BridgedController_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerData>.NativeClassPtr, 100729615);
 		}
 
 		/// <summary>

@@ -24,11 +24,11 @@ namespace Rewired.InputManagers
             {
                 get
                 {
-                    return *(global::System.Int32*)FieldAddress(NativeFieldInfoPtr_qCLjEsoCUbkYdgDMxbrNiAPNSrol);
+                    return *(global::System.Int32*)FieldAddress(NativeFieldInfoPtr_SlotIndex);
                 }
                 set
                 {
-                    *(global::System.Int32*)FieldAddress(NativeFieldInfoPtr_qCLjEsoCUbkYdgDMxbrNiAPNSrol) = value;
+                    *(global::System.Int32*)FieldAddress(NativeFieldInfoPtr_SlotIndex) = value;
                 }
             }
 
@@ -36,11 +36,11 @@ namespace Rewired.InputManagers
             {
                 get
                 {
-                    return *(global::System.Int32*)FieldAddress(NativeFieldInfoPtr_tTqnJSEwLcgNnYAYMUEzTcrDGhA);
+                    return *(global::System.Int32*)FieldAddress(NativeFieldInfoPtr_PlayerId);
                 }
                 set
                 {
-                    *(global::System.Int32*)FieldAddress(NativeFieldInfoPtr_tTqnJSEwLcgNnYAYMUEzTcrDGhA) = value;
+                    *(global::System.Int32*)FieldAddress(NativeFieldInfoPtr_PlayerId) = value;
                 }
             }
 
@@ -63,11 +63,11 @@ namespace Rewired.InputManagers
             {
                 get
                 {
-                    return *(global::System.Int32*)FieldAddress(NativeFieldInfoPtr_pzdkXBLYcTrYXqXfWdVCxITweaOG);
+                    return *(global::System.Int32*)FieldAddress(NativeFieldInfoPtr_Flags);
                 }
                 set
                 {
-                    *(global::System.Int32*)FieldAddress(NativeFieldInfoPtr_pzdkXBLYcTrYXqXfWdVCxITweaOG) = value;
+                    *(global::System.Int32*)FieldAddress(NativeFieldInfoPtr_Flags) = value;
                 }
             }
 
@@ -77,11 +77,11 @@ namespace Rewired.InputManagers
                 {
                     // The Guid is copied by value at the native layout. This relies on the
                     // Il2CppSystem.Guid wrapper matching the native struct exactly.
-                    return *(global::Il2CppSystem.Guid*)FieldAddress(NativeFieldInfoPtr_yQVWdYLiKutaILgroMvJJghzpc);
+                    return *(global::Il2CppSystem.Guid*)FieldAddress(NativeFieldInfoPtr_DeviceGuid);
                 }
                 set
                 {
-                    *(global::Il2CppSystem.Guid*)FieldAddress(NativeFieldInfoPtr_yQVWdYLiKutaILgroMvJJghzpc) = value;
+                    *(global::Il2CppSystem.Guid*)FieldAddress(NativeFieldInfoPtr_DeviceGuid) = value;
                 }
             }
 
@@ -91,14 +91,14 @@ namespace Rewired.InputManagers
                 {
                     // Each read makes a fresh managed copy of the native string. A null native
                     // pointer is handed to the conversion call unchanged.
-                    return global::UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(*(global::System.IntPtr*)FieldAddress(NativeFieldInfoPtr_cLaqWcNUKKOOfuxvxYNOOAPMPQQ));
+                    return global::UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(*(global::System.IntPtr*)FieldAddress(NativeFieldInfoPtr_DeviceName));
                 }
                 set
                 {
                     // Strings are reference fields, so the store has to go through the GC write
                     // barrier. A plain pointer write could let the collector miss the new
                     // reference or free it.
-                    global::UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), FieldAddress(NativeFieldInfoPtr_cLaqWcNUKKOOfuxvxYNOOAPMPQQ), global::UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                    global::UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), FieldAddress(NativeFieldInfoPtr_DeviceName), global::UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
                 }
             }
 
@@ -106,11 +106,11 @@ namespace Rewired.InputManagers
             {
                 get
                 {
-                    return global::UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(*(global::System.IntPtr*)FieldAddress(NativeFieldInfoPtr_UEfgDpWvDlaxXaQLtIMlWSLNVGin));
+                    return global::UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(*(global::System.IntPtr*)FieldAddress(NativeFieldInfoPtr_ProductName));
                 }
                 set
                 {
-                    global::UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), FieldAddress(NativeFieldInfoPtr_UEfgDpWvDlaxXaQLtIMlWSLNVGin), global::UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
+                    global::UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), FieldAddress(NativeFieldInfoPtr_ProductName), global::UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value));
                 }
             }
 
@@ -118,11 +118,11 @@ namespace Rewired.InputManagers
             {
                 get
                 {
-                    return *(global::System.Int32*)FieldAddress(NativeFieldInfoPtr_uLcCORWTQxgFaeHIEajzkgWYWrTn);
+                    return *(global::System.Int32*)FieldAddress(NativeFieldInfoPtr_VendorId);
                 }
                 set
                 {
-                    *(global::System.Int32*)FieldAddress(NativeFieldInfoPtr_uLcCORWTQxgFaeHIEajzkgWYWrTn) = value;
+                    *(global::System.Int32*)FieldAddress(NativeFieldInfoPtr_VendorId) = value;
                 }
             }
 
@@ -130,11 +130,11 @@ namespace Rewired.InputManagers
             {
                 get
                 {
-                    return *(global::System.Int32*)FieldAddress(NativeFieldInfoPtr_hdJdtjYmZCcvAsGxmDKnscrexTD);
+                    return *(global::System.Int32*)FieldAddress(NativeFieldInfoPtr_ProductId);
                 }
                 set
                 {
-                    *(global::System.Int32*)FieldAddress(NativeFieldInfoPtr_hdJdtjYmZCcvAsGxmDKnscrexTD) = value;
+                    *(global::System.Int32*)FieldAddress(NativeFieldInfoPtr_ProductId) = value;
                 }
             }
 
@@ -144,7 +144,7 @@ namespace Rewired.InputManagers
                 {
                     // Each read wraps the current native array. Element writes through the wrapper
                     // reach the native array, but replacing the whole array needs the setter.
-                    global::System.IntPtr pointer = *(global::System.IntPtr*)FieldAddress(NativeFieldInfoPtr_ydDArtLcBlDInCinPiidNgvWnQkO);
+                    global::System.IntPtr pointer = *(global::System.IntPtr*)FieldAddress(NativeFieldInfoPtr_DeviceInfo);
                     // A zero pointer means the native field holds null, so this returns null
                     // rather than wrapping an invalid address.
                     return pointer == global::System.IntPtr.Zero ? null : new global::UnhollowerBaseLib.Il2CppStructArray<global::System.Single>(pointer);
@@ -153,7 +153,7 @@ namespace Rewired.InputManagers
                 {
                     // Il2CppObjectBaseToPtr allows null here, so assigning null clears the native
                     // field. The write barrier keeps the collector aware of the new reference.
-                    global::UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), FieldAddress(NativeFieldInfoPtr_ydDArtLcBlDInCinPiidNgvWnQkO), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+                    global::UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), FieldAddress(NativeFieldInfoPtr_DeviceInfo), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -170,12 +170,12 @@ namespace Rewired.InputManagers
                 }
             }
 
-            public unsafe global::Rewired.InputManagers.HardwareJoystickMap_InputManager JoystickMap
+            public unsafe global::Rewired.HardwareJoystickMap_InputManager JoystickMap
             {
                 get
                 {
                     global::System.IntPtr pointer = *(global::System.IntPtr*)FieldAddress(JoystickMapFieldPtr);
-                    return pointer == global::System.IntPtr.Zero ? null : new global::Rewired.InputManagers.HardwareJoystickMap_InputManager(pointer);
+                    return pointer == global::System.IntPtr.Zero ? null : new global::Rewired.HardwareJoystickMap_InputManager(pointer);
                 }
                 set
                 {
@@ -187,12 +187,12 @@ namespace Rewired.InputManagers
             {
                 get
                 {
-                    global::System.IntPtr pointer = *(global::System.IntPtr*)FieldAddress(NativeFieldInfoPtr_TvDUlCAJtlahregRGupjCsZcOmHB);
+                    global::System.IntPtr pointer = *(global::System.IntPtr*)FieldAddress(NativeFieldInfoPtr_ActiveJoystick);
                     return pointer == global::System.IntPtr.Zero ? null : new global::Rewired.Platforms.Custom.CustomInputSource.Joystick(pointer);
                 }
                 set
                 {
-                    global::UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), FieldAddress(NativeFieldInfoPtr_TvDUlCAJtlahregRGupjCsZcOmHB), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+                    global::UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), FieldAddress(NativeFieldInfoPtr_ActiveJoystick), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -200,11 +200,11 @@ namespace Rewired.InputManagers
             {
                 get
                 {
-                    return *(global::System.Boolean*)FieldAddress(NativeFieldInfoPtr_qnSBCoHWQxFpAhOAAMsIvNkvPRua);
+                    return *(global::System.Boolean*)FieldAddress(NativeFieldInfoPtr_IsConnected);
                 }
                 set
                 {
-                    *(global::System.Boolean*)FieldAddress(NativeFieldInfoPtr_qnSBCoHWQxFpAhOAAMsIvNkvPRua) = value;
+                    *(global::System.Boolean*)FieldAddress(NativeFieldInfoPtr_IsConnected) = value;
                 }
             }
 
@@ -212,16 +212,16 @@ namespace Rewired.InputManagers
             /// This holds a native delegate that builds a hardware map from bridged hardware info.
             /// A null delegate comes back as null, not as an empty wrapper.
             /// </summary>
-            public unsafe global::Il2CppSystem.Func<global::Rewired.InputManagers.BridgedControllerHWInfo, global::Rewired.InputManagers.HardwareJoystickMap_InputManager> MapFactory
+            public unsafe global::Il2CppSystem.Func<global::Rewired.BridgedControllerHWInfo, global::Rewired.HardwareJoystickMap_InputManager> MapFactory
             {
                 get
                 {
-                    global::System.IntPtr pointer = *(global::System.IntPtr*)FieldAddress(NativeFieldInfoPtr_CSlAMDGEfDpQefSNHcwmHjmgnBeN);
-                    return pointer == global::System.IntPtr.Zero ? null : new global::Il2CppSystem.Func<global::Rewired.InputManagers.BridgedControllerHWInfo, global::Rewired.InputManagers.HardwareJoystickMap_InputManager>(pointer);
+                    global::System.IntPtr pointer = *(global::System.IntPtr*)FieldAddress(NativeFieldInfoPtr_MapFactory);
+                    return pointer == global::System.IntPtr.Zero ? null : new global::Il2CppSystem.Func<global::Rewired.BridgedControllerHWInfo, global::Rewired.HardwareJoystickMap_InputManager>(pointer);
                 }
                 set
                 {
-                    global::UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), FieldAddress(NativeFieldInfoPtr_CSlAMDGEfDpQefSNHcwmHjmgnBeN), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+                    global::UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), FieldAddress(NativeFieldInfoPtr_MapFactory), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
         }

@@ -11,7 +11,7 @@ namespace Rewired.InputManagers
             /// </summary>
             public List<ControllerEntry> Entries;
         
-            public class ControllerEntry {
+            public class ControllerEntry : Il2CppSystem.Object {
                 public int Id;
                 /// <summary>
                 /// SystemId is nullable, so a controller may have no system id; readers must handle

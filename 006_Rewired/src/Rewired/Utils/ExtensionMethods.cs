@@ -17,7 +17,7 @@ using Rewired.Utils;
 
 namespace Rewired.Utils
 {
-	public static class ExtensionMethods
+	public static partial class ExtensionMethods
 	{
 		[CallerCount(11)]
 		[CachedScanResults(MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L, RefRangeStart = 355378, RefRangeEnd = 355389, XrefRangeStart = 355377, XrefRangeEnd = 355378)]

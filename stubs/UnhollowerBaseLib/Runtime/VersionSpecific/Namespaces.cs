@@ -13,3 +13,45 @@ namespace UnhollowerBaseLib.Runtime.VersionSpecific.FieldInfo
 	{
 	}
 }
+
+namespace UnhollowerBaseLib.Runtime.VersionSpecific.Class
+{
+	public interface INativeClassStruct
+	{
+	}
+}
+
+namespace UnhollowerBaseLib.Runtime.VersionSpecific.Assembly
+{
+	public interface INativeAssemblyStruct
+	{
+	}
+}
+
+namespace UnhollowerBaseLib.Runtime.VersionSpecific.Type
+{
+	public interface INativeTypeStruct
+	{
+	}
+}
+
+namespace UnhollowerBaseLib.Runtime.VersionSpecific.PropertyInfo
+{
+	public interface INativePropertyInfoStruct
+	{
+	}
+}
+
+namespace UnhollowerBaseLib.Runtime.VersionSpecific.PointerUtils
+{
+	public interface INativePointerUtilsMarker
+	{
+	}
+}
+
+namespace UnhollowerBaseLib.Stubs
+{
+	public interface IStubsNamespaceMarker
+	{
+	}
+}

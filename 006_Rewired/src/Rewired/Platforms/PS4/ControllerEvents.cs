@@ -89,6 +89,28 @@ namespace Rewired.Platforms.PS4
             [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
             public new static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<ControllerEvents>.NativeClassPtr));
 
+            private static readonly IntPtr capacityFieldPtr;
+            private static readonly IntPtr slotValuesFieldPtr;
+            private static readonly IntPtr previousSlotValuesFieldPtr;
+            private static readonly IntPtr pendingSlotValuesFieldPtr;
+            private static readonly IntPtr externalToolsFieldPtr;
+            private static readonly IntPtr previousHandlesFieldPtr;
+            private static readonly IntPtr pendingHandlesFieldPtr;
+            private static readonly IntPtr connectionsFieldPtr;
+            private static readonly IntPtr disconnectedFieldPtr;
+            private static readonly IntPtr factoryFieldPtr;
+            private static readonly IntPtr factoryOverrideFieldPtr;
+            private static readonly IntPtr addControllerConnectedMethodPtr;
+            private static readonly IntPtr removeControllerConnectedMethodPtr;
+            private static readonly IntPtr addControllerDisconnectedMethodPtr;
+            private static readonly IntPtr removeControllerDisconnectedMethodPtr;
+            private static readonly IntPtr constructorMethodPtr;
+            private static readonly IntPtr refreshMethodPtr;
+            private static readonly IntPtr setControllerMethodPtr;
+            private static readonly IntPtr getFirstInstanceMethodPtr;
+            private static readonly IntPtr getSecondInstanceMethodPtr;
+            private static readonly IntPtr getThirdInstanceMethodPtr;
+
             static ControllerEvents()
             {
                 // The class pointer must be resolved first; every field and method lookup below
@@ -125,6 +147,11 @@ namespace Rewired.Platforms.PS4
                 getFirstInstanceMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerEvents>.NativeClassPtr, 100673323);
                 getSecondInstanceMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerEvents>.NativeClassPtr, 100673324);
                 getThirdInstanceMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerEvents>.NativeClassPtr, 100673325);
+            	NativeMethodInfoPtr_add_ControllerConnectedEvent_Public_Void_Action_1_ControllerConnectedArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerEvents>.NativeClassPtr, 100729639);
+            	NativeMethodInfoPtr_remove_ControllerConnectedEvent_Public_Void_Action_1_ControllerConnectedArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerEvents>.NativeClassPtr, 100729640);
+            	NativeMethodInfoPtr_add_ControllerDisconnectedEvent_Public_Void_Action_1_ControllerDisconnectedArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerEvents>.NativeClassPtr, 100729641);
+            	NativeMethodInfoPtr_remove_ControllerDisconnectedEvent_Public_Void_Action_1_ControllerDisconnectedArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerEvents>.NativeClassPtr, 100729642);
+            	NativeMethodInfoPtr_Refresh_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerEvents>.NativeClassPtr, 100729643);
             }
             
             /// <summary>

@@ -132,7 +132,7 @@ namespace Rewired.Platforms.PS4 {
             {
                 get
                 {
-                    IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DgImHPDbEonwjBKcQQNdcWMtKOC));
+                    IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(connectionsFieldPtr));
                     IntPtr objectPointer = *(IntPtr*)fieldAddress;
                     // A zero pointer means the native field is unset and maps to null; any other
                     // value is wrapped in a new managed proxy each call, so two reads never return
@@ -145,7 +145,7 @@ namespace Rewired.Platforms.PS4 {
                     // The store goes through the GC write barrier so the collector sees the new
                     // reference; writing the pointer directly into the field would skip that and
                     // could let the referenced list be collected or missed.
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DgImHPDbEonwjBKcQQNdcWMtKOC)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(connectionsFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             public unsafe Il2CppSystem.Collections.Generic.List<ControllerDisconnectedArgs> ControllerRemovals
@@ -180,14 +180,14 @@ namespace Rewired.Platforms.PS4 {
             {
                 get
                 {
-                    IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wLCcmBBgHcTnVaCsetUrUdtgprW));
+                    IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(disconnectedFieldPtr));
                     IntPtr objectPointer = *(IntPtr*)fieldAddress;
                     return objectPointer == IntPtr.Zero ? null : new Il2CppSystem.Action<ControllerDisconnectedArgs>(objectPointer);
                 }
                 set
                 {
                     IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wLCcmBBgHcTnVaCsetUrUdtgprW)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(disconnectedFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             /// <summary>
@@ -201,13 +201,13 @@ namespace Rewired.Platforms.PS4 {
                     IntPtr objectPointer;
                     // Static fields have no instance address, so the value is copied out through
                     // the runtime into a local pointer instead of being read by offset.
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_zkYUpFLudRmiBaLUIOvfXUubyJA, &objectPointer);
+                    IL2CPP.il2cpp_field_static_get_value(factoryFieldPtr, &objectPointer);
                     return objectPointer == IntPtr.Zero ? null : new Il2CppSystem.Func<ControllerHandle>(objectPointer);
                 }
                 set
                 {
                     // Assigning null stores a zero pointer, which later reads turn back into null.
-                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_zkYUpFLudRmiBaLUIOvfXUubyJA, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_field_static_set_value(factoryFieldPtr, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             /// <summary>
@@ -219,12 +219,12 @@ namespace Rewired.Platforms.PS4 {
                 get
                 {
                     IntPtr objectPointer;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_AwQXNhSFzoZNjxonGFZkNdyawiE, &objectPointer);
+                    IL2CPP.il2cpp_field_static_get_value(factoryOverrideFieldPtr, &objectPointer);
                     return objectPointer == IntPtr.Zero ? null : new Il2CppSystem.Func<ControllerHandle>(objectPointer);
                 }
                 set
                 {
-                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_AwQXNhSFzoZNjxonGFZkNdyawiE, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_field_static_set_value(factoryOverrideFieldPtr, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             public static unsafe Il2CppSystem.Func<ControllerHandle> ControllerFactoryDefault

@@ -31,11 +31,11 @@ public sealed partial class PS4InputSource : CustomInputSource
 					// Il2CppObjectBaseToPtrNotNull throws when this wrapper holds no native
 					// object, so a disposed or null-backed instance fails here rather than reading
 					// address zero plus the offset.
-					return *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uLcCORWTQxgFaeHIEajzkgWYWrTn));
+					return *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFirstFieldInfo));
 				}
 				set
 				{
-					*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uLcCORWTQxgFaeHIEajzkgWYWrTn)) = value;
+					*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFirstFieldInfo)) = value;
 				}
 			}
 
@@ -43,11 +43,11 @@ public sealed partial class PS4InputSource : CustomInputSource
 			{
 				get
 				{
-					return *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hdJdtjYmZCcvAsGxmDKnscrexTD));
+					return *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeSecondFieldInfo));
 				}
 				set
 				{
-					*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hdJdtjYmZCcvAsGxmDKnscrexTD)) = value;
+					*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeSecondFieldInfo)) = value;
 				}
 			}
 
@@ -59,11 +59,11 @@ public sealed partial class PS4InputSource : CustomInputSource
 			{
 				get
 				{
-					return *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_atsRQzzegKRODiYJTIviKZGyuNw));
+					return *(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeThirdFieldInfo));
 				}
 				set
 				{
-					*(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_atsRQzzegKRODiYJTIviKZGyuNw)) = value;
+					*(float*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeThirdFieldInfo)) = value;
 				}
 			}
 
@@ -71,11 +71,11 @@ public sealed partial class PS4InputSource : CustomInputSource
 			{
 				get
 				{
-					return *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KXtemcJJiTleCZwMrDJFaOYFvLJV));
+					return *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeVibrationMotorCountFieldInfo));
 				}
 				set
 				{
-					*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KXtemcJJiTleCZwMrDJFaOYFvLJV)) = value;
+					*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeVibrationMotorCountFieldInfo)) = value;
 				}
 			}
 
@@ -133,8 +133,6 @@ public sealed partial class PS4InputSource : CustomInputSource
 		private static readonly nint NativeFieldInfoPtr_XbitmnxcIoDZAzLEwVenzqKpNsO;
 
 		private static readonly nint NativeFieldInfoPtr_uavOcKEkmmHUjBKPsgybiyiqoGi;
-
-		private static readonly nint NativeFieldInfoPtr_gDFIBRNXRsIhuXQoBuuVsWUetPn;
 
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_String_Int32_Int32_Int32_0;
 

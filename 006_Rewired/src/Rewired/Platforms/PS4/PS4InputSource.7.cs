@@ -9,6 +9,25 @@ namespace Rewired.Platforms.PS4
     {
         public sealed partial class FloatFieldAccessor : PS4Joystick
         {
+            private static readonly IntPtr NativeFieldInfoPtr_SharedTouchLimit;
+            private static readonly IntPtr NativeFieldInfoPtr_SharedTouchpadWidth;
+            private static readonly IntPtr NativeFieldInfoPtr_SharedTouchDensity;
+            private static readonly IntPtr NativeFieldInfoPtr_SharedTouchpadHeight;
+            private static readonly IntPtr NativeFieldInfoPtr_SharedLastTouchCount;
+            private static readonly IntPtr NativeFieldInfoPtr_ActiveTouchSlot;
+            private static readonly IntPtr NativeFieldInfoPtr_LeftDeadZone;
+            private static readonly IntPtr NativeFieldInfoPtr_LastTouchPosition;
+            private static readonly IntPtr NativeFieldInfoPtr_TouchpadResolutionX;
+            private static readonly IntPtr NativeFieldInfoPtr_PrimaryTouchPosition;
+            private static readonly IntPtr NativeFieldInfoPtr_TouchState;
+            private static readonly IntPtr NativeFieldInfoPtr_ConnectionKind;
+            private static readonly IntPtr NativeFieldInfoPtr_PollingIndex;
+            private static readonly IntPtr NativeFieldInfoPtr_TouchIdentifier;
+            private static readonly IntPtr NativeFieldInfoPtr_ReportSequence;
+            private static readonly IntPtr NativeFieldInfoPtr_AuxiliaryValue;
+            private static readonly IntPtr NativeMethodInfoPtr_UpdateTouches_Private_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_FindTouchIndex_Private_Int32_Int32_0;
+
             static FloatFieldAccessor()
             {
                 // Binds this wrapper to the nested native class inside PS4InputSource by its
@@ -59,6 +78,7 @@ namespace Rewired.Platforms.PS4
                 NativeMethodInfoPtr_UpdateElementValues_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FloatFieldAccessor>.NativeClassPtr, 100673388);
                 NativeMethodInfoPtr_UpdateTouches_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FloatFieldAccessor>.NativeClassPtr, 100673389);
                 NativeMethodInfoPtr_FindTouchIndex_Private_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FloatFieldAccessor>.NativeClassPtr, 100673390);
+            	NativeMethodInfoPtr_OIeLzTjkKumAJPdrpFREeOYLwdwe_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<FloatFieldAccessor>.NativeClassPtr, 100729638);
             }
 
             /// <summary>

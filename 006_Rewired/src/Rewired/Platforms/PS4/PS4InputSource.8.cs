@@ -185,11 +185,11 @@ namespace Rewired.Platforms.PS4 {
             /// </summary>
             public unsafe float FloatValue {
                 get {
-                    byte* address = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gDFIBRNXRsIhuXQoBuuVsWUetPn);
+                    byte* address = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AuxiliaryValue);
                     return *(float*)address;
                 }
                 set {
-                    byte* address = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gDFIBRNXRsIhuXQoBuuVsWUetPn);
+                    byte* address = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AuxiliaryValue);
                     *(float*)address = value;
                 }
             }

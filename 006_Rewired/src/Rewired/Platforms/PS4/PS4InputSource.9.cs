@@ -8,6 +8,14 @@ namespace Rewired.Platforms.PS4
     {
         public sealed partial class ValueElement : PS4InputSource.InputElement
         {
+            private static readonly IntPtr NativeFieldInfoPtr_TtsCdABzdiLMqdOpfwKADMZFrGHV;
+            private static readonly IntPtr NativeFieldInfoPtr_HBnTwDwSCTkrWGezVcAjCFhKyMPu;
+            private static readonly IntPtr NativeFieldInfoPtr_RoffNoaHtKbwNsMfZIzJkXSKtEts;
+            private static readonly IntPtr NativeFieldInfoPtr_HGYpJCyJEXLzlKBXmmrROzreOir;
+            private static readonly IntPtr NativeFieldInfoPtr_lKktLGAbaVapkGnQyEzOefbleaCy;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_Int32_Int32_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr_UpdateElementValues_Protected_Virtual_Void_0;
+
             /// <summary>
             /// Binds this managed wrapper to its native class and caches field and method handles
             /// once, before any member is touched.

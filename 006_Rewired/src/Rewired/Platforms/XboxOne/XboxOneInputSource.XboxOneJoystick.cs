@@ -7,7 +7,7 @@ namespace Rewired.Platforms.XboxOne {
         /// Each static index below is shared by all joysticks, so one number names the same element
         /// on every controller.
         /// </summary>
-        public class XboxOneJoystick : CustomInputSource.Joystick {
+        public partial class XboxOneJoystick : CustomInputSource.Joystick {
             public static readonly int ButtonA;
 
             public static readonly int ButtonB;

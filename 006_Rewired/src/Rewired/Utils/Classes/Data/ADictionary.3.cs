@@ -8,6 +8,33 @@ namespace Rewired.Utils.Classes.Data
 {
     public partial class ADictionary<TKey,TValue> : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeMethodInfoPtr_gmXgdBaYtCTbajBNtuwXyTmXfdgH_Private_Static_Boolean_Object_0;
+        private static readonly IntPtr NativeFieldInfoPtr_DefaultLabel;
+        private static readonly IntPtr NativeFieldInfoPtr_SeparatorText;
+        private static readonly IntPtr NativeFieldInfoPtr_PrefixText;
+        private static readonly IntPtr NativeFieldInfoPtr_SuffixText;
+        private static readonly IntPtr NativeFieldInfoPtr_Buckets;
+        private static readonly IntPtr NativeFieldInfoPtr_Version;
+        private static readonly IntPtr NativeFieldInfoPtr_FreeIndex;
+        private static readonly IntPtr NativeFieldInfoPtr_ModificationCount;
+        private static readonly IntPtr NativeFieldInfoPtr_KeyComparer2;
+        private static readonly IntPtr NativeFieldInfoPtr_ValueComparer2;
+        private static readonly IntPtr NativeFieldInfoPtr_Keys2;
+        private static readonly IntPtr NativeFieldInfoPtr_Values3;
+        private static readonly IntPtr NativeFieldInfoPtr_SyncRoot;
+        private static readonly IntPtr NativeFieldInfoPtr_IsThreadSafe;
+        private static readonly IntPtr NativeMethodInfoPtr_CopyEntriesTo_Private_Void_ArrayOf_KeyValuePair_2_TKey_TValue_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetKeyCollection_Private_Virtual_Final_New_ICollection_1_TKey_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetValueCollection_Private_Virtual_Final_New_ICollection_1_TValue_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetPairEnumerator_Private_Virtual_Final_New_IEnumerator_1_KeyValuePair_2_TKey_TValue_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AddPair_Private_Virtual_Final_New_Void_KeyValuePair_2_TKey_TValue_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ContainsPair_Private_Virtual_Final_New_Boolean_KeyValuePair_2_TKey_TValue_0;
+        private static readonly IntPtr NativeMethodInfoPtr_RemovePair_Private_Virtual_Final_New_Boolean_KeyValuePair_2_TKey_TValue_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetIsReadOnly_Private_Virtual_Final_New_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CopyPairsTo_Private_Virtual_Final_New_Void_ArrayOf_KeyValuePair_2_TKey_TValue_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_VerifyArgument_Private_Static_Void_Object_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_xJrhQUNUIpKCqwcdvTKUCVdUshd_Private_Void_0;
+
         /// <summary>
         /// Runs once for each closed pairing of TKey and TValue, because a static constructor of a
         /// generic class is per instantiation. Each pairing therefore gets its own class pointer
@@ -172,6 +199,15 @@ namespace Rewired.Utils.Classes.Data
             // pairing gets its own copy.
             NativeMethodInfoPtr_IsCompatibleKey_Private_Static_Boolean_Object_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, 100674924);
             NativeMethodInfoPtr_VerifyArgument_Private_Static_Void_Object_String_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, 100674925);
+        	NativeMethodInfoPtr_gmXgdBaYtCTbajBNtuwXyTmXfdgH_Private_Static_Boolean_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, 100729644);
+        	NativeMethodInfoPtr_xJrhQUNUIpKCqwcdvTKUCVdUshd_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, 100729645);
+        	NativeMethodInfoPtr_Method_Private_Virtual_Final_New_ICollection_1_TKey_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, 100729646);
+        	NativeMethodInfoPtr_Method_Private_Virtual_Final_New_ICollection_1_TValue_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, 100729647);
+        	NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_KeyValuePair_2_TKey_TValue_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, 100729648);
+        	NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_KeyValuePair_2_TKey_TValue_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, 100729649);
+        	NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_KeyValuePair_2_TKey_TValue_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, 100729650);
+        	NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_KeyValuePair_2_TKey_TValue_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, 100729651);
+        	NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, 100729652);
         }
     }
 }

@@ -24,7 +24,7 @@ namespace Rewired.Utils.Classes.Data
 				IntPtr value;
 				// The static field holds a native string pointer, which is converted to a managed
 				// string on every read. A zero pointer is passed to the converter unchanged.
-				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_HhiYWkihxAINgjNStRsoqeloDQb, (void*)(&value));
+				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_DefaultLabel, (void*)(&value));
 				return IL2CPP.Il2CppStringToManaged(value);
 			}
 			set
@@ -32,7 +32,7 @@ namespace Rewired.Utils.Classes.Data
 				// The managed string is converted to a new native string before it is stored in
 				// the static field. All closed generic forms that share this field see the new
 				// text.
-				IL2CPP.il2cpp_field_static_set_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_HhiYWkihxAINgjNStRsoqeloDQb, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_DefaultLabel, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -41,12 +41,12 @@ namespace Rewired.Utils.Classes.Data
 			get
 			{
 				IntPtr value;
-				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_BilnntYHQObGwaMFBccgXMYUXpqs, (void*)(&value));
+				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_SeparatorText, (void*)(&value));
 				return IL2CPP.Il2CppStringToManaged(value);
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_BilnntYHQObGwaMFBccgXMYUXpqs, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_SeparatorText, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -55,12 +55,12 @@ namespace Rewired.Utils.Classes.Data
 			get
 			{
 				IntPtr value;
-				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_RecNEmwigbikFdocQxdfbwvtyUJ, (void*)(&value));
+				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_PrefixText, (void*)(&value));
 				return IL2CPP.Il2CppStringToManaged(value);
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_RecNEmwigbikFdocQxdfbwvtyUJ, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_PrefixText, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -69,12 +69,12 @@ namespace Rewired.Utils.Classes.Data
 			get
 			{
 				IntPtr value;
-				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_LlxEGnzwKxvsNOLVMSyfTXsUgEY, (void*)(&value));
+				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_SuffixText, (void*)(&value));
 				return IL2CPP.Il2CppStringToManaged(value);
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_LlxEGnzwKxvsNOLVMSyfTXsUgEY, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_field_static_set_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_SuffixText, (void*)(IntPtr)IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -85,7 +85,7 @@ namespace Rewired.Utils.Classes.Data
 				// This reads the raw reference stored at the field's offset inside the native
 				// object. A zero pointer means the native array was never allocated, and the
 				// getter returns null instead of wrapping it.
-				IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_TyvciaFOSDhWWeYdBrqjZGEYKXd));
+				IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_Buckets));
 				if (intPtr == IntPtr.Zero)
 				{
 					return null;
@@ -98,7 +98,7 @@ namespace Rewired.Utils.Classes.Data
 				// Reference fields are written through the GC write barrier rather than stored
 				// directly, so the native collector sees the new reference. Passing null stores a
 				// zero pointer and clears the field.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(a, (IntPtr)((ulong)a + (ulong)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_TyvciaFOSDhWWeYdBrqjZGEYKXd)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(a, (IntPtr)((ulong)a + (ulong)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_Buckets)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -143,11 +143,11 @@ namespace Rewired.Utils.Classes.Data
 		{
 			get
 			{
-				return *(int*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_PgRbLyIxEErIlCDczcEfaLoCrMKU));
+				return *(int*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_Version));
 			}
 			set
 			{
-				*(int*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_PgRbLyIxEErIlCDczcEfaLoCrMKU)) = value;
+				*(int*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_Version)) = value;
 			}
 		}
 
@@ -167,11 +167,11 @@ namespace Rewired.Utils.Classes.Data
 		{
 			get
 			{
-				return *(int*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_iGEIGvScdOEURhSEBTCGWBaXVDx));
+				return *(int*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_FreeIndex));
 			}
 			set
 			{
-				*(int*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_iGEIGvScdOEURhSEBTCGWBaXVDx)) = value;
+				*(int*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_FreeIndex)) = value;
 			}
 		}
 
@@ -179,11 +179,11 @@ namespace Rewired.Utils.Classes.Data
 		{
 			get
 			{
-				return *(int*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_oyRssqnwcvoGdkNiJRFNVOjGvNS));
+				return *(int*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_ModificationCount));
 			}
 			set
 			{
-				*(int*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_oyRssqnwcvoGdkNiJRFNVOjGvNS)) = value;
+				*(int*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_ModificationCount)) = value;
 			}
 		}
 
@@ -191,7 +191,7 @@ namespace Rewired.Utils.Classes.Data
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_tdcecVAHLbtzHjFguBUPaHXAVoOG));
+				IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_KeyComparer2));
 				if (intPtr == IntPtr.Zero)
 				{
 					return null;
@@ -201,7 +201,7 @@ namespace Rewired.Utils.Classes.Data
 			set
 			{
 				IntPtr a = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(a, (IntPtr)((ulong)a + (ulong)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_tdcecVAHLbtzHjFguBUPaHXAVoOG)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(a, (IntPtr)((ulong)a + (ulong)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_KeyComparer2)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -209,7 +209,7 @@ namespace Rewired.Utils.Classes.Data
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_FWtSDvieKbbfgFUfjcVICTWbMMe));
+				IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_ValueComparer2));
 				if (intPtr == IntPtr.Zero)
 				{
 					return null;
@@ -219,7 +219,7 @@ namespace Rewired.Utils.Classes.Data
 			set
 			{
 				IntPtr a = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(a, (IntPtr)((ulong)a + (ulong)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_FWtSDvieKbbfgFUfjcVICTWbMMe)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(a, (IntPtr)((ulong)a + (ulong)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_ValueComparer2)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -231,7 +231,7 @@ namespace Rewired.Utils.Classes.Data
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_iDoILfvjflhUIXvaVkIGDmMhybc));
+				IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_Keys2));
 				if (intPtr == IntPtr.Zero)
 				{
 					return null;
@@ -241,7 +241,7 @@ namespace Rewired.Utils.Classes.Data
 			set
 			{
 				IntPtr a = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(a, (IntPtr)((ulong)a + (ulong)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_iDoILfvjflhUIXvaVkIGDmMhybc)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(a, (IntPtr)((ulong)a + (ulong)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_Keys2)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -249,7 +249,7 @@ namespace Rewired.Utils.Classes.Data
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_TNkjdLCoIKtjOuWzdmwlDgevOiN));
+				IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_Values3));
 				if (intPtr == IntPtr.Zero)
 				{
 					return null;
@@ -259,7 +259,7 @@ namespace Rewired.Utils.Classes.Data
 			set
 			{
 				IntPtr a = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(a, (IntPtr)((ulong)a + (ulong)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_TNkjdLCoIKtjOuWzdmwlDgevOiN)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(a, (IntPtr)((ulong)a + (ulong)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_Values3)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -271,7 +271,7 @@ namespace Rewired.Utils.Classes.Data
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_MiuXTEbaiToIqJetoVZLnDXlxAB));
+				IntPtr intPtr = *(IntPtr*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_SyncRoot));
 				if (intPtr == IntPtr.Zero)
 				{
 					return null;
@@ -281,7 +281,7 @@ namespace Rewired.Utils.Classes.Data
 			set
 			{
 				IntPtr a = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(a, (IntPtr)((ulong)a + (ulong)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_MiuXTEbaiToIqJetoVZLnDXlxAB)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(a, (IntPtr)((ulong)a + (ulong)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_SyncRoot)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -302,7 +302,7 @@ namespace Rewired.Utils.Classes.Data
 			get
 			{
 				bool value;
-				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_TcHuoxAWWUfONRYAmDKMMxRJTUD, (void*)(&value));
+				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_IsThreadSafe, (void*)(&value));
 				return value;
 			}
 		}

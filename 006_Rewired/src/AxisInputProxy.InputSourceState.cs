@@ -1,0 +1,8 @@
+using System;
+
+public partial class AxisInputProxy
+{
+	public enum InputSourceState
+	{
+	}
+}

@@ -1,0 +1,16 @@
+using System;
+using UnhollowerBaseLib;
+
+public class ButtonPressState : Il2CppSystem.Object
+{
+	static ButtonPressState()
+	{
+		Il2CppClassPointerStore<ButtonPressState>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "", "ButtonPressState");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ButtonPressState>.NativeClassPtr);
+	}
+
+	public ButtonPressState(IntPtr pointer) : base(pointer) { }
+
+	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+	public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<ButtonPressState>.NativeClassPtr));
+}

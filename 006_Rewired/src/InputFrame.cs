@@ -1,0 +1,7 @@
+using System;
+using System.Runtime.InteropServices;
+
+[StructLayout(LayoutKind.Sequential)]
+public struct InputFrame
+{
+}

@@ -1,0 +1,16 @@
+using System;
+using UnhollowerBaseLib;
+
+public class PlatformInitializer : Il2CppSystem.Object
+{
+	static PlatformInitializer()
+	{
+		Il2CppClassPointerStore<PlatformInitializer>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "", "PlatformInitializer");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlatformInitializer>.NativeClassPtr);
+	}
+
+	public PlatformInitializer(IntPtr pointer) : base(pointer) { }
+
+	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+	public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<PlatformInitializer>.NativeClassPtr));
+}

@@ -1,0 +1,48 @@
+using System;
+using UnhollowerBaseLib;
+
+public partial class PlatformInputManagerBridge
+{
+	public PlatformInputManagerBridge(IntPtr pointer) : base(pointer) { }
+
+	private static readonly IntPtr NativeFieldInfoPtr_kfNFYqYQjrPyvgaCycZCeNQweKML;
+	private static readonly IntPtr NativeFieldInfoPtr_efTkERGGOMRFTBAnwIiyHeCgnKJf;
+	private static readonly IntPtr NativeFieldInfoPtr_rulkOdnCzQCldMLHOoONlybJaxl;
+	private static readonly IntPtr NativeFieldInfoPtr_CcNCQPoIVeaOVELkmLZEPiXjuffi;
+	private static readonly IntPtr NativeFieldInfoPtr_eNJHSjMYVpBmauaIEwqkgbkfkme;
+	private static readonly IntPtr NativeFieldInfoPtr_TwgnqlXruAmXbpmudZmYaFTXfyJ;
+	private static readonly IntPtr NativeFieldInfoPtr_CSlAMDGEfDpQefSNHcwmHjmgnBeN;
+	private static readonly IntPtr NativeFieldInfoPtr_TUUcduidovmcbPDxtfmQTWRkayI;
+
+	static PlatformInputManagerBridge()
+	{
+		Il2CppClassPointerStore<PlatformInputManagerBridge>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "", "PlatformInputManagerBridge");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlatformInputManagerBridge>.NativeClassPtr);
+		NativeFieldInfoPtr_kfNFYqYQjrPyvgaCycZCeNQweKML = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputManagerBridge>.NativeClassPtr, "kfNFYqYQjrPyvgaCycZCeNQweKML");
+		NativeFieldInfoPtr_efTkERGGOMRFTBAnwIiyHeCgnKJf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputManagerBridge>.NativeClassPtr, "efTkERGGOMRFTBAnwIiyHeCgnKJf");
+		NativeFieldInfoPtr_rulkOdnCzQCldMLHOoONlybJaxl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputManagerBridge>.NativeClassPtr, "rulkOdnCzQCldMLHOoONlybJaxl");
+		NativeFieldInfoPtr_CcNCQPoIVeaOVELkmLZEPiXjuffi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputManagerBridge>.NativeClassPtr, "CcNCQPoIVeaOVELkmLZEPiXjuffi");
+		NativeFieldInfoPtr_eNJHSjMYVpBmauaIEwqkgbkfkme = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputManagerBridge>.NativeClassPtr, "eNJHSjMYVpBmauaIEwqkgbkfkme");
+		NativeFieldInfoPtr_TwgnqlXruAmXbpmudZmYaFTXfyJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputManagerBridge>.NativeClassPtr, "TwgnqlXruAmXbpmudZmYaFTXfyJ");
+		NativeFieldInfoPtr_CSlAMDGEfDpQefSNHcwmHjmgnBeN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputManagerBridge>.NativeClassPtr, "CSlAMDGEfDpQefSNHcwmHjmgnBeN");
+		NativeFieldInfoPtr_TUUcduidovmcbPDxtfmQTWRkayI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputManagerBridge>.NativeClassPtr, "TUUcduidovmcbPDxtfmQTWRkayI");
+		ReservedSlotBFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputManagerBridge>.NativeClassPtr, "ReservedSlotBFieldPtr");
+		NativeMethodInfoPtr_get_deviceCount_Public_Virtual_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputManagerBridge>.NativeClassPtr, 100728926);
+		NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_PlatformInputManager_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputManagerBridge>.NativeClassPtr, 100728927);
+		NativeMethodInfoPtr_get_inputSource_Public_Virtual_IInputSource_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputManagerBridge>.NativeClassPtr, 100728928);
+		NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_InputSource_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputManagerBridge>.NativeClassPtr, 100728929);
+		NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputManagerBridge>.NativeClassPtr, 100728930);
+		NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputManagerBridge>.NativeClassPtr, 100728931);
+		NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputManagerBridge>.NativeClassPtr, 100728932);
+		NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputManagerBridge>.NativeClassPtr, 100728933);
+		NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputManagerBridge>.NativeClassPtr, 100728934);
+		NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputManagerBridge>.NativeClassPtr, 100728935);
+		NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputManagerBridge>.NativeClassPtr, 100728936);
+		NativeMethodInfoPtr_RefreshDevices_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputManagerBridge>.NativeClassPtr, 100728937);
+		NativeMethodInfoPtr_RefreshDevices_Private_Void_IList_1_ControllerRecord_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputManagerBridge>.NativeClassPtr, 100728938);
+		NativeMethodInfoPtr_ResetControllers_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputManagerBridge>.NativeClassPtr, 100728939);
+		NativeMethodInfoPtr_IsDeviceSupported_Private_Boolean_DeviceDescriptor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputManagerBridge>.NativeClassPtr, 100728940);
+		NativeMethodInfoPtr_GetDevices_Private_IList_1_ControllerRecord_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputManagerBridge>.NativeClassPtr, 100728941);
+		NativeMethodInfoPtr_CountControllers_Private_Int32_List_1_Controller2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputManagerBridge>.NativeClassPtr, 100728942);
+	}
+}

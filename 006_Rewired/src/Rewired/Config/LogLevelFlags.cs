@@ -1,0 +1,9 @@
+using System;
+
+namespace Rewired.Config
+{
+	[Flags]
+	public enum LogLevelFlags
+	{
+	}
+}

@@ -1,0 +1,22 @@
+using System;
+using UnhollowerBaseLib;
+
+namespace Rewired
+{
+	public partial class ControllerMapEnabler
+	{
+		public class RuleSet : Il2CppSystem.Object
+		{
+			static RuleSet()
+			{
+				Il2CppClassPointerStore<RuleSet>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerMapEnabler>.NativeClassPtr, "RuleSet");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RuleSet>.NativeClassPtr);
+			}
+
+			public RuleSet(IntPtr pointer) : base(pointer) { }
+
+			[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+			public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<RuleSet>.NativeClassPtr));
+		}
+	}
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace Rewired.Data.Mapping
+{
+	public partial class CustomCalculation_LogitechGRacingWheelPedals
+	{
+		public enum Mode
+		{
+		}
+	}
+}

@@ -1,0 +1,74 @@
+using System;
+using UnhollowerBaseLib;
+
+namespace Rewired
+{
+	public partial class Player
+	{
+		public partial class ControllerHelper
+		{
+			public ControllerHelper(IntPtr pointer) : base(pointer) { }
+
+			private static readonly IntPtr NativeMethodInfoPtr_hcndHbmeXZUxtrAYIHutVeluPkV_Internal_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr_WEkWjasSUJZEiTiJoZDnaRjRjEx_Internal_Void_Joystick_0;
+			private static readonly IntPtr NativeMethodInfoPtr_egsRmabsHwazlAfNrEveoczUqbed_Internal_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr_oXDEgkwmxWCItAgxifhtgSvQOhHd_Internal_Void_CustomController_0;
+			private static readonly IntPtr NativeMethodInfoPtr_ZtlciIyReqiyxBiUeqFeWAwQjNc_Internal_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr_MiXJQsoopMfVrQaNrKrVzdRBqEZ_Internal_Void_Action_3_Boolean_Int32_Int32_0;
+			private static readonly IntPtr NativeMethodInfoPtr_fQynOuuFXbKEFJlSTvyqSgUmwfY_Internal_Void_Keyboard_WFrOrRoQBClBOqDfSUkTbPbufklJ_Action_3_Boolean_Int32_Int32_0;
+			private static readonly IntPtr NativeMethodInfoPtr_mzEMTWenOXQsJqpsmfsWZUtyrfz_Internal_Void_Mouse_Action_3_Boolean_Int32_Int32_0;
+			private static readonly IntPtr NativeMethodInfoPtr_AIUKcUaGshAZhIEePXpFwFFDuAg_Internal_Void_Action_3_Boolean_Int32_Int32_0;
+			private static readonly IntPtr NativeMethodInfoPtr_UDcAlMBhDzFQafhJDhjHJwAgUpnC_Private_Static_Void_Exception_0;
+			private static readonly IntPtr NativeMethodInfoPtr_EuZARCATPgyfrWeoAgovTaVAnIY_Private_Static_Void_Exception_0;
+
+			static ControllerHelper()
+			{
+				Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Player>.NativeClassPtr, "ControllerHelper");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr);
+				NativeMethodInfoPtr_hcndHbmeXZUxtrAYIHutVeluPkV_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100729095);
+				NativeMethodInfoPtr_WEkWjasSUJZEiTiJoZDnaRjRjEx_Internal_Void_Joystick_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100729096);
+				NativeMethodInfoPtr_egsRmabsHwazlAfNrEveoczUqbed_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100729097);
+				NativeMethodInfoPtr_oXDEgkwmxWCItAgxifhtgSvQOhHd_Internal_Void_CustomController_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100729098);
+				NativeMethodInfoPtr_ZtlciIyReqiyxBiUeqFeWAwQjNc_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100729099);
+				NativeMethodInfoPtr_MiXJQsoopMfVrQaNrKrVzdRBqEZ_Internal_Void_Action_3_Boolean_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100729100);
+				NativeMethodInfoPtr_fQynOuuFXbKEFJlSTvyqSgUmwfY_Internal_Void_Keyboard_WFrOrRoQBClBOqDfSUkTbPbufklJ_Action_3_Boolean_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100729101);
+				NativeMethodInfoPtr_mzEMTWenOXQsJqpsmfsWZUtyrfz_Internal_Void_Mouse_Action_3_Boolean_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100729102);
+				NativeMethodInfoPtr_AIUKcUaGshAZhIEePXpFwFFDuAg_Internal_Void_Action_3_Boolean_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100729103);
+				NativeMethodInfoPtr_UDcAlMBhDzFQafhJDhjHJwAgUpnC_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100729104);
+				NativeMethodInfoPtr_EuZARCATPgyfrWeoAgovTaVAnIY_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100729105);
+				NativeMethodInfoPtr_get_joystickSet_Private_ControllerSet_Joystick_JoystickMap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100729106);
+				NativeMethodInfoPtr_get_keyboardMapSet_Private_MapSet_KeyboardMap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100729107);
+				NativeMethodInfoPtr_get_mouseMapSet_Private_MapSet_MouseMap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100729108);
+				NativeMethodInfoPtr_get_customControllerSet_Private_ControllerSet_CustomController_CustomControllerMap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100729109);
+				NativeMethodInfoPtr__ctor_Internal_Void_Player_StartingMapInfo_StartingSettings_EnablerSettings_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100729110);
+				NativeMethodInfoPtr_add_ControllerAddedEvent_Public_Void_Action_1_ControllerAssignmentChangedEventArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100729111);
+				NativeMethodInfoPtr_remove_ControllerAddedEvent_Public_Void_Action_1_ControllerAssignmentChangedEventArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100729112);
+				NativeMethodInfoPtr_add_ControllerRemovedEvent_Public_Void_Action_1_ControllerAssignmentChangedEventArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100729113);
+				NativeMethodInfoPtr_remove_ControllerRemovedEvent_Public_Void_Action_1_ControllerAssignmentChangedEventArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100729114);
+				NativeMethodInfoPtr_get_hasMouse_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100729115);
+				NativeMethodInfoPtr_get_hasKeyboard_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100729116);
+				NativeMethodInfoPtr_get_excludeFromControllerAutoAssignment_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100729117);
+				NativeMethodInfoPtr_get_Keyboard_Public_Keyboard_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100729118);
+				NativeMethodInfoPtr_get_Mouse_Public_Mouse_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100729119);
+				NativeMethodInfoPtr_get_joystickCount_Public_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100729120);
+				NativeMethodInfoPtr_get_Joysticks_Public_IList_1_Joystick_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100729121);
+				NativeMethodInfoPtr_get_customControllerCount_Public_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100729122);
+				NativeMethodInfoPtr_get_CustomControllers_Public_IList_1_CustomController_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100729123);
+				NativeMethodInfoPtr_get_Controllers_Public_IEnumerable_1_Controller_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100729124);
+				NativeMethodInfoPtr_GetController_Public_T_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100729125);
+				NativeMethodInfoPtr_GetControllerWithTag_Public_T_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100729126);
+				NativeMethodInfoPtr_RemoveController_Public_Void_Controller_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100729127);
+				NativeMethodInfoPtr_ContainsController_Public_Boolean_Controller_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100729128);
+				NativeMethodInfoPtr_ClearAllControllers_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100729129);
+				NativeMethodInfoPtr_GetLastActiveController_Public_Controller_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100729130);
+				NativeMethodInfoPtr_AddLastActiveControllerChangedDelegate_Public_Void_PlayerActiveControllerChangedDelegate_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100729131);
+				NativeMethodInfoPtr_RemoveLastActiveControllerChangedDelegate_Public_Void_PlayerActiveControllerChangedDelegate_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100729132);
+				NativeMethodInfoPtr_ClearLastActiveControllerChangedDelegates_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100729133);
+				NativeMethodInfoPtr_GetFirstControllerWithTemplate_Public_Controller_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100729134);
+				NativeMethodInfoPtr_ClearControllersOfType_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100729835);
+				NativeMethodInfoPtr_GetFirstControllerWithTemplate_Public_Controller_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100729836);
+				NativeMethodInfoPtr_GetControllerTemplates_Public_IList_1_TInterface_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, 100729837);
+			}
+		}
+	}
+}

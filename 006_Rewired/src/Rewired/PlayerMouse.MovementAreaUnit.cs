@@ -1,0 +1,11 @@
+using System;
+
+namespace Rewired
+{
+	public partial class PlayerMouse
+	{
+		public enum MovementAreaUnit
+		{
+		}
+	}
+}

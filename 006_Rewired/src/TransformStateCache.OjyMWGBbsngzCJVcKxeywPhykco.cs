@@ -1,0 +1,8 @@
+using System;
+
+public partial class TransformStateCache
+{
+	public enum OjyMWGBbsngzCJVcKxeywPhykco
+	{
+	}
+}
