@@ -1,5 +1,5 @@
 // Stand-in for the native bodies of the host's corlib (mscorlib) that the interop corlib's wrappers
-// call: reflection types, generic instantiation and exception messages. They are registered with
+// call: reflection types, generic instantiation, exception messages and list access. They are registered with
 // the runtime stand-in when it starts, under the tokens that the Il2CppSystem wrappers bind.
 using System;
 
@@ -15,6 +15,8 @@ namespace GameAssembly
 		public const int MethodInfo_MakeGenericMethod = 0x06000201;
 		public const int Exception_get_Message = 0x06000301;
 		public const int Exception_ctor_String = 0x06000302;
+		public const int List_get_Count = 0x06006000;
+		public const int List_get_Item = 0x06006001;
 
 		internal static void Register()
 		{
@@ -44,6 +46,21 @@ namespace GameAssembly
 				IntPtr instance = NativeRuntime.MakeGenericMethod(NativeRuntime.MethodGetFromReflection(self), ClassesOfTypeArray(args[0]));
 				return NativeRuntime.MethodGetObject(instance, IntPtr.Zero);
 			});
+			// List<T>: its items live in the native _items array, the first _size of them in use.
+			IntPtr list = NativeRuntime.GetClass("mscorlib.dll", "System.Collections.Generic", "List`1");
+			NativeRuntime.RegisterBody(list, List_get_Count, (self, args) => NativeRuntime.Box(NativeRuntime.GetClass("mscorlib.dll", "System", "Int32"), ListSize(self)));
+			NativeRuntime.RegisterBody(list, List_get_Item, (self, args) =>
+			{
+				int index = args.Value<int>(0);
+				if ((uint)index >= (uint)ListSize(self))
+				{
+					throw new NativeException(NativeRuntime.NewException(NativeRuntime.GetClass("mscorlib.dll", "System", "ArgumentOutOfRangeException"), "Index was out of range: " + index));
+				}
+				IntPtr items = *(IntPtr*)((byte*)self + NativeRuntime.FieldGetOffset(NativeRuntime.FindField(NativeRuntime.ObjectGetClass(self), "_items")));
+				IntPtr slot = NativeRuntime.ArrayElementAddress(items, index);
+				ClassRecord element = NativeRuntime.ObjectClass(items).ElementClass;
+				return element.IsValueType ? NativeRuntime.ValueBox(element.Handle, slot) : *(IntPtr*)slot;
+			});
 			NativeRuntime.RegisterBody(exception, Exception_get_Message, (self, args) => NativeRuntime.NewString(NativeRuntime.ExceptionMessage(self)));
 			NativeRuntime.RegisterBody(exception, Exception_ctor_String, (self, args) =>
 			{
@@ -51,6 +68,11 @@ namespace GameAssembly
 				*(IntPtr*)((byte*)self + NativeRuntime.FieldGetOffset(field)) = args[0];
 				return IntPtr.Zero;
 			});
+		}
+
+		private static int ListSize(IntPtr list)
+		{
+			return *(int*)((byte*)list + NativeRuntime.FieldGetOffset(NativeRuntime.FindField(NativeRuntime.ObjectGetClass(list), "_size")));
 		}
 
 		private static ClassRecord ClassOfTypeObject(IntPtr typeObject)

@@ -84,7 +84,7 @@ namespace Rewired {
                     }
                 }
 
-                public sealed partial class dIoCpSWeJowLxXpfgiTundPDvcE : Il2CppSystem.Object {
+                public sealed partial class ConflictInfoIterator : Il2CppSystem.Object {
 
                     private static readonly nint enumeratorFieldPtr01;
                     private static readonly nint enumeratorFieldPtr02;
@@ -158,20 +158,6 @@ namespace Rewired {
                         // The native call returns a boxed bool; unboxing reads its value, so a
                         // null result here would fault rather than yield false.
                         return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(result);
-                    }
-
-                    public unsafe ElementAssignmentConflictInfo Current {
-                        [CallerCount(0)]
-                        get {
-                            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            nint exception = default;
-                            nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_ElementAssignmentConflictInfo_0);
-                            nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
-                            Il2CppException.RaiseExceptionIfNecessary(exception);
-                            // Current is a value type, so it arrives boxed and is copied out of
-                            // the box; there is no null check, so a null return would fault.
-                            return *(ElementAssignmentConflictInfo*)(nint)IL2CPP.il2cpp_object_unbox(result);
-                        }
                     }
 
                     [CallerCount(0)]

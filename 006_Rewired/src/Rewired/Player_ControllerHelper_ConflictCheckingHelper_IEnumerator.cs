@@ -64,28 +64,16 @@ namespace Rewired
 
                     private static readonly System.IntPtr NativeFieldInfoPtr_JazVNapdHRausKlGHDHObsMHlAvL;
                     private static readonly System.IntPtr NativeFieldInfoPtr_ZwdsoJzEvfbyKFyOiWTvmqoyfowD;
-                    private static readonly System.IntPtr enumeratorFieldPtr03;
                     private static readonly System.IntPtr NativeFieldInfoPtr_TwDBxIanJANgVIOhCHdVQfIiZqVZ;
                     private static readonly System.IntPtr NativeFieldInfoPtr_fgLOVsvLuQvwmQipjIoDIxmmjn;
                     private static readonly System.IntPtr NativeFieldInfoPtr_pOtuRdqZUjUpWgjoLgjkIIDZRtkk;
-                    private static readonly System.IntPtr enumeratorFieldPtr07;
                     private static readonly System.IntPtr NativeFieldInfoPtr_REAMiGHstMgjZuAnKdxAPdMpTmo;
                     private static readonly System.IntPtr NativeFieldInfoPtr_LIPxYYZRjwpCbTsyACUjHGQklAv;
                     private static readonly System.IntPtr NativeFieldInfoPtr_McvjNbtgyQTzaviLLLltuqfObaG;
                     private static readonly System.IntPtr NativeFieldInfoPtr_bbFFooiQBMGiTJLRhubKQvcqACDy;
-                    private static readonly System.IntPtr enumeratorFieldPtr12;
-                    private static readonly System.IntPtr elementIndexFieldPtr;
                     private static readonly System.IntPtr NativeFieldInfoPtr_yiHxRaGfIvQaGGNFtCGLFwAfnjLO;
                     private static readonly System.IntPtr NativeFieldInfoPtr_KwycRgkixTsLUrGoieOFJwJoDWfH;
                     private static readonly System.IntPtr NativeFieldInfoPtr_NEacDxdbTfgaHnRtCNJPUtGzSDRV;
-                    private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;
-                    private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
-                    private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-                    private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_ElementAssignmentConflictInfo_0;
-                    private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
-                    private static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
-                    private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0;
-                    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
                     private static readonly System.IntPtr NativeMethodInfoPtr_UqsUzPkaNRhyAosksVCccvBBwJm_Private_Void_0;
 
                     /// <summary>
@@ -137,6 +125,7 @@ namespace Rewired
                         NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoIterator>.NativeClassPtr, 100672277);
                         NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoIterator>.NativeClassPtr, 100672278);
                         NativeMethodInfoPtr_UqsUzPkaNRhyAosksVCccvBBwJm_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoIterator>.NativeClassPtr, 100672279);
+                    	NativeMethodInfoPtr_Release_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoIterator>.NativeClassPtr, 100729902);
                     }
 
                     /// <summary>

@@ -320,7 +320,6 @@ namespace Rewired.Utils.Classes.Data
 		/// Entry is a native value type exposed as a boxed wrapper. Its hash and link ints can be
 		/// written, while its key and value can only be read.
 		/// </summary>
-		[StructLayout(LayoutKind.Sequential)]
 		public sealed class Entry : Il2CppSystem.ValueType
 		{
 			private static readonly IntPtr NativeFieldInfoPtr_hashCode;
@@ -407,7 +406,7 @@ namespace Rewired.Utils.Classes.Data
 			}
 		}
 
-		[StructLayout(LayoutKind.Sequential), Serializable]
+		[Serializable]
 		public sealed partial class Enumerator : Il2CppSystem.ValueType
 		{
 			private static readonly IntPtr NativeFieldInfoPtr_DictEntry;

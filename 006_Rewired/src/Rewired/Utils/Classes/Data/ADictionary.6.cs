@@ -240,7 +240,6 @@ namespace Rewired.Utils.Classes.Data
                 }
             }
 
-            [StructLayout(LayoutKind.Sequential)]
             [Serializable]
             public sealed partial class Enumerator : Il2CppSystem.ValueType
             {

@@ -60,7 +60,6 @@ namespace Rewired.Utils.Classes.Data
 				set { IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr) ((byte*) objectPointer + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_krtUGghCjHJSazyzRpKQdgETarg)), IL2CPP.Il2CppObjectBaseToPtr(value)); }
 			}
 			// Nested type: Enumerator
-			[StructLayout(LayoutKind.Sequential)]
 			[global::System.Serializable]
 			public sealed class Enumerator : Il2CppSystem.ValueType
 			{
