@@ -11,6 +11,7 @@ namespace Example
 		public static void Main()
 		{
 			EngineModules.Run();
+			RewiredCore.Run();
 		}
 	}
 }
