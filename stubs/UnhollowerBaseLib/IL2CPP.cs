@@ -29,14 +29,12 @@ namespace UnhollowerBaseLib
 			return field;
 		}
 
-		public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token)
+		/// <summary>The token is taken as a long: some wrappers write it as an unsigned or long literal.</summary>
+		public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, long token)
 		{
 			if (clazz == IntPtr.Zero) return IntPtr.Zero;
-			return NativeRuntime.GetMethodByToken(clazz, token);
+			return NativeRuntime.GetMethodByToken(clazz, (int)token);
 		}
-
-		/// <summary>Some wrappers write the token as an unsigned literal.</summary>
-		public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token) => GetIl2CppMethodByToken(clazz, (int)token);
 
 		public static IntPtr Il2CppObjectBaseToPtr(Il2CppObjectBase obj)
 		{

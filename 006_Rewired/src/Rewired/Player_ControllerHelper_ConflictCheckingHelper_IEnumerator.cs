@@ -62,6 +62,20 @@ namespace Rewired
                     public unsafe bool IsValid { get { var ptr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bbFFooiQBMGiTJLRhubKQvcqACDy)); return *(bool*)ptr; } set { *(bool*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bbFFooiQBMGiTJLRhubKQvcqACDy)) = value; } }
                     public unsafe bool IsRunning { get { var ptr = (System.IntPtr)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(enumeratorFieldPtr12)); return *(bool*)ptr; } set { *(bool*)((byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(enumeratorFieldPtr12)) = value; } }
 
+                    private static readonly System.IntPtr NativeFieldInfoPtr_JazVNapdHRausKlGHDHObsMHlAvL;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_ZwdsoJzEvfbyKFyOiWTvmqoyfowD;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_TwDBxIanJANgVIOhCHdVQfIiZqVZ;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_fgLOVsvLuQvwmQipjIoDIxmmjn;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_pOtuRdqZUjUpWgjoLgjkIIDZRtkk;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_REAMiGHstMgjZuAnKdxAPdMpTmo;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_LIPxYYZRjwpCbTsyACUjHGQklAv;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_McvjNbtgyQTzaviLLLltuqfObaG;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_bbFFooiQBMGiTJLRhubKQvcqACDy;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_yiHxRaGfIvQaGGNFtCGLFwAfnjLO;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_KwycRgkixTsLUrGoieOFJwJoDWfH;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_NEacDxdbTfgaHnRtCNJPUtGzSDRV;
+                    private static readonly System.IntPtr NativeMethodInfoPtr_UqsUzPkaNRhyAosksVCccvBBwJm_Private_Void_0;
+
                     /// <summary>
                     /// Order matters here: the class pointer must be resolved and the class
                     /// initialized before any field or method lookup, because every lookup below
@@ -111,6 +125,7 @@ namespace Rewired
                         NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoIterator>.NativeClassPtr, 100672277);
                         NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoIterator>.NativeClassPtr, 100672278);
                         NativeMethodInfoPtr_UqsUzPkaNRhyAosksVCccvBBwJm_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoIterator>.NativeClassPtr, 100672279);
+                    	NativeMethodInfoPtr_Release_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<ConflictInfoIterator>.NativeClassPtr, 100729902);
                     }
 
                     /// <summary>

@@ -20,3 +20,38 @@ namespace UnhollowerBaseLib.Runtime.VersionSpecific.Class
 	{
 	}
 }
+
+namespace UnhollowerBaseLib.Runtime.VersionSpecific.Assembly
+{
+	public interface INativeAssemblyStruct
+	{
+	}
+}
+
+namespace UnhollowerBaseLib.Runtime.VersionSpecific.Type
+{
+	public interface INativeTypeStruct
+	{
+	}
+}
+
+namespace UnhollowerBaseLib.Runtime.VersionSpecific.PropertyInfo
+{
+	public interface INativePropertyInfoStruct
+	{
+	}
+}
+
+namespace UnhollowerBaseLib.Runtime.VersionSpecific.PointerUtils
+{
+	public interface INativePointerUtilsMarker
+	{
+	}
+}
+
+namespace UnhollowerBaseLib.Stubs
+{
+	public interface IStubsNamespaceMarker
+	{
+	}
+}
