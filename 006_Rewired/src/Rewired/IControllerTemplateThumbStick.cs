@@ -1,0 +1,19 @@
+using System;
+using UnhollowerBaseLib;
+
+namespace Rewired
+{
+	public class IControllerTemplateThumbStick : Il2CppSystem.Object
+	{
+		static IControllerTemplateThumbStick()
+		{
+			Il2CppClassPointerStore<IControllerTemplateThumbStick>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "IControllerTemplateThumbStick");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IControllerTemplateThumbStick>.NativeClassPtr);
+		}
+
+		public IControllerTemplateThumbStick(IntPtr pointer) : base(pointer) { }
+
+		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+		public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<IControllerTemplateThumbStick>.NativeClassPtr));
+	}
+}
