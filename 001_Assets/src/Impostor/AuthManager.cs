@@ -21,6 +21,7 @@ namespace Impostor
         {
 			connection = CreateDtlsConnection(targetIp, targetPort);
 			connection.Disconnected += Connection_Disconnected;
+			connection.DataReceived += Connection_DataReceived;
 			("connecting to server: " + targetIp + ":" + targetPort.ToString()).Log();
 			connection.Connect();
 			// Runs alongside the authentication wait, so a missing nonce never blocks the
