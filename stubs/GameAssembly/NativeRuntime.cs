@@ -50,6 +50,7 @@ namespace GameAssembly
 		public ClassRecord GenericDefinition;
 		public ClassRecord[] GenericArguments;
 		public ClassRecord ElementClass;
+		public readonly List<ClassRecord> Interfaces = new List<ClassRecord>();
 		public bool IsValueType;
 		public int DeclaredValueSize = -1;
 		public bool IsDelegate;
@@ -76,7 +77,7 @@ namespace GameAssembly
 		{
 			for (ClassRecord c = this; c != null; c = c.Parent)
 			{
-				if (c == other || (c.GenericDefinition != null && c.GenericDefinition == other)) return true;
+				if (c == other || c.Interfaces.Contains(other) || (c.GenericDefinition != null && c.GenericDefinition == other)) return true;
 			}
 			return false;
 		}
@@ -269,6 +270,12 @@ namespace GameAssembly
 				ClassRecord p = parent == IntPtr.Zero ? null : ClassesByHandle[parent];
 				if (c.Parent == null && p != null && p != c && !p.IsSubclassOf(c)) c.Parent = p;
 			}
+		}
+
+		/// <summary>Records an interface that the class implements; the host tells it, as the game's metadata would (the wrappers do not).</summary>
+		public static void AddInterface(IntPtr klass, IntPtr iface)
+		{
+			lock (Gate) { ClassesByHandle[klass].Interfaces.Add(ClassesByHandle[iface]); }
 		}
 
 		/// <summary>Marks a class as a value type whose unboxed value is <paramref name="size"/> bytes (a primitive, an enum or a blittable struct).</summary>
