@@ -34,7 +34,8 @@ public partial class CrossFader : ISoundPlayer
 		}
 	}
 
-	public void Update(float dt) => this.SetTarget(this.target);
+	// SetTarget steps the fade at each call, once a frame; the frame's Update has nothing to add.
+	public void Update(float dt) { }
 
 	public float MaxVolume = 1f;
 
