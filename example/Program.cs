@@ -15,6 +15,7 @@ namespace Example
 			Assets.Run();
 			RewiredCore.Run();
 			MenuAndAuth.Run();
+			Behaviours2.Run();
 		}
 	}
 }
