@@ -13,6 +13,7 @@ namespace Example
 			EngineModules.Run();
 			Firstpass.Run();
 			Assets.Run();
+			Behaviours.Run();
 		}
 	}
 }

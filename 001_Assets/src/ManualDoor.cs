@@ -23,7 +23,7 @@ public partial class ManualDoor : SomeKindaDoor
             // Lerp parameter goes 0 to 1 as openTimer runs down; halfway through an OpenDuration
             // of 2, t is 0.5 and the height is size/2.
             this.image.size = Vector2.Lerp(new Vector2(this.image.size.x, this.size), new Vector2(this.image.size.x, 0f), 1f - this.openTimer / this.OpenDuration);
-            if (this.openTimer <= 0f && this.image.size.y > 0f)
+            if (this.openTimer <= 0f && this.image.size.y <= 0f)
             {
                 base.StartCoroutine(this.CoCloseDoorway(false));
             }

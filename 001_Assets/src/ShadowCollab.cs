@@ -15,7 +15,7 @@ public class ShadowCollab:MonoBehaviour
 
     public void OnEnable()
     {
-
+        base.StartCoroutine(this.Run());
     }
     /// <summary>
     /// Endless coroutine that checks once per frame; it must be started with StartCoroutine to run
