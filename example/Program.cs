@@ -16,6 +16,7 @@ namespace Example
 			RewiredCore.Run();
 			MenuAndAuth.Run();
 			Behaviours2.Run();
+			Behaviours.Run();
 		}
 	}
 }
