@@ -269,6 +269,7 @@ namespace Tests
 		public void PingShowsTheClientsPingInItsRangesColourAtTheMainCameraOnlyWhileJoined()
 		{
 			AmongUsClient client = NewClient(GameStates.Joined);
+			Screen.SetResolution(1920, 1080, true);
 			GameObject cameraObject = new GameObject("Camera") { tag = "MainCamera" };
 			Camera camera = cameraObject.AddComponent<Camera>();
 			PingTracker tracker = new GameObject("Ping").AddComponent<PingTracker>();
