@@ -222,6 +222,10 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
             NativeMethodInfoPtr__ctor_Public_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HardwareConfig>.NativeClassPtr, 100663768);
             NativeMethodInfoPtr_Reset_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HardwareConfig>.NativeClassPtr, 100663769);
             NativeMethodInfoPtr_IsReady_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HardwareConfig>.NativeClassPtr, 100663770);
+            // Handles that the other pieces of the class use and this constructor did not bind.
+            NativeFieldInfoPtr_DcGHKcAngBafQbvJblWfgQKbDPuQ = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedPlatformInputManager.HardwareConfig>.NativeClassPtr, "DcGHKcAngBafQbvJblWfgQKbDPuQ");
+            NativeFieldInfoPtr_fgQFsHEufgsQEGAVwkQMOjEXzjH = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedPlatformInputManager.HardwareConfig>.NativeClassPtr, "fgQFsHEufgsQEGAVwkQMOjEXzjH");
+            NativeFieldInfoPtr_lELilnbTxwGtEyywlTYgjDxZwAO = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedPlatformInputManager.HardwareConfig>.NativeClassPtr, "lELilnbTxwGtEyywlTYgjDxZwAO");
         }
 
         /// <summary>

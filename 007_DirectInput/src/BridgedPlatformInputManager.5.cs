@@ -63,6 +63,47 @@ public partial class BridgedPlatformInputManager : PlatformInputManager {
 			NativeMethodInfoPtr_GetValueA_Public_Static_Single_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663796);
 			NativeMethodInfoPtr_GetValueB_Public_Static_Single_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663797);
 			NativeMethodInfoPtr_StatesEqual_Private_Static_Boolean_InputEventState_InputEventState_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(classPtr, 100663798);
+
+			// The piece in BridgedPlatformInputManager_NativeInputBridge.cs names the same fields and
+			// methods by other names (in the same order); they get the same handles.
+			nativeFieldPtr01 = historyFieldInfo;
+			nativeFieldPtr02 = currentStateFieldInfo;
+			nativeFieldPtr04 = buttonLoopsFieldInfo;
+			nativeFieldPtr06 = listeningFieldInfo;
+			nativeFieldPtr07 = inputQueueFieldInfo;
+			nativeFieldPtr09 = sampleBufferFieldInfo;
+			nativeFieldPtr11 = contextHandleFieldInfo;
+			nativeFieldPtr12 = ownerHandleFieldInfo;
+			nativeFieldPtr14 = idleSecondsFieldInfo;
+			NativeMethodInfoPtr_InvokeNativeUpdateA_Public_Void_0 = NativeMethodInfoPtr_Operation1_Public_Void_0;
+			NativeMethodInfoPtr_InvokeNativeUpdateB_Public_Void_0 = NativeMethodInfoPtr_Operation2_Public_Void_0;
+			NativeMethodInfoPtr_InvokeNativeUpdateC_Public_Void_0 = NativeMethodInfoPtr_Operation3_Public_Void_0;
+			NativeMethodInfoPtr_InvokeNativeUpdateD_Public_Void_0 = NativeMethodInfoPtr_Operation4_Public_Void_0;
+			NativeMethodInfoPtr_CheckEntry_Public_Boolean_EntryType_0 = NativeMethodInfoPtr_Accepts_Public_Boolean_0;
+			NativeMethodInfoPtr_SetValue_Public_Void_Single_Int32_0 = NativeMethodInfoPtr_Update_Public_Void_Single_Int32_0;
+			NativeMethodInfoPtr_InvokeNativeUpdateE_Public_Void_0 = NativeMethodInfoPtr_Operation5_Public_Void_0;
+			NativeMethodInfoPtr_InvokeNativeUpdateF_Public_Void_0 = NativeMethodInfoPtr_Operation6_Public_Void_0;
+			NativeMethodInfoPtr_InvokeNativeUpdateG_Public_Void_0 = NativeMethodInfoPtr_Operation7_Public_Void_0;
+			NativeMethodInfoPtr_InvokeNativeUpdateH_Public_Void_0 = NativeMethodInfoPtr_Operation8_Public_Void_0;
+			NativeMethodInfoPtr_InvokeNativePrivateA_Private_Void_0 = NativeMethodInfoPtr_Step1_Private_Void_0;
+			NativeMethodInfoPtr_InvokeNativePrivateB_Private_Void_0 = NativeMethodInfoPtr_Step2_Private_Void_0;
+			NativeMethodInfoPtr_InvokeNativePrivateC_Private_Void_0 = NativeMethodInfoPtr_Step3_Private_Void_0;
+			NativeMethodInfoPtr_ProcessSampleBuffer_Private_Static_Void_RingBuffer_1_SampleType_StateType_byref_Double_0 = NativeMethodInfoPtr_ComputeFromRingBuffer_Private_Static_Void_0;
+			NativeMethodInfoPtr_ProcessSample_Private_Static_Void_StateType_SampleType_byref_Double_0 = NativeMethodInfoPtr_ComputeFromSample_Private_Static_Void_0;
+			NativeMethodInfoPtr_ResetState_Private_Void_byref_DeviceState_0 = NativeMethodInfoPtr_ProcessState_Private_Void_0;
+			NativeMethodInfoPtr_ApplyEvent_Private_Void_byref_DeviceState_Double_LowLevelInputEvent_0 = NativeMethodInfoPtr_ProcessEvent_Private_Void_0;
+			NativeMethodInfoPtr_ReadEvent_Private_Void_byref_DeviceState_byref_LowLevelInputEvent_0 = NativeMethodInfoPtr_CreateEvent_Private_Void_0;
+			NativeMethodInfoPtr_CompareIndices_Private_Static_Boolean_Int32_Int32_0 = NativeMethodInfoPtr_CompareIds_Private_Static_Boolean_Int32_Int32_0;
+			NativeMethodInfoPtr_InvokeNativePrivateD_Private_Void_0 = NativeMethodInfoPtr_Step4_Private_Void_0;
+			NativeMethodInfoPtr_DisposeInternal_Protected_Virtual_New_Void_Boolean_0 = NativeMethodInfoPtr_DisposeCore_Protected_Virtual_New_Void_Boolean_0;
+			NativeMethodInfoPtr_StatesEqual_Private_Static_Boolean_DeviceState_DeviceState_0 = NativeMethodInfoPtr_StatesEqual_Private_Static_Boolean_InputEventState_InputEventState_0;
+			// Handles that the other pieces of the class use and this constructor did not bind.
+			NativeFieldInfoPtr_AnQXjCfBtgbUXbwNybImFsPVQuv = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedPlatformInputManager.NativeInputBridge>.NativeClassPtr, "AnQXjCfBtgbUXbwNybImFsPVQuv");
+			NativeFieldInfoPtr_IdleQkKnSfHkuEUYEibkmyhpYJCa = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedPlatformInputManager.NativeInputBridge>.NativeClassPtr, "IdleQkKnSfHkuEUYEibkmyhpYJCa");
+			NativeFieldInfoPtr_LMzHMXqFILJEPVERHmCHHGQRkhF = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedPlatformInputManager.NativeInputBridge>.NativeClassPtr, "LMzHMXqFILJEPVERHmCHHGQRkhF");
+			NativeFieldInfoPtr_YEEFQbrkoJuCPIYKAbJcLGsLTiE = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedPlatformInputManager.NativeInputBridge>.NativeClassPtr, "YEEFQbrkoJuCPIYKAbJcLGsLTiE");
+			NativeFieldInfoPtr_nDaFwQCSTHnEWEnOtGuAESadIcWk = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedPlatformInputManager.NativeInputBridge>.NativeClassPtr, "nDaFwQCSTHnEWEnOtGuAESadIcWk");
+			NativeFieldInfoPtr_uLAcTYnWZxZAdDLAfrqbBpBkbci = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedPlatformInputManager.NativeInputBridge>.NativeClassPtr, "uLAcTYnWZxZAdDLAfrqbBpBkbci");
 		}
 
 		/// <summary>

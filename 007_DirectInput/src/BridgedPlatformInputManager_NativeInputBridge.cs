@@ -220,44 +220,16 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 		}
 		
 		
-		// Properties
-		[ObsoleteAttribute("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
-		public static Il2CppSystem.Type Il2CppType
-		{
-			get
-			{
-				// Same lookup as HardwareConfig.Il2CppType, keyed on this class's native pointer.
-				return Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<NativeInputBridge>.NativeClassPtr));
-			}
-		}
-		
 		// Instance fields
 		private static readonly IntPtr nativeFieldPtr01;
 		private static readonly IntPtr nativeFieldPtr02;
-		private static readonly IntPtr nativeFieldPtr03;
 		private static readonly IntPtr nativeFieldPtr04;
-		private static readonly IntPtr nativeFieldPtr05;
 		private static readonly IntPtr nativeFieldPtr06;
 		private static readonly IntPtr nativeFieldPtr07;
-		private static readonly IntPtr nativeFieldPtr08;
 		private static readonly IntPtr nativeFieldPtr09;
-		/// <summary>
-		/// Field-info handles are kept for every native field, including ones no member here reads.
-		/// Removing them would change nothing in the shown code but would drop handles that other
-		/// partial members may use.
-		/// </summary>
-		private static readonly IntPtr backSampleBufferFieldInfo;
 		private static readonly IntPtr nativeFieldPtr11;
 		private static readonly IntPtr nativeFieldPtr12;
-		private static readonly IntPtr latestSampleFieldInfo;
 		private static readonly IntPtr nativeFieldPtr14;
-		private static readonly IntPtr isReadyFieldInfo;
-		private static readonly IntPtr NativeMethodInfoPtr_get_CurrentButtonValues_Public_ArrayOf_Boolean_0;
-		/// <summary>
-		/// The native constructor takes an int and an update-loop setting. It has a handle here but
-		/// no managed wrapper is shown.
-		/// </summary>
-		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_UpdateLoopSetting_0;
 		private static readonly IntPtr NativeMethodInfoPtr_InvokeNativeUpdateA_Public_Void_0;
 		private static readonly IntPtr NativeMethodInfoPtr_InvokeNativeUpdateB_Public_Void_0;
 		private static readonly IntPtr NativeMethodInfoPtr_InvokeNativeUpdateC_Public_Void_0;
@@ -291,15 +263,11 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 		private static readonly IntPtr NativeMethodInfoPtr_ReadEvent_Private_Void_byref_DeviceState_byref_LowLevelInputEvent_0;
 		private static readonly IntPtr NativeMethodInfoPtr_CompareIndices_Private_Static_Boolean_Int32_Int32_0;
 		private static readonly IntPtr NativeMethodInfoPtr_InvokeNativePrivateD_Private_Void_0;
-		private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
-		private static readonly IntPtr NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0;
 		/// <summary>
 		/// DisposeInternal takes a bool and is distinct from the public Dispose handle above; do
 		/// not swap the two pointers.
 		/// </summary>
 		private static readonly IntPtr NativeMethodInfoPtr_DisposeInternal_Protected_Virtual_New_Void_Boolean_0;
-		private static readonly IntPtr NativeMethodInfoPtr_GetValueA_Public_Static_Single_Int32_0;
-		private static readonly IntPtr NativeMethodInfoPtr_GetValueB_Public_Static_Single_Int32_0;
 		private static readonly IntPtr NativeMethodInfoPtr_StatesEqual_Private_Static_Boolean_DeviceState_DeviceState_0;
 	}
 }

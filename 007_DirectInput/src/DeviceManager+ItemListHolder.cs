@@ -41,6 +41,8 @@ public partial class DeviceManager
             // The constructor is found by metadata token, so the lookup depends on the token
             // matching the loaded game build.
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ItemListHolder>.NativeClassPtr, 100664052);
+            // Handles that the other pieces of the class use and this constructor did not bind.
+            NativeFieldInfoPtr_wDjXhdsnQwDwgGuhxvzbAKGLdeW = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<DeviceManager.ItemListHolder>.NativeClassPtr, "wDjXhdsnQwDwgGuhxvzbAKGLdeW");
         }
 
         /// <summary>

@@ -8,7 +8,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 
-public partial class DeviceManager : Il2CppSystem.Object
+public unsafe partial class DeviceManager : Il2CppSystem.Object
 {
 	/// <summary>
 	/// This forwards the call to the native Initialize on this object. Any native exception is

@@ -1,6 +1,7 @@
 using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
+using Rewired.Libraries.SharpDX.DirectInput;
 using IL2CPP = UnhollowerBaseLib.IL2CPP;
 
 public partial class InputRequest : Il2CppSystem.Object {

@@ -2,7 +2,7 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
-public class NativeObjectProxy : Il2CppSystem.Object
+public partial class NativeObjectProxy : Il2CppSystem.Object
 {
 	public unsafe string Name
 	{
@@ -86,16 +86,16 @@ public class NativeObjectProxy : Il2CppSystem.Object
 		{
 			// The field holds a native string reference, so it is read as a pointer and then
 			// converted to a managed string.
-			IntPtr* field = (IntPtr*)GetFieldAddress(NativeFieldInfoPtr_Label);
-			return IL2CPP.Il2CppStringToManaged(*field);
+			IntPtr* @field = (IntPtr*)GetFieldAddress(NativeFieldInfoPtr_Label);
+			return IL2CPP.Il2CppStringToManaged(*@field);
 		}
 		set
 		{
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr field = new IntPtr((byte*)instance.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Label));
+			IntPtr @field = new IntPtr((byte*)instance.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Label));
 			// Reference fields are stored through the write barrier so the native garbage
 			// collector sees the new string; a plain pointer write here would bypass it.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, field, IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(instance, @field, IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 

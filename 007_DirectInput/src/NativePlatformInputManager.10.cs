@@ -224,6 +224,8 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager {
             NativePlatformInputManager.ControllerGroup.NativeMethodInfoPtr_get_IsValid_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager.ControllerGroup>.NativeClassPtr, 100663497);
             NativePlatformInputManager.ControllerGroup.NativeMethodInfoPtr__ctor_Public_Void_AxisState_TypeHandleHolder_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager.ControllerGroup>.NativeClassPtr, 100663498);
             NativePlatformInputManager.ControllerGroup.NativeMethodInfoPtr_ExtractDeviceInstances_Public_Static_List_1_TypeHandleHolder_List_1_ControllerGroup_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager.ControllerGroup>.NativeClassPtr, 100663499);
+            // Handles that the other pieces of the class use and this constructor did not bind.
+            NativeFieldInfoPtr_BNzBSNKOrysQLwhyJAsDVTxRAyP = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager.ControllerGroup>.NativeClassPtr, "BNzBSNKOrysQLwhyJAsDVTxRAyP");
         }
 
         /// <summary>

@@ -80,6 +80,21 @@ public partial class NativePlatformInputManager : PlatformInputManager
         privateBoolMethodInfo = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663397);
         syncAxisStatesMethodInfo = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663398);
         createControllerGroupsMethodInfo = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663399);
+        // Handles that the other pieces of the class use and this constructor did not bind.
+        NativeFieldInfoPtr_GUseKoweyEXhacxioROTFcQtLkX = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "GUseKoweyEXhacxioROTFcQtLkX");
+        NativeFieldInfoPtr_JiZUBpEikaxmrZpRwWaHjmlIGNF = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "JiZUBpEikaxmrZpRwWaHjmlIGNF");
+        NativeFieldInfoPtr_NOAUAXLcGoNEadsyOMbAvYeWarZ = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "NOAUAXLcGoNEadsyOMbAvYeWarZ");
+        NativeFieldInfoPtr_NqEcQOGaDxGwqgXAOYuCenaSnKx = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "NqEcQOGaDxGwqgXAOYuCenaSnKx");
+        NativeFieldInfoPtr_aOrFYCaeSbLWfeZEslAAlgcXKGC = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "aOrFYCaeSbLWfeZEslAAlgcXKGC");
+        NativeFieldInfoPtr_fspQizeXFbcAEvdvGsjdXyEomhz = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "fspQizeXFbcAEvdvGsjdXyEomhz");
+        NativeFieldInfoPtr_iOyxzddglYdPYLNkGdxVijWmBrzc = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "iOyxzddglYdPYLNkGdxVijWmBrzc");
+        NativeFieldInfoPtr_mytyCdRfElLcorcSqnpCfktiDUV = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "mytyCdRfElLcorcSqnpCfktiDUV");
+        NativeFieldInfoPtr_pdWBVTGADIneeEdAiJgwijpZYfH = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "pdWBVTGADIneeEdAiJgwijpZYfH");
+        NativeFieldInfoPtr_qOIBcLSoafxDaOFOIPgulOyUrUw = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "qOIBcLSoafxDaOFOIPgulOyUrUw");
+        NativeFieldInfoPtr_rEixKxpyqqcsStItKIgUticETy = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "rEixKxpyqqcsStItKIgUticETy");
+        NativeFieldInfoPtr_trkWbspiSoKnAHGsYAYSCMMgXhUF = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "trkWbspiSoKnAHGsYAYSCMMgXhUF");
+        NativeFieldInfoPtr_uiqvlEjkMbemefkNEFMhEKUIunuI = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "uiqvlEjkMbemefkNEFMhEKUIunuI");
+        NativeFieldInfoPtr_vloseOQIcUlgoMOPzvjBCwvjkmJ = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "vloseOQIcUlgoMOPzvjBCwvjkmJ");
     }
 
     /// <summary>

@@ -147,13 +147,13 @@ public unsafe partial class OverlappedChannel : Il2CppSystem.Object
         }
     }
 
-    public NativeDeviceInfo.NativeHandle PendingOperation
+    public global::NativeHandle PendingOperation
     {
         get
         {
             var ptr = (IntPtr*)(((IntPtr) IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PendingOperation));
             var intPtr = *ptr;
-            return intPtr == IntPtr.Zero ? null : new NativeDeviceInfo.NativeHandle(intPtr);
+            return intPtr == IntPtr.Zero ? null : new global::NativeHandle(intPtr);
         }
         set
         {

@@ -1,5 +1,5 @@
 using System;
-using Rewired.Controller;
+using static Rewired.Controller;
 using Rewired.HID.Drivers;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;

@@ -276,7 +276,7 @@ public unsafe partial class BridgedPlatformInputManager : PlatformInputManager
 
         [CallerCount(1)]
         [CachedScanResults(RefRangeStart = 410838, RefRangeEnd = 410839, XrefRangeStart = 410837, XrefRangeEnd = 410838, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe bool IsConnected()
+        public unsafe bool CheckConnected()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default;

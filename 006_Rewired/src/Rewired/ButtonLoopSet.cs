@@ -1,0 +1,19 @@
+using System;
+using UnhollowerBaseLib;
+
+namespace Rewired
+{
+	public class ButtonLoopSet : Il2CppSystem.Object
+	{
+		static ButtonLoopSet()
+		{
+			Il2CppClassPointerStore<ButtonLoopSet>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "ButtonLoopSet");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ButtonLoopSet>.NativeClassPtr);
+		}
+
+		public ButtonLoopSet(IntPtr pointer) : base(pointer) { }
+
+		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+		public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<ButtonLoopSet>.NativeClassPtr));
+	}
+}

@@ -1,0 +1,74 @@
+using System;
+using UnhollowerBaseLib;
+
+public partial class BridgedPlatformInputManager
+{
+	private static readonly IntPtr NativeFieldInfoPtr_LaKrJxTlLzfEsGeAGosnaimaSucI;
+	private static readonly IntPtr NativeFieldInfoPtr_VEtKigABRaydbsfdDplJPNaDyNc;
+	private static readonly IntPtr NativeFieldInfoPtr_YNcgSVkAQihLEyjSnysIlflCFErG;
+	private static readonly IntPtr NativeFieldInfoPtr_fcvbOrQZEFDZtgbLUxRKHwHsfLI;
+	private static readonly IntPtr NativeFieldInfoPtr_hpvBDOfREKIKolsewpCqDtPBKOof;
+	private static readonly IntPtr NativeFieldInfoPtr_mlScURmDZCvJVMQpBnFUKaFgFWR;
+	private static readonly IntPtr NativeFieldInfoPtr_pdWBVTGADIneeEdAiJgwijpZYfH;
+
+	public BridgedPlatformInputManager(IntPtr pointer) : base(pointer) { }
+
+	static BridgedPlatformInputManager()
+	{
+		Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "BridgedPlatformInputManager");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr);
+		NativeFieldInfoPtr_LaKrJxTlLzfEsGeAGosnaimaSucI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, "LaKrJxTlLzfEsGeAGosnaimaSucI");
+		NativeFieldInfoPtr_VEtKigABRaydbsfdDplJPNaDyNc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, "VEtKigABRaydbsfdDplJPNaDyNc");
+		NativeFieldInfoPtr_YNcgSVkAQihLEyjSnysIlflCFErG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, "YNcgSVkAQihLEyjSnysIlflCFErG");
+		NativeFieldInfoPtr_fcvbOrQZEFDZtgbLUxRKHwHsfLI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, "fcvbOrQZEFDZtgbLUxRKHwHsfLI");
+		NativeFieldInfoPtr_hpvBDOfREKIKolsewpCqDtPBKOof = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, "hpvBDOfREKIKolsewpCqDtPBKOof");
+		NativeFieldInfoPtr_mlScURmDZCvJVMQpBnFUKaFgFWR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, "mlScURmDZCvJVMQpBnFUKaFgFWR");
+		NativeFieldInfoPtr_pdWBVTGADIneeEdAiJgwijpZYfH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, "pdWBVTGADIneeEdAiJgwijpZYfH");
+		NativeFieldPointer01 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, "NativeFieldPointer01");
+		NativeFieldPointer02 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, "NativeFieldPointer02");
+		NativeFieldPointer03 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, "NativeFieldPointer03");
+		NativeFieldPointer04 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, "NativeFieldPointer04");
+		NativeFieldPointer05 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, "NativeFieldPointer05");
+		NativeFieldPointer06 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, "NativeFieldPointer06");
+		NativeFieldPointer07 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, "AxisStates");
+		NativeFieldPointer08 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, "NativeFieldPointer08");
+		NativeFieldPointer09 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, "AllowBackgroundInput");
+		NativeFieldPointer10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, "LoopSetting");
+		NativeFieldPointer11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, "NativeFieldPointer11");
+		NativeFieldPointer12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, "FallbackLoopType");
+		NativeFieldPointer13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, "NativeFieldPointer13");
+		NativeFieldPointer14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, "NativeFieldPointer14");
+		NativeFieldPointer15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, "JoystickMapResolver");
+		NativeFieldPointer16 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, "DeviceCountProvider");
+		NativeFieldPointer17 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, "KnownGuids");
+		NativeFieldPointer18 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, "NativeFieldPointer18");
+		NativeFieldPointer19 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, "NativeFieldPointer19");
+		NativeMethodInfoPtr_CheckDeviceChanges_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, 101122148);
+		NativeMethodInfoPtr_GetDeviceStates_Private_ArrayOf_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, 101122149);
+		NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, 101122150);
+		NativeMethodInfoPtr_GetStatusFlag_Private_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, 101122151);
+		NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, 101122152);
+		NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, 101122153);
+		NativeMethodInfoPtr_HasPendingChanges_Private_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, 101122154);
+		NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, 101122155);
+		NativeMethodInfoPtr_IsSupportedDevice_Public_Static_Boolean_String_String_String_Guid_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, 101122156);
+		NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, 101122157);
+		NativeMethodInfoPtr_PollDevices_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, 101122158);
+		NativeMethodInfoPtr_RebuildDeviceList_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, 101122159);
+		NativeMethodInfoPtr_RefreshState_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, 101122160);
+		NativeMethodInfoPtr_ReleaseResources_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, 101122161);
+		NativeMethodInfoPtr_SetDeviceStates_Private_Void_ArrayOf_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, 101122162);
+		NativeMethodInfoPtr_SetStatusFlag_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, 101122163);
+		NativeMethodInfoPtr_SetUnityJoystickId_Public_Virtual_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, 101122164);
+		NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, 101122165);
+		NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, 101122166);
+		NativeMethodInfoPtr_TryMatchController_Private_Boolean_BridgedControllerProxy_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, 101122167);
+		NativeMethodInfoPtr_UpdateControllerData_Public_Virtual_Void_Int32_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, 101122168);
+		NativeMethodInfoPtr_Update_Public_Virtual_Void_UpdateLoopType_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, 101122169);
+		NativeMethodInfoPtr__ctor_Public_Void_Boolean_UpdateLoopSetting_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_Func_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, 101122170);
+		NativeMethodInfoPtr_get_deviceCount_Public_Virtual_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, 101122171);
+		NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_InputSource_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, 101122172);
+		NativeMethodInfoPtr_get_inputSource_Public_Virtual_IInputSource_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, 101122173);
+		NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_PlatformInputManager_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, 101122174);
+	}
+}

@@ -1,0 +1,16 @@
+using System;
+using UnhollowerBaseLib;
+
+public partial class HidNativeTypes : Il2CppSystem.Object
+{
+	static HidNativeTypes()
+	{
+		Il2CppClassPointerStore<HidNativeTypes>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "HidNativeTypes");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HidNativeTypes>.NativeClassPtr);
+	}
+
+	public HidNativeTypes(IntPtr pointer) : base(pointer) { }
+
+	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+	public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<HidNativeTypes>.NativeClassPtr));
+}

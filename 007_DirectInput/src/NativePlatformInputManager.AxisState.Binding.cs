@@ -1,0 +1,113 @@
+using System;
+using UnhollowerBaseLib;
+
+public partial class NativePlatformInputManager
+{
+	public partial class AxisState
+	{
+		private static readonly IntPtr NativeFieldInfoPtr_BNzBSNKOrysQLwhyJAsDVTxRAyP;
+		private static readonly IntPtr NativeFieldInfoPtr_CtpYnfOLYtwxReXwxziheujpJaR;
+		private static readonly IntPtr NativeFieldInfoPtr_DpzKggzuvwKXDbJnJAGStngzlKT;
+		private static readonly IntPtr NativeFieldInfoPtr_DqsVkOmVbmiPhlybeEldinMHShx;
+		private static readonly IntPtr NativeFieldInfoPtr_FweeYbCIhafGuGOLnlBonAkcSdm;
+		private static readonly IntPtr NativeFieldInfoPtr_KhtLAFbaBtEJrXEDNXcfxnVhhMb;
+		private static readonly IntPtr NativeFieldInfoPtr_NFRTehYtqOFoxuLTWDgHqPdswza;
+		private static readonly IntPtr NativeFieldInfoPtr_NVWNBhEEnGgGSUFYrISWPCfzoGl;
+		private static readonly IntPtr NativeFieldInfoPtr_PqSEvkKZnLKUwGDUkLDoQqLXOnM;
+		private static readonly IntPtr NativeFieldInfoPtr_QlKkHkXIAeoPpOJpNGcCkaTyvgE;
+		private static readonly IntPtr NativeFieldInfoPtr_XtkxTwwhoHGSmEvraDhYFyLTfyWI;
+		private static readonly IntPtr NativeFieldInfoPtr_ZeULxXMwIGZJfXXVEEPVoTWRmbl;
+		private static readonly IntPtr NativeFieldInfoPtr_aqgYzEVJpbHOmqPPFlaqHcJDjUOa;
+		private static readonly IntPtr NativeFieldInfoPtr_cXIguyoBalIVeuuYhkCUYtgsdwQ;
+		private static readonly IntPtr NativeFieldInfoPtr_deXOCklhsysPiUbDuXNUYrdDIFc;
+		private static readonly IntPtr NativeFieldInfoPtr_jIRUStscnobIwyYCAFfHRmoveRS;
+		private static readonly IntPtr NativeFieldInfoPtr_krzNhEqQbjMxVWlPexxdGWshmuK;
+		private static readonly IntPtr NativeFieldInfoPtr_lstueCvIfGxxHffvbKZtQSapGQY;
+		private static readonly IntPtr NativeFieldInfoPtr_mjxikHEMIzhGfcaMwjhCjVDfEKHT;
+		private static readonly IntPtr NativeFieldInfoPtr_uRQAsFdIXJobNkqEOuMonGbeokar;
+		private static readonly IntPtr NativeFieldInfoPtr_yTeIMRoafvCqooyczjCObApSzBU;
+		private static readonly IntPtr NativeMethodInfoPtr_FFgtWrUzpQsDOsifaOFEkyYMXXt_Private_Boolean_Button_Base_ArrayOf_Boolean_ArrayOf_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_PiQaTqenZBGZFpIDHPorHytdJMv_Private_Void_BridgedControllerHWInfo_0;
+		private static readonly IntPtr NativeMethodInfoPtr_PiQaTqenZBGZFpIDHPorHytdJMv_Private_Void_BridgedController_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ROFQzOpciCHqnrpwZDZdBgmKGVsB_Public_Static_Int32_TCaQaZhcotHuDMbgBbJaHfBHEOb_TCaQaZhcotHuDMbgBbJaHfBHEOb_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0;
+		private static readonly IntPtr NativeMethodInfoPtr_WQKYGTxWVUCBqelOdeKsFXepPlee_Private_Void_ArrayOf_Boolean_ArrayOf_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_aQKoZvPDcFzqcEVoOTDJeHOphbk_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_bKClDMrAyIevLHzcmwjTTaxtNtDG_Public_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_jweMEESAzGwBHxZODmSFIfEyvld_Private_Void_ArrayOf_Boolean_ArrayOf_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_kRthsaDkoEccrSmgXFvfatlmJsSg_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_kSmeWPLgJORywgKmefIHIVUSkLo_Private_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_lNfZPYcBnjHmWDmsWFsZEZQeuTgp_Private_Single_Axis_Base_ArrayOf_Boolean_ArrayOf_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_mcgFTUnbdQdrTHfGqNsOGskJzNo_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_sUifIBGmSDEqSfOtWCTYKDHfFyLu_Private_ArrayOf_UnknownControllerHat_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ugRHzGJIJrEoLmkDAyCOsBtuUNk_Public_Static_Int32_TCaQaZhcotHuDMbgBbJaHfBHEOb_TCaQaZhcotHuDMbgBbJaHfBHEOb_0;
+		private static readonly IntPtr NativeMethodInfoPtr_wLqyubcTusHRYIYxzuqTWQXTdWk_Private_BridgedControllerHWInfo_0;
+		private static readonly IntPtr NativeMethodInfoPtr_zLXNyDcTKOspoJnaFrHxsJabRON_Public_Int32_TCaQaZhcotHuDMbgBbJaHfBHEOb_0;
+		private static readonly IntPtr heightFieldPtr;
+		private static readonly IntPtr instanceGuidFieldPtr;
+		private static readonly IntPtr isEnabledFieldPtr;
+		private static readonly IntPtr labelFieldPtr;
+		private static readonly IntPtr layoutFieldPtr;
+		private static readonly IntPtr nameFieldPtr;
+		private static readonly IntPtr nativeHardwareMapFactoryField;
+		private static readonly IntPtr nativeIsSuspendedField;
+		private static readonly IntPtr offsetFieldPtr;
+
+		static AxisState()
+		{
+			Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<NativePlatformInputManager>.NativeClassPtr, "AxisState");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr);
+			NativeFieldInfoPtr_BNzBSNKOrysQLwhyJAsDVTxRAyP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, "BNzBSNKOrysQLwhyJAsDVTxRAyP");
+			NativeFieldInfoPtr_CtpYnfOLYtwxReXwxziheujpJaR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, "CtpYnfOLYtwxReXwxziheujpJaR");
+			NativeFieldInfoPtr_DpzKggzuvwKXDbJnJAGStngzlKT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, "DpzKggzuvwKXDbJnJAGStngzlKT");
+			NativeFieldInfoPtr_DqsVkOmVbmiPhlybeEldinMHShx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, "DqsVkOmVbmiPhlybeEldinMHShx");
+			NativeFieldInfoPtr_FweeYbCIhafGuGOLnlBonAkcSdm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, "FweeYbCIhafGuGOLnlBonAkcSdm");
+			NativeFieldInfoPtr_KhtLAFbaBtEJrXEDNXcfxnVhhMb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, "KhtLAFbaBtEJrXEDNXcfxnVhhMb");
+			NativeFieldInfoPtr_NFRTehYtqOFoxuLTWDgHqPdswza = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, "NFRTehYtqOFoxuLTWDgHqPdswza");
+			NativeFieldInfoPtr_NVWNBhEEnGgGSUFYrISWPCfzoGl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, "NVWNBhEEnGgGSUFYrISWPCfzoGl");
+			NativeFieldInfoPtr_PqSEvkKZnLKUwGDUkLDoQqLXOnM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, "PqSEvkKZnLKUwGDUkLDoQqLXOnM");
+			NativeFieldInfoPtr_QlKkHkXIAeoPpOJpNGcCkaTyvgE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, "QlKkHkXIAeoPpOJpNGcCkaTyvgE");
+			NativeFieldInfoPtr_XtkxTwwhoHGSmEvraDhYFyLTfyWI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, "XtkxTwwhoHGSmEvraDhYFyLTfyWI");
+			NativeFieldInfoPtr_ZeULxXMwIGZJfXXVEEPVoTWRmbl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, "ZeULxXMwIGZJfXXVEEPVoTWRmbl");
+			NativeFieldInfoPtr_aqgYzEVJpbHOmqPPFlaqHcJDjUOa = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, "aqgYzEVJpbHOmqPPFlaqHcJDjUOa");
+			NativeFieldInfoPtr_cXIguyoBalIVeuuYhkCUYtgsdwQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, "cXIguyoBalIVeuuYhkCUYtgsdwQ");
+			NativeFieldInfoPtr_deXOCklhsysPiUbDuXNUYrdDIFc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, "deXOCklhsysPiUbDuXNUYrdDIFc");
+			NativeFieldInfoPtr_jIRUStscnobIwyYCAFfHRmoveRS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, "jIRUStscnobIwyYCAFfHRmoveRS");
+			NativeFieldInfoPtr_krzNhEqQbjMxVWlPexxdGWshmuK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, "krzNhEqQbjMxVWlPexxdGWshmuK");
+			NativeFieldInfoPtr_lstueCvIfGxxHffvbKZtQSapGQY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, "lstueCvIfGxxHffvbKZtQSapGQY");
+			NativeFieldInfoPtr_mjxikHEMIzhGfcaMwjhCjVDfEKHT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, "mjxikHEMIzhGfcaMwjhCjVDfEKHT");
+			NativeFieldInfoPtr_uRQAsFdIXJobNkqEOuMonGbeokar = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, "uRQAsFdIXJobNkqEOuMonGbeokar");
+			NativeFieldInfoPtr_yTeIMRoafvCqooyczjCObApSzBU = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, "yTeIMRoafvCqooyczjCObApSzBU");
+			NativeMethodInfoPtr_FFgtWrUzpQsDOsifaOFEkyYMXXt_Private_Boolean_Button_Base_ArrayOf_Boolean_ArrayOf_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, 101122356);
+			NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, 101122357);
+			NativeMethodInfoPtr_PiQaTqenZBGZFpIDHPorHytdJMv_Private_Void_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, 101122358);
+			NativeMethodInfoPtr_PiQaTqenZBGZFpIDHPorHytdJMv_Private_Void_BridgedController_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, 101122359);
+			NativeMethodInfoPtr_ROFQzOpciCHqnrpwZDZdBgmKGVsB_Public_Static_Int32_TCaQaZhcotHuDMbgBbJaHfBHEOb_TCaQaZhcotHuDMbgBbJaHfBHEOb_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, 101122360);
+			NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, 101122361);
+			NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, 101122362);
+			NativeMethodInfoPtr_WQKYGTxWVUCBqelOdeKsFXepPlee_Private_Void_ArrayOf_Boolean_ArrayOf_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, 101122363);
+			NativeMethodInfoPtr_aQKoZvPDcFzqcEVoOTDJeHOphbk_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, 101122364);
+			NativeMethodInfoPtr_bKClDMrAyIevLHzcmwjTTaxtNtDG_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, 101122365);
+			NativeMethodInfoPtr_jweMEESAzGwBHxZODmSFIfEyvld_Private_Void_ArrayOf_Boolean_ArrayOf_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, 101122366);
+			NativeMethodInfoPtr_kRthsaDkoEccrSmgXFvfatlmJsSg_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, 101122367);
+			NativeMethodInfoPtr_kSmeWPLgJORywgKmefIHIVUSkLo_Private_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, 101122368);
+			NativeMethodInfoPtr_lNfZPYcBnjHmWDmsWFsZEZQeuTgp_Private_Single_Axis_Base_ArrayOf_Boolean_ArrayOf_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, 101122369);
+			NativeMethodInfoPtr_mcgFTUnbdQdrTHfGqNsOGskJzNo_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, 101122370);
+			NativeMethodInfoPtr_sUifIBGmSDEqSfOtWCTYKDHfFyLu_Private_ArrayOf_UnknownControllerHat_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, 101122371);
+			NativeMethodInfoPtr_ugRHzGJIJrEoLmkDAyCOsBtuUNk_Public_Static_Int32_TCaQaZhcotHuDMbgBbJaHfBHEOb_TCaQaZhcotHuDMbgBbJaHfBHEOb_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, 101122372);
+			NativeMethodInfoPtr_wLqyubcTusHRYIYxzuqTWQXTdWk_Private_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, 101122373);
+			NativeMethodInfoPtr_zLXNyDcTKOspoJnaFrHxsJabRON_Public_Int32_TCaQaZhcotHuDMbgBbJaHfBHEOb_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, 101122374);
+			heightFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, "Height");
+			instanceGuidFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, "InstanceGuid");
+			isEnabledFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, "IsEnabled2");
+			labelFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, "Label");
+			layoutFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, "Layout");
+			nameFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, "Name");
+			nativeHardwareMapFactoryField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, "HardwareMapFactory");
+			nativeIsSuspendedField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, "IsSuspended");
+			offsetFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.AxisState>.NativeClassPtr, "Offset");
+		}
+	}
+}

@@ -1,0 +1,14 @@
+using System;
+using UnhollowerBaseLib;
+
+public partial class NativePlatformInputManager
+{
+	public partial class ConfigBlock
+	{
+		private static readonly IntPtr NativeMethodInfoPtr_PbOqWLNoTeIHXjqsmsszVnbmixZ_Public_IEnumerable_1_tGkWhMQhWdxtAGeNgsHaVMLqYXs_TCaQaZhcotHuDMbgBbJaHfBHEOb_ItxmVargDnQWcNjbnWJqFhfiaje_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_WtGOVGqOxXtnqUAonfRdoPJlhtJ_Public_Void_TCaQaZhcotHuDMbgBbJaHfBHEOb_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_gaMIWvORsycyxEQLcGVQaSFLqFt_Private_Void_Int32_Guid_Int32_0;
+	}
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+[StructLayout(LayoutKind.Sequential)]
+public struct RawStateValue
+{
+	static RawStateValue()
+	{
+		Il2CppClassPointerStore<RawStateValue>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "RawStateValue");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RawStateValue>.NativeClassPtr);
+	}
+
+	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+	public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<RawStateValue>.NativeClassPtr));
+}

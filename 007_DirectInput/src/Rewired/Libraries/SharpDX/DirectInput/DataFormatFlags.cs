@@ -1,0 +1,8 @@
+using System;
+
+namespace Rewired.Libraries.SharpDX.DirectInput
+{
+	public enum DataFormatFlags
+	{
+	}
+}

@@ -1,0 +1,8 @@
+using System;
+
+namespace Rewired.Libraries.SharpDX.RawInput
+{
+	public enum ScanCodeFlags
+	{
+	}
+}

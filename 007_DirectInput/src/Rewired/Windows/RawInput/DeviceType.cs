@@ -1,0 +1,8 @@
+using System;
+
+namespace Rewired.Windows.RawInput
+{
+	public enum DeviceType
+	{
+	}
+}
