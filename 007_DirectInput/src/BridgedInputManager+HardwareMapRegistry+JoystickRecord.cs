@@ -186,15 +186,6 @@ public partial class BridgedInputManager : PlatformInputManager
 				NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, 100663600);
 				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, 100663601);
 				// Handles that the other pieces of the class use and this constructor did not bind.
-				nativeFieldInfo1 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager.HardwareMapRegistry.JoystickRecord>.NativeClassPtr, "NativeFieldInfo1");
-				nativeFieldInfo10 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager.HardwareMapRegistry.JoystickRecord>.NativeClassPtr, "NativeFieldInfo10");
-				nativeFieldInfo2 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager.HardwareMapRegistry.JoystickRecord>.NativeClassPtr, "NativeFieldInfo2");
-				nativeFieldInfo3 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager.HardwareMapRegistry.JoystickRecord>.NativeClassPtr, "NativeFieldInfo3");
-				nativeFieldInfo4 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager.HardwareMapRegistry.JoystickRecord>.NativeClassPtr, "NativeFieldInfo4");
-				nativeFieldInfo5 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager.HardwareMapRegistry.JoystickRecord>.NativeClassPtr, "NativeFieldInfo5");
-				nativeFieldInfo7 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager.HardwareMapRegistry.JoystickRecord>.NativeClassPtr, "NativeFieldInfo7");
-				nativeFieldInfo9 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager.HardwareMapRegistry.JoystickRecord>.NativeClassPtr, "NativeFieldInfo9");
-				nativeMethodInfoMatches = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager.HardwareMapRegistry.JoystickRecord>.NativeClassPtr, 101122075);
 			}
 
 			/// <summary>

@@ -22,25 +22,14 @@ public partial class BridgedInputManager
 				NativeFieldInfoPtr_PxedrsHsDkobtpGOqKbLHAYDTQbk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager.HardwareMapRegistry.JoystickRecordEnumerable>.NativeClassPtr, "PxedrsHsDkobtpGOqKbLHAYDTQbk");
 				NativeFieldInfoPtr_UMLQQgKGwxcoAkjGbhcKedWjvTdu = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager.HardwareMapRegistry.JoystickRecordEnumerable>.NativeClassPtr, "UMLQQgKGwxcoAkjGbhcKedWjvTdu");
 				NativeFieldInfoPtr_cCaIQNCZUUguRbEPJLxHucBCMcW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager.HardwareMapRegistry.JoystickRecordEnumerable>.NativeClassPtr, "cCaIQNCZUUguRbEPJLxHucBCMcW");
-				nativeFieldInfoSlot1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager.HardwareMapRegistry.JoystickRecordEnumerable>.NativeClassPtr, "NativeFieldInfoSlot1");
-				nativeFieldInfoSlot10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager.HardwareMapRegistry.JoystickRecordEnumerable>.NativeClassPtr, "NativeFieldInfoSlot10");
-				nativeFieldInfoSlot2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager.HardwareMapRegistry.JoystickRecordEnumerable>.NativeClassPtr, "NativeFieldInfoSlot2");
-				nativeFieldInfoSlot3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager.HardwareMapRegistry.JoystickRecordEnumerable>.NativeClassPtr, "NativeFieldInfoSlot3");
-				nativeFieldInfoSlot4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager.HardwareMapRegistry.JoystickRecordEnumerable>.NativeClassPtr, "NativeFieldInfoSlot4");
-				nativeFieldInfoSlot5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager.HardwareMapRegistry.JoystickRecordEnumerable>.NativeClassPtr, "NativeFieldInfoSlot5");
-				nativeFieldInfoSlot6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager.HardwareMapRegistry.JoystickRecordEnumerable>.NativeClassPtr, "NativeFieldInfoSlot6");
-				nativeFieldInfoSlot7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager.HardwareMapRegistry.JoystickRecordEnumerable>.NativeClassPtr, "NativeFieldInfoSlot7");
-				nativeFieldInfoSlot8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager.HardwareMapRegistry.JoystickRecordEnumerable>.NativeClassPtr, "NativeFieldInfoSlot8");
-				nativeFieldInfoSlot9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager.HardwareMapRegistry.JoystickRecordEnumerable>.NativeClassPtr, "NativeFieldInfoSlot9");
-				nativeMethodInfoCtor = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager.HardwareMapRegistry.JoystickRecordEnumerable>.NativeClassPtr, 101122076);
-				nativeMethodInfoDispose = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager.HardwareMapRegistry.JoystickRecordEnumerable>.NativeClassPtr, 101122077);
-				nativeMethodInfoGenericGetCurrent = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager.HardwareMapRegistry.JoystickRecordEnumerable>.NativeClassPtr, 101122078);
 				nativeMethodInfoGenericGetEnumerator = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager.HardwareMapRegistry.JoystickRecordEnumerable>.NativeClassPtr, 101122079);
-				nativeMethodInfoGetCurrent = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager.HardwareMapRegistry.JoystickRecordEnumerable>.NativeClassPtr, 101122080);
 				nativeMethodInfoGetEnumerator = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager.HardwareMapRegistry.JoystickRecordEnumerable>.NativeClassPtr, 101122081);
-				nativeMethodInfoMoveNext = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager.HardwareMapRegistry.JoystickRecordEnumerable>.NativeClassPtr, 101122082);
-				nativeMethodInfoReset = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager.HardwareMapRegistry.JoystickRecordEnumerable>.NativeClassPtr, 101122083);
 			}
+
+			public JoystickRecordEnumerable(IntPtr pointer) : base(pointer) { }
+
+			[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+			public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<BridgedInputManager.HardwareMapRegistry.JoystickRecordEnumerable>.NativeClassPtr));
 		}
 	}
 }

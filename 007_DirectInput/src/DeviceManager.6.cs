@@ -70,16 +70,6 @@ public partial class DeviceManager : Il2CppSystem.Object
 			NativeMethodInfoPtr_GetReportBuffer_Private_ArrayOf_Byte_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664050);
 			NativeMethodInfoPtr_CreateReportBuffer_Private_Static_ArrayOf_Byte_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100664051);
 			// Handles that the other pieces of the class use and this constructor did not bind.
-			AttributesFieldPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<DeviceManager.HidDevice>.NativeClassPtr, "Attributes");
-			ButtonCapabilitiesFieldPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<DeviceManager.HidDevice>.NativeClassPtr, "ButtonCapabilities");
-			CapabilitiesFieldPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<DeviceManager.HidDevice>.NativeClassPtr, "Capabilities");
-			DevicePathFieldPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<DeviceManager.HidDevice>.NativeClassPtr, "DevicePath");
-			FeatureReportLengthFieldPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<DeviceManager.HidDevice>.NativeClassPtr, "FeatureReportLength");
-			HandleFieldPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<DeviceManager.HidDevice>.NativeClassPtr, "Handle");
-			HubIdFieldPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<DeviceManager.HidDevice>.NativeClassPtr, "HubId");
-			InputReportLengthFieldPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<DeviceManager.HidDevice>.NativeClassPtr, "InputReportLength");
-			InstanceIdFieldPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<DeviceManager.HidDevice>.NativeClassPtr, "InstanceId");
-			IsOpenFieldPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<DeviceManager.HidDevice>.NativeClassPtr, "IsOpen");
 			NativeFieldInfoPtr_BPnDLVNyOkUBpZHGzvbRIPAFtLu = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<DeviceManager.HidDevice>.NativeClassPtr, "BPnDLVNyOkUBpZHGzvbRIPAFtLu");
 			NativeFieldInfoPtr_EYWUPelLWqakMiRyiaDeeqkDKfXS = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<DeviceManager.HidDevice>.NativeClassPtr, "EYWUPelLWqakMiRyiaDeeqkDKfXS");
 			NativeFieldInfoPtr_JdxXVpWiLYbpQaLuVtcXRgOljCOG = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<DeviceManager.HidDevice>.NativeClassPtr, "JdxXVpWiLYbpQaLuVtcXRgOljCOG");
@@ -95,23 +85,11 @@ public partial class DeviceManager : Il2CppSystem.Object
 			NativeFieldInfoPtr_rZQskwUcFFegWejgnOzZFmSdKBHo = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<DeviceManager.HidDevice>.NativeClassPtr, "rZQskwUcFFegWejgnOzZFmSdKBHo");
 			NativeFieldInfoPtr_tqeRtrAWatMTXZysUkyLmrefjXo = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<DeviceManager.HidDevice>.NativeClassPtr, "tqeRtrAWatMTXZysUkyLmrefjXo");
 			NativeFieldInfoPtr_ubCZfoNbeWUHmdmQoIvWifGSepW = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<DeviceManager.HidDevice>.NativeClassPtr, "ubCZfoNbeWUHmdmQoIvWifGSepW");
-			NativeMethodInfoPtr_CreateBuffer_Private_Static_ArrayOf_Byte_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<DeviceManager.HidDevice>.NativeClassPtr, 101122301);
-			NativeMethodInfoPtr_CreateReportBuffer_Private_ArrayOf_Byte_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<DeviceManager.HidDevice>.NativeClassPtr, 101122302);
-			NativeMethodInfoPtr_OpenDevice_Public_Virtual_Final_New_Void_DeviceMode_DeviceMode_ShareMode_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<DeviceManager.HidDevice>.NativeClassPtr, 101122303);
 			NativeMethodInfoPtr_ZQmIMLdKNliPHWSAqxvnyVwklqA_Private_ArrayOf_Byte_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<DeviceManager.HidDevice>.NativeClassPtr, 101122304);
 			NativeMethodInfoPtr_get_Attributes_Public_Virtual_Final_New_TYpXBwiXJcfGyCofXjimmevXMkg_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<DeviceManager.HidDevice>.NativeClassPtr, 101122305);
-			NativeMethodInfoPtr_get_ButtonCapabilities_Public_Virtual_Final_New_ArrayOf_ButtonCaps_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<DeviceManager.HidDevice>.NativeClassPtr, 101122306);
 			NativeMethodInfoPtr_get_ButtonCapabilities_Public_Virtual_Final_New_ArrayOf_WtrbZWZqKjXXJqzVsIiATntoTtC_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<DeviceManager.HidDevice>.NativeClassPtr, 101122307);
 			NativeMethodInfoPtr_get_Capabilities_Public_Virtual_Final_New_dAXUdrdaSqjLFPwtpIhREzZKfQX_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<DeviceManager.HidDevice>.NativeClassPtr, 101122308);
-			NativeMethodInfoPtr_get_ValueCapabilities_Public_Virtual_Final_New_ArrayOf_ValueCaps_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<DeviceManager.HidDevice>.NativeClassPtr, 101122309);
 			NativeMethodInfoPtr_get_ValueCapabilities_Public_Virtual_Final_New_ArrayOf_rKhqDhlaNuWFstTNKDVBVqKDEoz_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<DeviceManager.HidDevice>.NativeClassPtr, 101122310);
-			OutputReportLengthFieldPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<DeviceManager.HidDevice>.NativeClassPtr, "OutputReportLength");
-			PortIdFieldPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<DeviceManager.HidDevice>.NativeClassPtr, "PortId");
-			ProductNameFieldPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<DeviceManager.HidDevice>.NativeClassPtr, "ProductName");
-			ReadHandleFieldPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<DeviceManager.HidDevice>.NativeClassPtr, "ReadHandle");
-			ReportBufferFieldPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<DeviceManager.HidDevice>.NativeClassPtr, "ReportBuffer");
-			ValueCapabilitiesFieldPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<DeviceManager.HidDevice>.NativeClassPtr, "ValueCapabilities");
-			WriteHandleFieldPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<DeviceManager.HidDevice>.NativeClassPtr, "WriteHandle");
 		}
 
 		/// <summary>

@@ -13,8 +13,9 @@ public partial class DeviceManager
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DeviceManager.CacheFlusher>.NativeClassPtr);
 			NativeMethodInfoPtr_Flush_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceManager.CacheFlusher>.NativeClassPtr, 101122299);
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceManager.CacheFlusher>.NativeClassPtr, 101122300);
-			PrimaryFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceManager.CacheFlusher>.NativeClassPtr, "Primary");
-			SecondaryFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceManager.CacheFlusher>.NativeClassPtr, "Secondary");
 		}
+
+		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+		public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<DeviceManager.CacheFlusher>.NativeClassPtr));
 	}
 }

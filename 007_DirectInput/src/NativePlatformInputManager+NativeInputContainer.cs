@@ -53,23 +53,11 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
             NativeFieldInfoPtr_GaWNhOqMfzcpiGCnZGVPBPNIAeDj = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager.NativeInputContainer>.NativeClassPtr, "GaWNhOqMfzcpiGCnZGVPBPNIAeDj");
             NativeFieldInfoPtr_qLVhvOTGDJJPyWLjhtSdeFffiyU = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager.NativeInputContainer>.NativeClassPtr, "qLVhvOTGDJJPyWLjhtSdeFffiyU");
             NativeMethodInfoPtr_Attach_Public_Void_NativeInputContainer_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager.NativeInputContainer>.NativeClassPtr, 101122380);
-            NativeMethodInfoPtr_ConvertValue_Private_Static_Single_Int32_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager.NativeInputContainer>.NativeClassPtr, 101122381);
             NativeMethodInfoPtr_HandleInput_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager.NativeInputContainer>.NativeClassPtr, 101122382);
             NativeMethodInfoPtr_ProcessReports_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager.NativeInputContainer>.NativeClassPtr, 101122383);
             NativeMethodInfoPtr_Refresh_Public_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager.NativeInputContainer>.NativeClassPtr, 101122384);
             NativeMethodInfoPtr_ReleaseBuffers_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager.NativeInputContainer>.NativeClassPtr, 101122385);
             NativeMethodInfoPtr_ResetState_Public_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager.NativeInputContainer>.NativeClassPtr, 101122386);
-            NativeMethodInfoPtr_UpdateElement_Public_Void_Int32_Int32_Int32_Single_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager.NativeInputContainer>.NativeClassPtr, 101122387);
-            nativeField0 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager.NativeInputContainer>.NativeClassPtr, "NativeField0");
-            nativeField1 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager.NativeInputContainer>.NativeClassPtr, "NativeField1");
-            nativeField2 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager.NativeInputContainer>.NativeClassPtr, "NativeField2");
-            nativeField3 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager.NativeInputContainer>.NativeClassPtr, "NativeField3");
-            nativeField4 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager.NativeInputContainer>.NativeClassPtr, "NativeField4");
-            nativeField5 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager.NativeInputContainer>.NativeClassPtr, "NativeField5");
-            nativeField6 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager.NativeInputContainer>.NativeClassPtr, "NativeField6");
-            nativeField7 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager.NativeInputContainer>.NativeClassPtr, "NativeField7");
-            nativeField8 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager.NativeInputContainer>.NativeClassPtr, "NativeField8");
-            nativeField9 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager.NativeInputContainer>.NativeClassPtr, "NativeField9");
             nativeIsSuspendedField = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager.NativeInputContainer>.NativeClassPtr, "NativeIsSuspended");
         }
 

@@ -33,6 +33,11 @@ public partial class NativePlatformInputManager
 				indexFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.ConfigBlock.ControllerStateData>.NativeClassPtr, "Index");
 				lengthFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativePlatformInputManager.ConfigBlock.ControllerStateData>.NativeClassPtr, "Capacity");
 			}
+
+			public ControllerStateData(IntPtr pointer) : base(pointer) { }
+
+			[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
+			public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<NativePlatformInputManager.ConfigBlock.ControllerStateData>.NativeClassPtr));
 		}
 	}
 }

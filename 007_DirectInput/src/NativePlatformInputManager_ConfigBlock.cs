@@ -56,11 +56,7 @@ public partial class NativePlatformInputManager : global::Rewired.PlatformInputM
             global::NativePlatformInputManager.ConfigBlock.NativeMethodInfoPtr_gaMIWvORsycyxEQLcGVQaSFLqFt_Private_Void_Int32_Guid_Int32_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::NativePlatformInputManager.ConfigBlock>.NativeClassPtr, 100663484);
             global::NativePlatformInputManager.ConfigBlock.NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::NativePlatformInputManager.ConfigBlock>.NativeClassPtr, 100663485);
             // Handles that the other pieces of the class use and this constructor did not bind.
-            applyAxisStateMethodInfoPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager.ConfigBlock>.NativeClassPtr, 101122375);
             ctorMethodInfoPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager.ConfigBlock>.NativeClassPtr, 101122376);
-            getStateHandlesMethodInfoPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager.ConfigBlock>.NativeClassPtr, 101122377);
-            setEntryMethodInfoPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager.ConfigBlock>.NativeClassPtr, 101122378);
-            toStringMethodInfoPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager.ConfigBlock>.NativeClassPtr, 101122379);
         }
         
         /// <summary>
