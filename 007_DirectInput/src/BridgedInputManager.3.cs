@@ -84,22 +84,6 @@ public partial class BridgedInputManager : PlatformInputManager
         BridgedInputManager.RemoveControllerMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, 100663541);
         // Handles that the other pieces of the class use and this constructor did not bind.
         ClearControllerCacheMethodPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, 101122048);
-        FieldInfoPtr01 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "FieldInfoPtr01");
-        FieldInfoPtr02 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "FieldInfoPtr02");
-        FieldInfoPtr03 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "FieldInfoPtr03");
-        FieldInfoPtr04 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "FieldInfoPtr04");
-        FieldInfoPtr05 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "FieldInfoPtr05");
-        FieldInfoPtr06 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "FieldInfoPtr06");
-        FieldInfoPtr07 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "FieldInfoPtr07");
-        FieldInfoPtr08 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "FieldInfoPtr08");
-        FieldInfoPtr09 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "FieldInfoPtr09");
-        FieldInfoPtr10 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "FieldInfoPtr10");
-        FieldInfoPtr11 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "FieldInfoPtr11");
-        FieldInfoPtr12 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "FieldInfoPtr12");
-        FieldInfoPtr13 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "FieldInfoPtr13");
-        FieldInfoPtr14 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "FieldInfoPtr14");
-        FieldInfoPtr15 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "FieldInfoPtr15");
-        FieldInfoPtr16 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "FieldInfoPtr16");
         NativeFieldInfoPtr_GUseKoweyEXhacxioROTFcQtLkX = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "GUseKoweyEXhacxioROTFcQtLkX");
         NativeFieldInfoPtr_ImunnrRIguCuULqhQGrxtiLjSPH = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "ImunnrRIguCuULqhQGrxtiLjSPH");
         NativeFieldInfoPtr_JaHALXeFmWkbmlvkJOjvrLlVWjd = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "JaHALXeFmWkbmlvkJOjvrLlVWjd");
