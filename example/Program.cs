@@ -14,6 +14,7 @@ namespace Example
 			Firstpass.Run();
 			Assets.Run();
 			RewiredCore.Run();
+			RewiredWindows.Run();
 		}
 	}
 }
