@@ -185,7 +185,6 @@ public partial class BridgedInputManager : PlatformInputManager
 				NativeMethodInfoPtr_zLXNyDcTKOspoJnaFrHxsJabRON_Public_Boolean_GVRodNRAHEuYGlSyfNlFpyVlhcX_rLcLgJeKFJjxgoIjNgmkAKdRsych_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, 100663599);
 				NativeMethodInfoPtr_ToString_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, 100663600);
 				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, 100663601);
-				// Handles that the other pieces of the class use and this constructor did not bind.
 			}
 
 			/// <summary>
