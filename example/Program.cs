@@ -17,6 +17,7 @@ namespace Example
 			MenuAndAuth.Run();
 			Behaviours2.Run();
 			Behaviours.Run();
+			RewiredWindows.Run();
 		}
 	}
 }

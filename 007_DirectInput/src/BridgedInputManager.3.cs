@@ -82,6 +82,32 @@ public partial class BridgedInputManager : PlatformInputManager
         BridgedInputManager.SetControllerStateMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, 100663539);
         BridgedInputManager.CheckDevicesChangedMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, 100663540);
         BridgedInputManager.RemoveControllerMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, 100663541);
+        // Handles that the other pieces of the class use and this constructor did not bind.
+        ClearControllerCacheMethodPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, 101122048);
+        NativeFieldInfoPtr_GUseKoweyEXhacxioROTFcQtLkX = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "GUseKoweyEXhacxioROTFcQtLkX");
+        NativeFieldInfoPtr_ImunnrRIguCuULqhQGrxtiLjSPH = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "ImunnrRIguCuULqhQGrxtiLjSPH");
+        NativeFieldInfoPtr_JaHALXeFmWkbmlvkJOjvrLlVWjd = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "JaHALXeFmWkbmlvkJOjvrLlVWjd");
+        NativeFieldInfoPtr_JiZUBpEikaxmrZpRwWaHjmlIGNF = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "JiZUBpEikaxmrZpRwWaHjmlIGNF");
+        NativeFieldInfoPtr_NqEcQOGaDxGwqgXAOYuCenaSnKx = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "NqEcQOGaDxGwqgXAOYuCenaSnKx");
+        NativeFieldInfoPtr_aOrFYCaeSbLWfeZEslAAlgcXKGC = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "aOrFYCaeSbLWfeZEslAAlgcXKGC");
+        NativeFieldInfoPtr_aWSlefcRStmOHnetoUIdQwUuSTL = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "aWSlefcRStmOHnetoUIdQwUuSTL");
+        NativeFieldInfoPtr_bIkReamdwxxQbMipuhuhCTRytxko = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "bIkReamdwxxQbMipuhuhCTRytxko");
+        NativeFieldInfoPtr_hRjdyqNibtpMHcBlHyimUiZPZuQ = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "hRjdyqNibtpMHcBlHyimUiZPZuQ");
+        NativeFieldInfoPtr_mytyCdRfElLcorcSqnpCfktiDUV = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "mytyCdRfElLcorcSqnpCfktiDUV");
+        NativeFieldInfoPtr_pdWBVTGADIneeEdAiJgwijpZYfH = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "pdWBVTGADIneeEdAiJgwijpZYfH");
+        NativeFieldInfoPtr_qkyuTXnuMnNoleXKyvcBhsipNnE = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "qkyuTXnuMnNoleXKyvcBhsipNnE");
+        NativeFieldInfoPtr_trkWbspiSoKnAHGsYAYSCMMgXhUF = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "trkWbspiSoKnAHGsYAYSCMMgXhUF");
+        NativeFieldInfoPtr_uiqvlEjkMbemefkNEFMhEKUIunuI = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "uiqvlEjkMbemefkNEFMhEKUIunuI");
+        NativeMethodInfoPtr_EHknqrvcjaiAmErNidFwgpwhJEMN_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, 101122049);
+        NativeMethodInfoPtr_KhnEIcghbhoajyFCBaaHhYBdCOdM_Private_Boolean_IList_1_pzqrxKqpHztpMCXoYBmNVVIAHat_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, 101122050);
+        NativeMethodInfoPtr_MdUUMWFKPSupaILdbqdmuHFIlN_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, 101122051);
+        NativeMethodInfoPtr_WLBEIWTKvlbiAQIXKqutDMSFMtS_Private_Int32_List_1_GVRodNRAHEuYGlSyfNlFpyVlhcX_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, 101122052);
+        NativeMethodInfoPtr_XBRdvuHBdvLySFHHKIjSYNOhptQm_Private_Void_GVRodNRAHEuYGlSyfNlFpyVlhcX_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, 101122053);
+        NativeMethodInfoPtr_yLJmLOXjqtnmrXtArQqHiaqGGvW_Private_Boolean_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, 101122054);
+        NativeMethodInfoPtr_zBoDUHaBehmfgIzDFieUsVrLELSK_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, 101122055);
+        RefreshInputStateMethodPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, 101122072);
+        ResetControllersMethodPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, 101122073);
+        UpdateControllersMethodPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, 101122074);
     }
     
     // Constructor

@@ -56,6 +56,32 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
                 NativeInputState.CopyFromStateMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeInputState>.NativeClassPtr, 100663463);
                 NativeInputState.CopyFromEventMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeInputState>.NativeClassPtr, 100663464);
                 NativeInputState.ProcessEventMethodPtr = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeInputState>.NativeClassPtr, 100663465);
+                // Handles that the other pieces of the class use and this constructor did not bind.
+                NativeFieldInfoPtr_AxisOffset = AxisOffsetFieldPtr;
+                NativeFieldInfoPtr_AxisSensitivity = AxisSensitivityFieldPtr;
+                NativeFieldInfoPtr_Bias = BiasFieldPtr;
+                NativeFieldInfoPtr_ButtonStates = ButtonStatesFieldPtr;
+                NativeFieldInfoPtr_Curvature = CurvatureFieldPtr;
+                NativeFieldInfoPtr_DeadZone = DeadZoneFieldPtr;
+                NativeFieldInfoPtr_ForceCurve = ForceCurveFieldPtr;
+                NativeFieldInfoPtr_Gain = GainFieldPtr;
+                NativeFieldInfoPtr_HoldThreshold = HoldThresholdFieldPtr;
+                NativeFieldInfoPtr_KeyCodes = KeyCodesFieldPtr;
+                NativeFieldInfoPtr_LookupTable = LookupTableFieldPtr;
+                NativeFieldInfoPtr_MaxValue = MaxValueFieldPtr;
+                NativeFieldInfoPtr_MinValue = MinValueFieldPtr;
+                NativeFieldInfoPtr_PressTime = PressTimeFieldPtr;
+                NativeFieldInfoPtr_ReleaseTime = ReleaseTimeFieldPtr;
+                NativeFieldInfoPtr_RepeatDelay = RepeatDelayFieldPtr;
+                NativeFieldInfoPtr_RepeatRate = RepeatRateFieldPtr;
+                NativeFieldInfoPtr_SampleBuffer = SampleBufferFieldPtr;
+                NativeFieldInfoPtr_Scale = ScaleFieldPtr;
+                NativeFieldInfoPtr_Smoothing = SmoothingFieldPtr;
+                NativeFieldInfoPtr_TapWindow = TapWindowFieldPtr;
+                NativeFieldInfoPtr_Weight = WeightFieldPtr;
+                NativeMethodInfoPtr_Enqueue_Public_Void_NativeInputState_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager.NativeInputContainer.NativeInputState>.NativeClassPtr, 101122388);
+                NativeMethodInfoPtr_Flush_Public_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager.NativeInputContainer.NativeInputState>.NativeClassPtr, 101122390);
+                NativeMethodInfoPtr__ctor_Public_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager.NativeInputContainer.NativeInputState>.NativeClassPtr, 101122392);
             }
 
             /// <summary>

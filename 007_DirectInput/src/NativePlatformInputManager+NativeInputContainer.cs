@@ -49,6 +49,16 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
             NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663458);
             NativeMethodInfoPtr_Dispose_Protected_Virtual_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663459);
             NativeMethodInfoPtr_NormalizeAxisValue_Private_Static_Single_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663460);
+            // Handles that the other pieces of the class use and this constructor did not bind.
+            NativeFieldInfoPtr_GaWNhOqMfzcpiGCnZGVPBPNIAeDj = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager.NativeInputContainer>.NativeClassPtr, "GaWNhOqMfzcpiGCnZGVPBPNIAeDj");
+            NativeFieldInfoPtr_qLVhvOTGDJJPyWLjhtSdeFffiyU = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager.NativeInputContainer>.NativeClassPtr, "qLVhvOTGDJJPyWLjhtSdeFffiyU");
+            NativeMethodInfoPtr_Attach_Public_Void_NativeInputContainer_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager.NativeInputContainer>.NativeClassPtr, 101122380);
+            NativeMethodInfoPtr_HandleInput_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager.NativeInputContainer>.NativeClassPtr, 101122382);
+            NativeMethodInfoPtr_ProcessReports_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager.NativeInputContainer>.NativeClassPtr, 101122383);
+            NativeMethodInfoPtr_Refresh_Public_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager.NativeInputContainer>.NativeClassPtr, 101122384);
+            NativeMethodInfoPtr_ReleaseBuffers_Private_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager.NativeInputContainer>.NativeClassPtr, 101122385);
+            NativeMethodInfoPtr_ResetState_Public_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager.NativeInputContainer>.NativeClassPtr, 101122386);
+            nativeIsSuspendedField = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager.NativeInputContainer>.NativeClassPtr, "NativeIsSuspended");
         }
 
         /// <summary>

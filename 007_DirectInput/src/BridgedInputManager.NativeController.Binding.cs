@@ -1,0 +1,117 @@
+using System;
+using UnhollowerBaseLib;
+
+public partial class BridgedInputManager
+{
+	public partial class NativeController
+	{
+		private static readonly IntPtr NativeFieldInfoPtr_CtpYnfOLYtwxReXwxziheujpJaR;
+		private static readonly IntPtr NativeFieldInfoPtr_DpzKggzuvwKXDbJnJAGStngzlKT;
+		private static readonly IntPtr NativeFieldInfoPtr_EBSSNIkRFBwiTLaFTUIuFnAJuml;
+		private static readonly IntPtr NativeFieldInfoPtr_KhtLAFbaBtEJrXEDNXcfxnVhhMb;
+		private static readonly IntPtr NativeFieldInfoPtr_NFRTehYtqOFoxuLTWDgHqPdswza;
+		private static readonly IntPtr NativeFieldInfoPtr_NVWNBhEEnGgGSUFYrISWPCfzoGl;
+		private static readonly IntPtr NativeFieldInfoPtr_PPYoPsFZZKYtWxBchaAsvaasfiWa;
+		private static readonly IntPtr NativeFieldInfoPtr_PqSEvkKZnLKUwGDUkLDoQqLXOnM;
+		private static readonly IntPtr NativeFieldInfoPtr_QlKkHkXIAeoPpOJpNGcCkaTyvgE;
+		private static readonly IntPtr NativeFieldInfoPtr_XLsgGgAsdvWnWXdovmkfQHAvpmD;
+		private static readonly IntPtr NativeFieldInfoPtr_XtkxTwwhoHGSmEvraDhYFyLTfyWI;
+		private static readonly IntPtr NativeFieldInfoPtr_ZeULxXMwIGZJfXXVEEPVoTWRmbl;
+		private static readonly IntPtr NativeFieldInfoPtr_aqgYzEVJpbHOmqPPFlaqHcJDjUOa;
+		private static readonly IntPtr NativeFieldInfoPtr_cXIguyoBalIVeuuYhkCUYtgsdwQ;
+		private static readonly IntPtr NativeFieldInfoPtr_deXOCklhsysPiUbDuXNUYrdDIFc;
+		private static readonly IntPtr NativeFieldInfoPtr_jIRUStscnobIwyYCAFfHRmoveRS;
+		private static readonly IntPtr NativeFieldInfoPtr_krzNhEqQbjMxVWlPexxdGWshmuK;
+		private static readonly IntPtr NativeFieldInfoPtr_lstueCvIfGxxHffvbKZtQSapGQY;
+		private static readonly IntPtr NativeFieldInfoPtr_mjxikHEMIzhGfcaMwjhCjVDfEKHT;
+		private static readonly IntPtr NativeFieldInfoPtr_uRQAsFdIXJobNkqEOuMonGbeokar;
+		private static readonly IntPtr NativeFieldInfoPtr_vNXEmchWYpVeepPpJApLitcJgSHd;
+		private static readonly IntPtr NativeFieldInfoPtr_wUgeJPShEJwfhLgAiBEHSriJbhe;
+		private static readonly IntPtr NativeFieldInfoPtr_yTeIMRoafvCqooyczjCObApSzBU;
+		private static readonly IntPtr NativeMethodInfoPtr_ApplyStateArrays_Private_Void_ArrayOf_Boolean_ArrayOf_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Attach_Private_Void_BridgedControllerHWInfo_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Attach_Private_Void_BridgedController_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetBridgeIndex_Public_Int32_NativeController_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetDisplayName_Private_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetUnknownHats_Private_ArrayOf_UnknownControllerHat_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ReadAxisValue_Private_Single_Axis_Base_ArrayOf_Boolean_ArrayOf_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ReadButtonValue_Private_Single_Button_Base_ArrayOf_Boolean_ArrayOf_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ReadDriverAxisValue_Private_Single_Axis_ArrayOf_Boolean_ArrayOf_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ReadDriverButtonValue_Private_Single_Button_ArrayOf_Boolean_ArrayOf_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_RefreshStateArrays_Private_Void_ArrayOf_Boolean_ArrayOf_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ResetState_Private_Void_0;
+
+		static NativeController()
+		{
+			Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, "NativeController");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr);
+			NativeFieldInfoPtr_CtpYnfOLYtwxReXwxziheujpJaR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, "CtpYnfOLYtwxReXwxziheujpJaR");
+			NativeFieldInfoPtr_DpzKggzuvwKXDbJnJAGStngzlKT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, "DpzKggzuvwKXDbJnJAGStngzlKT");
+			NativeFieldInfoPtr_EBSSNIkRFBwiTLaFTUIuFnAJuml = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, "EBSSNIkRFBwiTLaFTUIuFnAJuml");
+			NativeFieldInfoPtr_KhtLAFbaBtEJrXEDNXcfxnVhhMb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, "KhtLAFbaBtEJrXEDNXcfxnVhhMb");
+			NativeFieldInfoPtr_NFRTehYtqOFoxuLTWDgHqPdswza = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, "NFRTehYtqOFoxuLTWDgHqPdswza");
+			NativeFieldInfoPtr_NVWNBhEEnGgGSUFYrISWPCfzoGl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, "NVWNBhEEnGgGSUFYrISWPCfzoGl");
+			NativeFieldInfoPtr_PPYoPsFZZKYtWxBchaAsvaasfiWa = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, "PPYoPsFZZKYtWxBchaAsvaasfiWa");
+			NativeFieldInfoPtr_PqSEvkKZnLKUwGDUkLDoQqLXOnM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, "PqSEvkKZnLKUwGDUkLDoQqLXOnM");
+			NativeFieldInfoPtr_QlKkHkXIAeoPpOJpNGcCkaTyvgE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, "QlKkHkXIAeoPpOJpNGcCkaTyvgE");
+			NativeFieldInfoPtr_XLsgGgAsdvWnWXdovmkfQHAvpmD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, "XLsgGgAsdvWnWXdovmkfQHAvpmD");
+			NativeFieldInfoPtr_XtkxTwwhoHGSmEvraDhYFyLTfyWI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, "XtkxTwwhoHGSmEvraDhYFyLTfyWI");
+			NativeFieldInfoPtr_ZeULxXMwIGZJfXXVEEPVoTWRmbl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, "ZeULxXMwIGZJfXXVEEPVoTWRmbl");
+			NativeFieldInfoPtr_aqgYzEVJpbHOmqPPFlaqHcJDjUOa = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, "aqgYzEVJpbHOmqPPFlaqHcJDjUOa");
+			NativeFieldInfoPtr_cXIguyoBalIVeuuYhkCUYtgsdwQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, "cXIguyoBalIVeuuYhkCUYtgsdwQ");
+			NativeFieldInfoPtr_deXOCklhsysPiUbDuXNUYrdDIFc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, "deXOCklhsysPiUbDuXNUYrdDIFc");
+			NativeFieldInfoPtr_jIRUStscnobIwyYCAFfHRmoveRS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, "jIRUStscnobIwyYCAFfHRmoveRS");
+			NativeFieldInfoPtr_krzNhEqQbjMxVWlPexxdGWshmuK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, "krzNhEqQbjMxVWlPexxdGWshmuK");
+			NativeFieldInfoPtr_lstueCvIfGxxHffvbKZtQSapGQY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, "lstueCvIfGxxHffvbKZtQSapGQY");
+			NativeFieldInfoPtr_mjxikHEMIzhGfcaMwjhCjVDfEKHT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, "mjxikHEMIzhGfcaMwjhCjVDfEKHT");
+			NativeFieldInfoPtr_uRQAsFdIXJobNkqEOuMonGbeokar = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, "uRQAsFdIXJobNkqEOuMonGbeokar");
+			NativeFieldInfoPtr_vNXEmchWYpVeepPpJApLitcJgSHd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, "vNXEmchWYpVeepPpJApLitcJgSHd");
+			NativeFieldInfoPtr_wUgeJPShEJwfhLgAiBEHSriJbhe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, "wUgeJPShEJwfhLgAiBEHSriJbhe");
+			NativeFieldInfoPtr_yTeIMRoafvCqooyczjCObApSzBU = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, "yTeIMRoafvCqooyczjCObApSzBU");
+			NativeMethodInfoPtr_ApplyStateArrays_Private_Void_ArrayOf_Boolean_ArrayOf_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, 101122086);
+			NativeMethodInfoPtr_Attach_Private_Void_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, 101122087);
+			NativeMethodInfoPtr_Attach_Private_Void_BridgedController_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, 101122088);
+			NativeMethodInfoPtr_CopyFrom_Public_Void_NativeController_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, 101122093);
+			NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, 101122097);
+			NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, 101122098);
+			NativeMethodInfoPtr_GetBridgeIndex_Public_Int32_NativeController_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, 101122102);
+			NativeMethodInfoPtr_GetDisplayName_Private_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, 101122104);
+			NativeMethodInfoPtr_GetHardwareInfo_Private_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, 101122108);
+			NativeMethodInfoPtr_GetUnknownHats_Private_ArrayOf_UnknownControllerHat_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, 101122111);
+			NativeMethodInfoPtr_Initialize_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, 101122112);
+			NativeMethodInfoPtr_ReadAxisValue_Private_Single_Axis_Base_ArrayOf_Boolean_ArrayOf_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, 101122113);
+			NativeMethodInfoPtr_ReadButtonValue_Private_Single_Button_Base_ArrayOf_Boolean_ArrayOf_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, 101122114);
+			NativeMethodInfoPtr_ReadDriverAxisValue_Private_Single_Axis_ArrayOf_Boolean_ArrayOf_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, 101122115);
+			NativeMethodInfoPtr_ReadDriverButtonValue_Private_Single_Button_ArrayOf_Boolean_ArrayOf_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, 101122116);
+			NativeMethodInfoPtr_RefreshStateArrays_Private_Void_ArrayOf_Boolean_ArrayOf_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, 101122117);
+			NativeMethodInfoPtr_Refresh_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, 101122118);
+			NativeMethodInfoPtr_ResetState_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, 101122119);
+			NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, 101122121);
+			NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, 101122122);
+			NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, 101122124);
+			NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, 101122133);
+			NativeMethodInfoPtr_get_IsValid_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, 101122135);
+			NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_Extension_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, 101122136);
+			NativeMethodInfoPtr_get_hasDriver_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, 101122137);
+			NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, 101122138);
+			NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_Guid_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, 101122139);
+			NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, 101122140);
+			NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_Guid_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, 101122141);
+			NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, 101122142);
+			NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_Nullable_1_Int64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, 101122143);
+			NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, 101122144);
+			NativeMethodInfoPtr_set_extension_Public_Void_Extension_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, 101122145);
+			buttonCountFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, "ButtonCount");
+			calibrationField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, "Calibration");
+			deviceGuidFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, "DeviceGuid");
+			deviceKindFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, "DeviceKind");
+			deviceNameFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, "DeviceName");
+			hatCountFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, "HatCount");
+			isAutoDetectedField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, "IsAutoDetected");
+			isEnabledFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, "IsEnabled");
+			manufacturerNameFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, "ManufacturerName");
+			mapFactoryField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, "MapFactory");
+			productIdFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputManager.NativeController>.NativeClassPtr, "ProductId");
+		}
+	}
+}

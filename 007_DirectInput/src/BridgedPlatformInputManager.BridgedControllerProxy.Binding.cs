@@ -1,0 +1,98 @@
+using System;
+using UnhollowerBaseLib;
+
+public partial class BridgedPlatformInputManager
+{
+	public partial class BridgedControllerProxy
+	{
+		private static readonly IntPtr NativeFieldInfoPtr_AxisValues;
+		private static readonly IntPtr NativeFieldInfoPtr_ButtonStates;
+		private static readonly IntPtr NativeFieldInfoPtr_ChangedCallback;
+		private static readonly IntPtr NativeFieldInfoPtr_DeviceType;
+		private static readonly IntPtr NativeFieldInfoPtr_Flags;
+		private static readonly IntPtr NativeFieldInfoPtr_HasRumble;
+		private static readonly IntPtr NativeFieldInfoPtr_Index;
+		private static readonly IntPtr NativeFieldInfoPtr_IsActive;
+		private static readonly IntPtr NativeFieldInfoPtr_IsConnected;
+		private static readonly IntPtr NativeFieldInfoPtr_IsWireless;
+		private static readonly IntPtr NativeFieldInfoPtr_JoystickMap;
+		private static readonly IntPtr NativeFieldInfoPtr_Platform;
+		private static readonly IntPtr NativeFieldInfoPtr_PlayerId;
+		private static readonly IntPtr NativeFieldInfoPtr_ProductGuid;
+		private static readonly IntPtr NativeFieldInfoPtr_ProductId;
+		private static readonly IntPtr NativeFieldInfoPtr_SubType;
+		private static readonly IntPtr NativeFieldInfoPtr_VendorId;
+		private static readonly IntPtr NativeFieldInfoPtr_krzNhEqQbjMxVWlPexxdGWshmuK;
+		private static readonly IntPtr NativeMethodInfoPtr_EwRyNcmuzsbsJwGYvhdHocMBCdE_Private_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_LpmhclQaeAuKwJgTwltwLXDHtfa_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_PiQaTqenZBGZFpIDHPorHytdJMv_Private_Void_BridgedControllerHWInfo_0;
+		private static readonly IntPtr NativeMethodInfoPtr_PiQaTqenZBGZFpIDHPorHytdJMv_Private_Void_BridgedController_0;
+		private static readonly IntPtr NativeMethodInfoPtr_TIhFaMtNblKdVkobyZKyESAyFWm_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_goTYgeIeYlZRvkBgpVzdjuoAHFr_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_kRthsaDkoEccrSmgXFvfatlmJsSg_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_mUuMIrwntHyhwIHXTWHTHruFBJL_Private_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ovsanaldeHAnbocYeYPNWmORTVA_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_uZRdVFFNnefBzYmZPLQaqEPGbXOa_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_wLqyubcTusHRYIYxzuqTWQXTdWk_Public_BridgedControllerHWInfo_0;
+
+		static BridgedControllerProxy()
+		{
+			Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, "BridgedControllerProxy");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr);
+			NativeFieldInfoPtr_AxisValues = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "AxisValues");
+			NativeFieldInfoPtr_ButtonStates = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "ButtonStates");
+			NativeFieldInfoPtr_ChangedCallback = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "ChangedCallback");
+			NativeFieldInfoPtr_DeviceType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "DeviceType");
+			NativeFieldInfoPtr_Flags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "Flags");
+			NativeFieldInfoPtr_HasRumble = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "HasRumble");
+			NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "Index");
+			NativeFieldInfoPtr_IsActive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "IsActive");
+			NativeFieldInfoPtr_IsConnected = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "IsConnected");
+			NativeFieldInfoPtr_IsWireless = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "IsWireless");
+			NativeFieldInfoPtr_JoystickMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "JoystickMap");
+			NativeFieldInfoPtr_Platform = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "Platform");
+			NativeFieldInfoPtr_PlayerId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "PlayerId");
+			NativeFieldInfoPtr_ProductGuid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "ProductGuid");
+			NativeFieldInfoPtr_ProductId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "ProductId");
+			NativeFieldInfoPtr_SubType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "SubType");
+			NativeFieldInfoPtr_VendorId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "VendorId");
+			NativeFieldInfoPtr_krzNhEqQbjMxVWlPexxdGWshmuK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "krzNhEqQbjMxVWlPexxdGWshmuK");
+			NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, 101122175);
+			NativeMethodInfoPtr_EwRyNcmuzsbsJwGYvhdHocMBCdE_Private_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, 101122176);
+			NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, 101122177);
+			NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, 101122178);
+			NativeMethodInfoPtr_LpmhclQaeAuKwJgTwltwLXDHtfa_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, 101122179);
+			NativeMethodInfoPtr_PiQaTqenZBGZFpIDHPorHytdJMv_Private_Void_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, 101122202);
+			NativeMethodInfoPtr_PiQaTqenZBGZFpIDHPorHytdJMv_Private_Void_BridgedController_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, 101122203);
+			NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, 101122205);
+			NativeMethodInfoPtr_TIhFaMtNblKdVkobyZKyESAyFWm_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, 101122206);
+			NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, 101122207);
+			NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, 101122208);
+			NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, 101122209);
+			NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_Extension_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, 101122211);
+			NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, 101122212);
+			NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_Guid_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, 101122213);
+			NativeMethodInfoPtr_get_instanceName_Public_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, 101122214);
+			NativeMethodInfoPtr_get_isConnected_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, 101122215);
+			NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, 101122216);
+			NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_Guid_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, 101122217);
+			NativeMethodInfoPtr_get_productName_Public_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, 101122218);
+			NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, 101122219);
+			NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_Nullable_1_Int64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, 101122220);
+			NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, 101122221);
+			NativeMethodInfoPtr_goTYgeIeYlZRvkBgpVzdjuoAHFr_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, 101122222);
+			NativeMethodInfoPtr_kRthsaDkoEccrSmgXFvfatlmJsSg_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, 101122223);
+			NativeMethodInfoPtr_mUuMIrwntHyhwIHXTWHTHruFBJL_Private_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, 101122224);
+			NativeMethodInfoPtr_ovsanaldeHAnbocYeYPNWmORTVA_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, 101122225);
+			NativeMethodInfoPtr_uZRdVFFNnefBzYmZPLQaqEPGbXOa_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, 101122227);
+			NativeMethodInfoPtr_wLqyubcTusHRYIYxzuqTWQXTdWk_Public_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, 101122228);
+			axisCountField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "InstanceGuid");
+			bridgeField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "MapFactory");
+			buttonCountField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "DeviceName");
+			calibrationField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "Revision");
+			controllerTypeField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "IsDirty");
+			flagsField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "IsEnabled");
+			lastUpdateField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "HasBattery");
+		}
+	}
+}

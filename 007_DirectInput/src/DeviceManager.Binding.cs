@@ -1,0 +1,94 @@
+using System;
+using UnhollowerBaseLib;
+
+public partial class DeviceManager
+{
+	private static readonly IntPtr NativeFieldInfoPtr_EFjjCUJVCqqPSCwBntvoodbdmscy;
+	private static readonly IntPtr NativeFieldInfoPtr_GOjiVpYWvPaSnqPhSdiLcMzEzax;
+	private static readonly IntPtr NativeFieldInfoPtr_HvlEGmHKjUvSLVcmEBRikrqhLLEh;
+	private static readonly IntPtr NativeFieldInfoPtr_ImunnrRIguCuULqhQGrxtiLjSPH;
+	private static readonly IntPtr NativeFieldInfoPtr_JOfIWXLIGCKberwIwTqAouHlZl;
+	private static readonly IntPtr NativeFieldInfoPtr_JaHALXeFmWkbmlvkJOjvrLlVWjd;
+	private static readonly IntPtr NativeFieldInfoPtr_KWIbVowBHxzffwIyOMxBUpRqZC;
+	private static readonly IntPtr NativeFieldInfoPtr_MIfZbBKnGhwZNRnXjzzFTwBiTca;
+	private static readonly IntPtr NativeFieldInfoPtr_PSmgYTDCPZTENugsgXmPeGecSAcv;
+	private static readonly IntPtr NativeFieldInfoPtr_QOOZviUEwLCOthYKlifmZrluPzC;
+	private static readonly IntPtr NativeFieldInfoPtr_TDZdvrhTsxRsKPuLKudZCvlmaSOX;
+	private static readonly IntPtr NativeFieldInfoPtr_UkAoIALZQLhDgOuOWtJwZvXTIZY;
+	private static readonly IntPtr NativeFieldInfoPtr_VCidWfsgIczftYMkvUUblTqlEes;
+	private static readonly IntPtr NativeFieldInfoPtr_XqbyvImiezMFIRUYlAGbojXWGFW;
+	private static readonly IntPtr NativeFieldInfoPtr_ZPxFktjkOxgsriOKdbtWNuEnknC;
+	private static readonly IntPtr NativeFieldInfoPtr_boSTJHUFrfAFbMaELLbmccpBdiA;
+	private static readonly IntPtr NativeFieldInfoPtr_fIYYjfqGdDasolatgIDVJeKhlgd;
+	private static readonly IntPtr NativeFieldInfoPtr_fspQizeXFbcAEvdvGsjdXyEomhz;
+	private static readonly IntPtr NativeFieldInfoPtr_jyQetYgLRcFsKOiMHfKQOnNuJse;
+	private static readonly IntPtr NativeFieldInfoPtr_kAWkjUlkSDStTaWqzfIYQTymUFi;
+	private static readonly IntPtr NativeFieldInfoPtr_lHPOLjVYWTaeJriGeBXRJatHWus;
+	private static readonly IntPtr NativeFieldInfoPtr_pkYqLTyxavxuEXpsqWHMhrNvwRn;
+	private static readonly IntPtr NativeFieldInfoPtr_qkyuTXnuMnNoleXKyvcBhsipNnE;
+	private static readonly IntPtr NativeFieldInfoPtr_rgeYiZQiSzuIfhiMfTpRltNMdBF;
+	private static readonly IntPtr NativeFieldInfoPtr_vkOyjGqVWwcvlDArKhREdOPufVmb;
+	private static readonly IntPtr NativeFieldInfoPtr_xsjDemOFWrkxWuTBCQtjILkqbiv;
+	private static readonly IntPtr NativeMethodInfoPtr_DyEjVINvpDratSxmSScNCyVOZZJ_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_LagiVoUXfocYrGLXeplQIHadtSCE_Private_Void_UeNapxdnrZTAFxuEniggfrAcIwte_0;
+	private static readonly IntPtr NativeMethodInfoPtr_eMWpPCXJbqQGqqxIvHVSysVpEHg_Private_Static_Void_pzqrxKqpHztpMCXoYBmNVVIAHat_0;
+
+	static DeviceManager()
+	{
+		Il2CppClassPointerStore<DeviceManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "DeviceManager");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr);
+		NativeFieldInfoPtr_EFjjCUJVCqqPSCwBntvoodbdmscy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, "EFjjCUJVCqqPSCwBntvoodbdmscy");
+		NativeFieldInfoPtr_GOjiVpYWvPaSnqPhSdiLcMzEzax = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, "GOjiVpYWvPaSnqPhSdiLcMzEzax");
+		NativeFieldInfoPtr_HvlEGmHKjUvSLVcmEBRikrqhLLEh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, "HvlEGmHKjUvSLVcmEBRikrqhLLEh");
+		NativeFieldInfoPtr_ImunnrRIguCuULqhQGrxtiLjSPH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, "ImunnrRIguCuULqhQGrxtiLjSPH");
+		NativeFieldInfoPtr_JOfIWXLIGCKberwIwTqAouHlZl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, "JOfIWXLIGCKberwIwTqAouHlZl");
+		NativeFieldInfoPtr_JaHALXeFmWkbmlvkJOjvrLlVWjd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, "JaHALXeFmWkbmlvkJOjvrLlVWjd");
+		NativeFieldInfoPtr_KWIbVowBHxzffwIyOMxBUpRqZC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, "KWIbVowBHxzffwIyOMxBUpRqZC");
+		NativeFieldInfoPtr_MIfZbBKnGhwZNRnXjzzFTwBiTca = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, "MIfZbBKnGhwZNRnXjzzFTwBiTca");
+		NativeFieldInfoPtr_PSmgYTDCPZTENugsgXmPeGecSAcv = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, "PSmgYTDCPZTENugsgXmPeGecSAcv");
+		NativeFieldInfoPtr_QOOZviUEwLCOthYKlifmZrluPzC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, "QOOZviUEwLCOthYKlifmZrluPzC");
+		NativeFieldInfoPtr_TDZdvrhTsxRsKPuLKudZCvlmaSOX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, "TDZdvrhTsxRsKPuLKudZCvlmaSOX");
+		NativeFieldInfoPtr_UkAoIALZQLhDgOuOWtJwZvXTIZY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, "UkAoIALZQLhDgOuOWtJwZvXTIZY");
+		NativeFieldInfoPtr_VCidWfsgIczftYMkvUUblTqlEes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, "VCidWfsgIczftYMkvUUblTqlEes");
+		NativeFieldInfoPtr_XqbyvImiezMFIRUYlAGbojXWGFW = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, "XqbyvImiezMFIRUYlAGbojXWGFW");
+		NativeFieldInfoPtr_ZPxFktjkOxgsriOKdbtWNuEnknC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, "ZPxFktjkOxgsriOKdbtWNuEnknC");
+		NativeFieldInfoPtr_boSTJHUFrfAFbMaELLbmccpBdiA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, "boSTJHUFrfAFbMaELLbmccpBdiA");
+		NativeFieldInfoPtr_fIYYjfqGdDasolatgIDVJeKhlgd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, "fIYYjfqGdDasolatgIDVJeKhlgd");
+		NativeFieldInfoPtr_fspQizeXFbcAEvdvGsjdXyEomhz = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, "fspQizeXFbcAEvdvGsjdXyEomhz");
+		NativeFieldInfoPtr_jyQetYgLRcFsKOiMHfKQOnNuJse = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, "jyQetYgLRcFsKOiMHfKQOnNuJse");
+		NativeFieldInfoPtr_kAWkjUlkSDStTaWqzfIYQTymUFi = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, "kAWkjUlkSDStTaWqzfIYQTymUFi");
+		NativeFieldInfoPtr_lHPOLjVYWTaeJriGeBXRJatHWus = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, "lHPOLjVYWTaeJriGeBXRJatHWus");
+		NativeFieldInfoPtr_pkYqLTyxavxuEXpsqWHMhrNvwRn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, "pkYqLTyxavxuEXpsqWHMhrNvwRn");
+		NativeFieldInfoPtr_qkyuTXnuMnNoleXKyvcBhsipNnE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, "qkyuTXnuMnNoleXKyvcBhsipNnE");
+		NativeFieldInfoPtr_rgeYiZQiSzuIfhiMfTpRltNMdBF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, "rgeYiZQiSzuIfhiMfTpRltNMdBF");
+		NativeFieldInfoPtr_vkOyjGqVWwcvlDArKhREdOPufVmb = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, "vkOyjGqVWwcvlDArKhREdOPufVmb");
+		NativeFieldInfoPtr_xsjDemOFWrkxWuTBCQtjILkqbiv = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, "xsjDemOFWrkxWuTBCQtjILkqbiv");
+		NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, 101122230);
+		NativeMethodInfoPtr_DyEjVINvpDratSxmSScNCyVOZZJ_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, 101122231);
+		NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, 101122232);
+		NativeMethodInfoPtr_GetJoysticks_Public_Virtual_Final_New_IList_1_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, 101122233);
+		NativeMethodInfoPtr_HasDevices_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, 101122234);
+		NativeMethodInfoPtr_Initialize_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, 101122235);
+		NativeMethodInfoPtr_IsConnected2_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, 101122236);
+		NativeMethodInfoPtr_IsRunning_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, 101122237);
+		NativeMethodInfoPtr_LagiVoUXfocYrGLXeplQIHadtSCE_Private_Void_UeNapxdnrZTAFxuEniggfrAcIwte_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, 101122238);
+		NativeMethodInfoPtr_Rescan_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, 101122290);
+		NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, 101122291);
+		NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, 101122292);
+		NativeMethodInfoPtr_UpdateFinished_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, 101122294);
+		NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, 101122295);
+		NativeMethodInfoPtr_add_DeviceChangedEvent_Public_Virtual_Final_New_Void_Action_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, 101122296);
+		NativeMethodInfoPtr_eMWpPCXJbqQGqqxIvHVSysVpEHg_Private_Static_Void_pzqrxKqpHztpMCXoYBmNVVIAHat_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, 101122297);
+		NativeMethodInfoPtr_remove_DeviceChangedEvent_Public_Virtual_Final_New_Void_Action_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, 101122298);
+		flagsFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, "Flags");
+		isConnectedFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, "IsConnected");
+		isDefaultFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, "IsDefault");
+		isDirtyFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, "IsDirty");
+		priorityFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, "Priority");
+		settingsFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, "Settings");
+		stateFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, "State");
+		updateLoopFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, "UpdateLoop");
+		usageRangesFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, "UsageRanges");
+		variablesFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceManager>.NativeClassPtr, "Variables");
+	}
+}
