@@ -15,11 +15,9 @@ namespace GameAssembly
 		public const int MethodInfo_MakeGenericMethod = 0x06000201;
 		public const int Exception_get_Message = 0x06000301;
 		public const int Exception_ctor_String = 0x06000302;
-		// System.Collections.IEnumerator (tokens of part 001's range): interface methods, so they have no
-		// body here; an enumerator's class registers its overrides of them.
+		// System.Collections.IEnumerator.MoveNext (a token of part 001's range): an interface method, so it
+		// has no body here; an enumerator's class registers its override of it.
 		public const int IEnumerator_MoveNext = 0x06001001;
-		public const int IEnumerator_get_Current = 0x06001002;
-		public const int IEnumerator_Reset = 0x06001003;
 		public const int List_get_Count = 0x06006000;
 		public const int List_get_Item = 0x06006001;
 

@@ -53,7 +53,6 @@ namespace GameAssembly
 		public readonly List<ClassRecord> Interfaces = new List<ClassRecord>();
 		public bool IsValueType;
 		public int DeclaredValueSize = -1;
-		public bool IsDelegate;
 		public readonly List<FieldRecord> Fields = new List<FieldRecord>();
 		public readonly Dictionary<string, FieldRecord> FieldsByName = new Dictionary<string, FieldRecord>();
 		public readonly Dictionary<string, ClassRecord> Nested = new Dictionary<string, ClassRecord>();
@@ -142,7 +141,6 @@ namespace GameAssembly
 		private static readonly Dictionary<IntPtr, NativeBody> DelegateTargets = new Dictionary<IntPtr, NativeBody>();
 		private static readonly Dictionary<IntPtr, IntPtr> TypeObjects = new Dictionary<IntPtr, IntPtr>();
 		private static readonly Dictionary<IntPtr, MethodRecord> ReflectionMethods = new Dictionary<IntPtr, MethodRecord>();
-		private static readonly HashSet<IntPtr> InitializedClasses = new HashSet<IntPtr>();
 
 		static NativeRuntime()
 		{
@@ -238,7 +236,6 @@ namespace GameAssembly
 					c.GenericDefinition = def;
 					c.GenericArguments = args;
 					c.IsValueType = def.IsValueType;
-					c.IsDelegate = def.IsDelegate;
 					GenericInstances[key.ToString()] = c;
 				}
 				return c.Handle;
@@ -289,11 +286,6 @@ namespace GameAssembly
 			}
 		}
 
-		public static void DeclareDelegate(IntPtr klass)
-		{
-			lock (Gate) { ClassesByHandle[klass].IsDelegate = true; }
-		}
-
 		public static IntPtr ClassGetType(IntPtr klass)
 		{
 			if (klass == IntPtr.Zero) return IntPtr.Zero;
@@ -311,16 +303,6 @@ namespace GameAssembly
 			ClassRecord target = ClassRecordOf(klass);
 			ClassRecord source = ClassRecordOf(other);
 			return target != null && source != null && source.IsSubclassOf(target);
-		}
-
-		public static void ClassInit(IntPtr klass)
-		{
-			lock (Gate) { InitializedClasses.Add(klass); }
-		}
-
-		public static bool IsClassInitialized(IntPtr klass)
-		{
-			lock (Gate) { return InitializedClasses.Contains(klass); }
 		}
 
 		// ---- fields ----

@@ -87,9 +87,9 @@ namespace UnhollowerBaseLib
 
 		public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method) => NativeRuntime.ObjectGetVirtualMethod(obj, method);
 
+		/// <summary>The stand-in has no class initializers of the game to run.</summary>
 		public static void il2cpp_runtime_class_init(IntPtr klass)
 		{
-			if (klass != IntPtr.Zero) NativeRuntime.ClassInit(klass);
 		}
 
 		public static IntPtr il2cpp_class_get_type(IntPtr klass) => NativeRuntime.ClassGetType(klass);

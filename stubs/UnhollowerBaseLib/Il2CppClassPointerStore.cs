@@ -106,7 +106,6 @@ namespace UnhollowerBaseLib
 				return;
 			}
 			if (DerivesFrom(type, "Il2CppSystem.ValueType") && !DerivesFrom(type, "Il2CppSystem.Enum")) NativeRuntime.DeclareValueType(klass, -1);
-			if (DerivesFrom(type, "Il2CppSystem.Delegate")) NativeRuntime.DeclareDelegate(klass);
 			Type baseType = type.BaseType;
 			if (baseType != null && baseType != typeof(Il2CppObjectBase) && typeof(Il2CppObjectBase).IsAssignableFrom(baseType))
 			{
