@@ -230,7 +230,9 @@ namespace Tests
 		{
 			BoxCollider2D player = new GameObject("Player").AddComponent<BoxCollider2D>();
 			PlainShipRoom room = new GameObject("Room").AddComponent<PlainShipRoom>();
-			room.roomArea = room.gameObject.AddComponent<BoxCollider2D>();
+			BoxCollider2D area = room.gameObject.AddComponent<BoxCollider2D>();
+			area.size = new Vector2(6f, 2f);
+			room.roomArea = area;
 			room.specialRoomArea = new GameObject("Special").AddComponent<CircleCollider2D>();
 			room.specialRoomArea.transform.position = new Vector3(0f, 9f, 0f);
 			RoomTracker tracker = new GameObject("Label").AddComponent<RoomTracker>();
@@ -239,6 +241,8 @@ namespace Tests
 			tracker.playerCollider = player;
 			tracker.LastRoom = room;
 			Time.deltaTime = 0.1f;
+			// Inside the room's area, off its centre.
+			player.transform.position = new Vector3(2.5f, 0.8f, 0f);
 			tracker.FixedUpdate();
 			Assert.Equal(0, tracker.StepCoroutines());
 			player.transform.position = new Vector3(0f, 9f, 0f);

@@ -15,7 +15,7 @@ namespace Tests
 	/// <summary>Parts 002, 003 and 005 through the interop base and the runtime stand-in.</summary>
 	public unsafe class EngineModulesTests
 	{
-		private const int Ctor = 100663386, SetTiles = 100663349, ContainsTile = 100663358, GetUsedTilesNonAlloc = 100663360, RefreshAllTiles = 100663354;
+		private const int Ctor = 100663386, SetTiles = 100663349, ContainsTile = 100663358, GetUsedTilesNonAlloc = 100663360, RefreshAllTiles = 100663354, Color = 100663329;
 
 		private static readonly IntPtr TilemapClass = NativeRuntime.GetClass("UnityEngine.TilemapModule.dll", "UnityEngine.Tilemaps", "Tilemap");
 		private static readonly Dictionary<IntPtr, List<IntPtr>> Tiles = new Dictionary<IntPtr, List<IntPtr>>();
@@ -35,6 +35,8 @@ namespace Tests
 				return IntPtr.Zero;
 			});
 			NativeRuntime.RegisterBody(TilemapClass, ContainsTile, (self, args) => { lock (Tiles) return NativeRuntime.Box(boolean, Tiles[self].Contains(args[0])); });
+			// A struct result, boxed with the class that the host looks up by its engine assembly.
+			NativeRuntime.RegisterBody(TilemapClass, Color, (self, args) => NativeRuntime.Box(NativeRuntime.GetClass("UnityEngine.CoreModule.dll", "UnityEngine", "Color"), new Color(0.5f, 0.25f, 1f, 0.75f)));
 			NativeRuntime.RegisterBody(TilemapClass, RefreshAllTiles, (self, args) =>
 			{
 				throw new NativeException(NativeRuntime.NewException(Il2CppClassPointerStore<IAPSecurityException>.NativeClassPtr, "refresh refused"));
@@ -107,6 +109,7 @@ namespace Tests
 			lock (Tiles) Assert.Equal(new Vector3Int(-4, 5, 6), LastCell[tilemap.Pointer]);
 			Assert.True(tilemap.ContainsTile(b));
 			Assert.False(tilemap.ContainsTile(NewTile()));
+			Assert.Equal(new Color(0.5f, 0.25f, 1f, 0.75f), tilemap.color);
 		}
 
 		[Fact]
@@ -127,6 +130,8 @@ namespace Tests
 			Tilemap tilemap = new Tilemap();
 			Il2CppException e = Assert.Throws<Il2CppException>(() => tilemap.RefreshAllTiles());
 			Assert.Equal("UnityEngine.Purchasing.Security.IAPSecurityException: refresh refused", e.Message);
+			// A wrapper with a zero pointer fails before any native call is made.
+			Assert.Throws<NullReferenceException>(() => new Tilemap(IntPtr.Zero).RefreshAllTiles());
 			// No host body for this getter: the call returns no object, and unboxing it is a managed error.
 			Assert.Throws<NullReferenceException>(() => tilemap.animationFrameRate);
 		}

@@ -37,7 +37,7 @@ namespace Tests
 				void** slots = stackalloc void*[1];
 				slots[0] = &message;
 				NativeRuntime.InvokeDelegate(logCallback, slots);
-				return NativeRuntime.Box(ResultClass, 14);
+				return NativeRuntime.Box(ResultClass, 4097);
 			});
 			NativeRuntime.RegisterBody(InfoClass, ResultCodeGet, (self, args) => NativeRuntime.Box(ResultClass, *(int*)Field(self, InfoClass, "<ResultCode>k__BackingField")));
 			NativeRuntime.RegisterBody(InfoClass, ClientDataGet, (self, args) => *(IntPtr*)Field(self, InfoClass, "<ClientData>k__BackingField"));
@@ -91,7 +91,7 @@ namespace Tests
 			Assert.Equal("System.Exception: not initialized", raised.Message);
 			Assert.Null(received);
 			shutdownMessage = "bye";
-			Assert.Equal((Result)14, Bindings.EOS_Shutdown());
+			Assert.Equal((Result)4097, Bindings.EOS_Shutdown());
 			Assert.Equal("bye", received);
 		}
 
@@ -102,12 +102,12 @@ namespace Tests
 			OnQueryDefinitionsCompleteCallback callback = (Action<OnQueryDefinitionsCompleteCallbackInfo>)(info => seen = info);
 			Assert.Equal(Il2CppClassPointerStore<OnQueryDefinitionsCompleteCallback>.NativeClassPtr, IL2CPP.il2cpp_object_get_class(callback.Pointer));
 
-			IntPtr info = NewInfo(18, "twelve");
+			IntPtr info = NewInfo(7000, "twelve");
 			void** slots = stackalloc void*[1];
 			slots[0] = (void*)info;
 			NativeRuntime.InvokeDelegate(callback.Pointer, slots);
 			Assert.Equal(info, seen.Pointer);
-			Assert.Equal((Result)18, seen.ResultCode);
+			Assert.Equal((Result)7000, seen.ResultCode);
 			Assert.Equal("twelve", IL2CPP.Il2CppStringToManaged(seen.ClientData.Pointer));
 
 			// The wrapper's own Invoke goes through the runtime to the same managed code; no info and no client data come back as null.

@@ -21,7 +21,7 @@ namespace Tests
 		private const int DeviceCount = 101122171, InputSourceType = 101122172, PrimaryInputManager = 101122174, GetDeviceStates = 101122149;
 		private const int ProxyName = 101122216, ProxyHardwareInfo = 101122228;
 		// The native manager's device record and its input container
-		private const int DeviceName = 101122368, CurrentButtonValues = 100663445, CurrentState = 100663446;
+		private const int DeviceName = 101122368, CurrentButtonValues = 100663445, CurrentState = 100663446, StateCtor = 100663461;
 		// The NativeInputBridge methods that its constructor binds as Operation1 and Step4
 		private const int Operation1 = 100663773, Step4 = 100663792;
 		// Native field names, as the wrappers look them up.
@@ -48,6 +48,7 @@ namespace Tests
 			IntPtr containerClass = Il2CppClassPointerStore<NativeInputContainer>.NativeClassPtr;
 			NativeRuntime.RegisterBody(containerClass, CurrentButtonValues, (self, args) => Array(true, false, true));
 			NativeRuntime.RegisterBody(containerClass, CurrentState, (self, args) => StateOf.GetValueOrDefault(self));
+			NativeRuntime.RegisterBody(Il2CppClassPointerStore<NativeInputState>.NativeClassPtr, StateCtor, (self, args) => { *(float*)Field(self, StateWeight) = 1f; return IntPtr.Zero; });
 			IntPtr bridgeClass = Il2CppClassPointerStore<InputBridge>.NativeClassPtr;
 			foreach (int token in new[] { Operation1, Step4 })
 			{
@@ -170,7 +171,8 @@ namespace Tests
 			Assert.Equal((8, 99, 1300, 7), (second[0], second[1], second[2], second[3]));
 			Assert.Equal(120, new Il2CppStructArray<BufferedDeviceData>(buffer)[0].value);
 
-			NativeInputState written = new NativeInputState(New<NativeInputState>());
+			NativeInputState written = new NativeInputState();
+			Assert.Equal(1f, written.Weight);
 			written.X = 1.5f;
 			written.Weight = 0.25f;
 			written.ButtonStates = new Il2CppStructArray<bool>(new[] { true, false });

@@ -81,7 +81,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
                 NativeFieldInfoPtr_Weight = WeightFieldPtr;
                 NativeMethodInfoPtr_Enqueue_Public_Void_NativeInputState_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager.NativeInputContainer.NativeInputState>.NativeClassPtr, 101122388);
                 NativeMethodInfoPtr_Flush_Public_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager.NativeInputContainer.NativeInputState>.NativeClassPtr, 101122390);
-                NativeMethodInfoPtr__ctor_Public_Void_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<NativePlatformInputManager.NativeInputContainer.NativeInputState>.NativeClassPtr, 101122392);
+                NativeMethodInfoPtr__ctor_Public_Void_0 = ConstructorMethodPtr;
             }
 
             /// <summary>

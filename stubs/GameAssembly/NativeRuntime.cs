@@ -466,16 +466,17 @@ namespace GameAssembly
 			lock (Gate) { return ObjectClasses.ContainsKey(obj); }
 		}
 
-		public static IntPtr ValueBox(IntPtr klass, IntPtr data)
+		/// <summary>Boxes a value of the class; <paramref name="valueSize"/>, where the caller knows it, is the size of the whole value that it hands.</summary>
+		public static IntPtr ValueBox(IntPtr klass, IntPtr data, int valueSize = -1)
 		{
 			ClassRecord c = ClassRecordOf(klass) ?? throw new ArgumentException("GameAssembly stand-in: value_box of an unknown class");
-			int size = c.ValueSize;
+			int size = valueSize >= 0 ? valueSize : c.ValueSize;
 			IntPtr obj = Allocate(c, Math.Max(HeaderSize + size, c.InstanceEnd) + TailPadding);
 			if (data != IntPtr.Zero) Buffer.MemoryCopy((void*)data, (byte*)obj + HeaderSize, size, size);
 			return obj;
 		}
 
-		public static IntPtr Box<T>(IntPtr klass, T value) where T : unmanaged => ValueBox(klass, (IntPtr)(&value));
+		public static IntPtr Box<T>(IntPtr klass, T value) where T : unmanaged => ValueBox(klass, (IntPtr)(&value), sizeof(T));
 
 		public static IntPtr ObjectUnbox(IntPtr obj)
 		{

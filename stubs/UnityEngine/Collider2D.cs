@@ -18,8 +18,9 @@ namespace UnityEngine
 
 		public Collider2D(IntPtr pointer) : base(pointer) { }
 
-		/// <summary>Half the size of the shape, in its own space.</summary>
-		internal virtual Vector2 Extents => Vector2.zero;
+		/// <summary>Half the size of the shape, in its own space, by the native object's class, whatever wrapper reads it.</summary>
+		internal virtual Vector2 Extents => NativeState.Is<BoxCollider2D>(Pointer) ? new BoxCollider2D(Pointer).Extents
+			: NativeState.Is<CircleCollider2D>(Pointer) ? new CircleCollider2D(Pointer).Extents : Vector2.zero;
 
 		/// <summary>Whether the two enabled colliders' world boxes overlap or touch. The filter takes every contact.</summary>
 		public bool IsTouching(Collider2D collider, ContactFilter2D contactFilter)
