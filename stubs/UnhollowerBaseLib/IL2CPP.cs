@@ -43,8 +43,8 @@ namespace UnhollowerBaseLib
 
 		public static IntPtr Il2CppObjectBaseToPtrNotNull(Il2CppObjectBase obj)
 		{
-			IntPtr pointer = obj?.Pointer ?? throw new NullReferenceException("The wrapper is null: it has no native object to pass");
-			return pointer != IntPtr.Zero ? pointer : throw new NullReferenceException("The wrapper's pointer is zero: it has no native object to pass");
+			IntPtr pointer = Il2CppObjectBaseToPtr(obj);
+			return pointer != IntPtr.Zero ? pointer : throw new NullReferenceException("The wrapper is null or its pointer is zero: it has no native object to pass");
 		}
 
 		public static IntPtr ManagedStringToIl2Cpp(string str)
