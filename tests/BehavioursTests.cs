@@ -289,7 +289,7 @@ namespace Tests
 			arrow.Update();
 			Assert.True(arrow.image.enabled);
 			Assert.Equal(0.559f, arrowObject.transform.localScale.x, 3);
-			Assert.Equal(243.4f, arrowObject.transform.eulerAngles.z, 1);
+			Assert.Equal(63.4f, arrowObject.transform.eulerAngles.z, 1);
 			arrow.target = new Vector3(0f, 9f, 0f);
 			arrow.Update();
 			Assert.Equal(0.8f, arrowObject.transform.localScale.x, 3);

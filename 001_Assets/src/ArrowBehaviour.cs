@@ -39,10 +39,10 @@ public partial class ArrowBehaviour : MonoBehaviour
 				num = 0.8f;
 			}
 			this.image.transform.localScale = new Vector3(num, num, 1f);
-			bool flag4 = this.target.x < 0f;
+			bool flag4 = this.angle < 0f;
 			if (flag4)
 			{
-				this.angle += 180f;
+				this.angle += 360f;
 			}
 			this.image.transform.eulerAngles = new Vector3(0f, 0f, this.angle);
 		}
