@@ -40,10 +40,10 @@ public class CircleBuffer<T> : Il2CppSystem.Object where T : class
     {
         get
         {
-            // Unlike idx and count, this reads no pointer from the field; it hands the address of
-            // the field itself to the array wrapper.
+            // Like idx and count, this reads the value stored in the field; here it is the array
+            // pointer, which is handed to the array wrapper.
             IntPtr intPtr = (IntPtr)(void*)((IntPtr)(void*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(CircleBuffer<T>.NativeFieldInfoPtr_data));
-            return Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(intPtr);
+            return Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(*(IntPtr*)(void*)intPtr);
         }
         set
         {
