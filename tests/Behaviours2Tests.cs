@@ -166,9 +166,12 @@ namespace Tests
 			Color red = new Color(1f, 0f, 0f, 1f);
 			List<float> green = Frames(runner, Effects.ColorFade(text, Color.white, red, 0.5f), () => text.color.g);
 			Assert.Equal(new[] { 1f, 0.8f, 0.6f, 0.4f, 0.2f }, green.Select(g => MathF.Round(g, 3)));
+			Assert.Equal(red, text.color);
 			List<float> alpha = Frames(runner, Effects.ColorFade(sprite, red, Color.clear, 0.2f), () => sprite.color.a);
 			Assert.Equal(new[] { 1f, 0.5f }, alpha.Select(a => MathF.Round(a, 3)));
+			Assert.Equal(Color.clear, sprite.color);
 			Assert.Equal(new[] { Color.white }, Frames(runner, Effects.ColorFade(sprite, Color.white, red, 0f), () => sprite.color));
+			Assert.Equal(red, sprite.color);
 		}
 
 		private static Collider2D UsableCollider<T>(GameObject gameObject, int id) where T : Collider2D

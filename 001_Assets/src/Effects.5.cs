@@ -15,6 +15,8 @@ public abstract partial class Effects
 			self.UpdateVertexData(TMP_VertexDataUpdateFlags.All);
 			yield return new WaitForEndOfFrame();
 		}
+		self.color = target;
+		self.UpdateVertexData(TMP_VertexDataUpdateFlags.All);
 	}
 
 	public static IEnumerator ColorFade(SpriteRenderer self, Color source, Color target, float duration)
@@ -24,5 +26,6 @@ public abstract partial class Effects
 			self.color = Color.Lerp(source, target, t);
 			yield return null;
 		}
+		self.color = target;
 	}
 }
