@@ -17,7 +17,7 @@ public class IObjectPool : MonoBehaviour
 		IntPtr ptr3 = IntPtr.Zero;
 		// The abstract method handle is resolved against this object's runtime class, so the
 		// subclass override is invoked rather than the abstract slot.
-		IntPtr arg = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Get_Public_Abstract_Virtual_New_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref ptr3);
+		IntPtr arg = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_Get_Public_Abstract_Virtual_New_T_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref ptr3);
 		Il2CppException.RaiseExceptionIfNecessary(ptr3);
 		// Converts the returned native pointer into a managed T; T must be a PoolableBehavior type
 		// the runtime knows.
