@@ -136,9 +136,9 @@ public class RingBuffer<T> : Il2CppSystem.Object
 		get
 		{
 			// The field's address inside the native object is its base plus the offset reported by
-			// the runtime; the array wrapper reads the array pointer stored at that address.
+			// the runtime; the array pointer stored at that address is read and then wrapped.
 			IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(RingBuffer<T>.NativeFieldInfoPtr_Data));
-			return Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(fieldAddress);
+			return Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(*(IntPtr*)fieldAddress);
 		}
 		set
 		{
