@@ -187,7 +187,7 @@ namespace Tests
 			camera.aspect = 1f;
 			camera.orthographicSize = 7f;
 			collab.StepCoroutines();
-			Assert.True(collab.ShadowCamera == shadow && shadow.orthographicSize == 7f && quad.childCount == 2);
+			Assert.True(collab.ShadowCamera == shadow && shadow.orthographicSize == 7f && quad.childCount == 1);
 			UnityEngine.Object.Destroy(main);
 		}
 

@@ -41,6 +41,10 @@ public class ShadowCollab:MonoBehaviour
                 // Layer 9 as a bit mask: 1 << 9 = 512, passed to the shader as a float.
                 int num2 = 1 << num;
                 MeshRenderer mr = this.ShadowQuad ?? GameObject.CreatePrimitive(PrimitiveType.Quad).GetComponent<MeshRenderer>();
+                for (int i = mr.transform.childCount - 1; i >= 0; i--)
+                {
+                    UnityEngine.Object.Destroy(mr.transform.GetChild(i).gameObject);
+                }
                 mr.gameObject.layer = num;
                 // Reads the material property, so this renderer gets its own material instance
                 // rather than editing a shared one.
