@@ -259,7 +259,7 @@ namespace Tests
 		}
 
 		[Fact]
-		public void TheTimerShowsEachLimitInItsColourAndStopsAtTheDefaultForAnyOther()
+		public void TheTimerShowsEachLimitInItsColourAndTheDefaultForAnyOther()
 		{
 			PlayerControl local = Player(5, Vector3.zero);
 			UpdateTimerDisplay display = new GameObject("Timer").AddComponent<UpdateTimerDisplay>();
@@ -272,8 +272,11 @@ namespace Tests
 			Assert.Equal(1, display.StepCoroutines());
 			Assert.Equal("<color=#f2b95cff>• </color>[ 1:00 ]", display.tmp.text);
 			local.TimeLimit = 0;
-			Assert.Equal(0, display.StepCoroutines());
+			Assert.Equal(1, display.StepCoroutines());
 			Assert.Equal("<color=#3bc6a4ff>• </color>[ 3:00 ]", display.tmp.text);
+			local.TimeLimit = 3;
+			display.StepCoroutines();
+			Assert.Equal("<color=#f2855eff>• </color>[ 1:30 ]", display.tmp.text);
 		}
 
 		[Fact]

@@ -36,13 +36,12 @@ public class UpdateTimerDisplay : UnityEngine.MonoBehaviour
 				yield return null;
 				continue;
 			}
-			// Any TimeLimit other than 1-4 falls through to here and ends the loop, so the default
-			// text is set once and the label no longer follows later changes.
-			break;
+			// Any TimeLimit other than 1-4 falls through to here and shows the default
+			// text, and the loop keeps rereading TimeLimit every frame.
+			tmp.text = "<color=#3bc6a4ff>• </color>[ 3:00 ]";
+			tmp.UpdateMeshPadding();
+			yield return null;
 		}
-		tmp.text = "<color=#3bc6a4ff>• </color>[ 3:00 ]";
-		tmp.UpdateMeshPadding();
-		yield break;
 	}
 
 	public TMPro.TextMeshPro tmp;
