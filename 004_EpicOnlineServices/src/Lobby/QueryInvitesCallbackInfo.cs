@@ -171,11 +171,10 @@ namespace Epic.OnlineServices.Lobby
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = default(IntPtr);
-				// The Result value is written straight into the argument buffer. Value-type
-				// arguments are passed by address, not boxed. Eight bytes is enough room for the
-				// enum.
-				byte* array = stackalloc byte[8];
-				*(Result*)array = value;
+				// The argument buffer holds the address of the Result value. Value-type
+				// arguments are passed by address, not boxed.
+				void** array = stackalloc void*[1];
+				*array = &value;
 				IntPtr returned = IL2CPP.il2cpp_runtime_invoke(QueryInvitesCallbackInfo.NativeMethodInfoPtr_set_ResultCode_Private_Void_Result_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
