@@ -79,6 +79,15 @@ namespace Epic.OnlineServices.RTCAudio
 				// value is read.
 				return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
+			set
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr zero = IntPtr.Zero;
+				void** array = stackalloc void*[1];
+				*array = (void*)(&value);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SetAudioOutputSettingsOptions.NativeMethodInfoPtr_set_Volume_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, ref zero);
+				Il2CppException.RaiseExceptionIfNecessary(zero);
+			}
 		}
 
 		[CallerCount(2227)]
