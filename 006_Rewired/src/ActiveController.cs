@@ -1320,6 +1320,7 @@ public class ActiveController : Il2CppSystem.Object
 		// and the nested types' own lookups, take it as the class to search. If the lookup is
 		// moved or fails, all of those handles depend on a null class.
 		Il2CppClassPointerStore<ActiveController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "", "cLkkUiTmLRFAApDyOcpzYIDGRq");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ActiveController>.NativeClassPtr);
 		// Field handles are resolved once here and reused by every accessor. An accessor therefore
 		// reads or writes at whatever offset the runtime reports for the handle stored now.
 		NativeFieldInfoPtr_SharedEntries = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActiveController>.NativeClassPtr, "AgQcxgpnDbsuATxKqLwBpVdCoCA");
