@@ -180,7 +180,7 @@ public sealed class ControllerMapSetProxy<T> : Il2CppSystem.Object where T : Rew
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         IntPtr* intPtr2 = null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerMapSetProxy<T>.NativeMethodInfoPtr_Rewired_IControllerMapSet_GetMaps_Private_Virtual_Final_New_IList_1_T_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ControllerMapSetProxy<T>.MethodInfoStoreGeneric_Rewired_IControllerMapSet_GetMaps_Private_Virtual_Final_New_IList_1_T_0<T0>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         IntPtr intPtr4 = intPtr3;
         Il2CppSystem.Collections.Generic.IList<T0> result;
@@ -1079,17 +1079,17 @@ public sealed class ControllerMapSetProxy<T> : Il2CppSystem.Object where T : Rew
         }
     }
 
-    private sealed class MethodInfoStoreGeneric_Rewired_IControllerMapSet_GetMaps_Private_Virtual_Final_New_IList_1_T_0
+    private sealed class MethodInfoStoreGeneric_Rewired_IControllerMapSet_GetMaps_Private_Virtual_Final_New_IList_1_T_0<T0>
     {
         /// <summary>
-        /// A generic method needs a pointer instantiated for T before it can be invoked. The open
-        /// method pointer is turned into a reflection object, closed over T's native type, and
-        /// turned back into a method pointer. The nested class keeps this static initialiser lazy,
-        /// so the work runs on first use and once per T.
+        /// A generic method needs a pointer instantiated for its type argument T0 before it can be
+        /// invoked. The open method pointer is turned into a reflection object, closed over T0's
+        /// native type, and turned back into a method pointer. The nested class keeps this static
+        /// initialiser lazy, so the work runs on first use and once per T0.
         /// </summary>
         internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(ControllerMapSetProxy<T>.NativeMethodInfoPtr_Rewired_IControllerMapSet_GetMaps_Private_Virtual_Final_New_IList_1_T_0, Il2CppClassPointerStore<ControllerMapSetProxy<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
         {
-            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+            Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T0>.NativeClassPtr))
         }))));
     }
 
