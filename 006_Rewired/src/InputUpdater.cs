@@ -120,6 +120,7 @@ public partial class InputUpdater : Il2CppSystem.Object
 		// Everything below depends on this class pointer. If the lookup fails, every field and
 		// method lookup after it resolves against nothing.
 		Il2CppClassPointerStore<InputUpdater>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "", "oKRZnpOVdcjOTlCaXqerYAhhthr");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InputUpdater>.NativeClassPtr);
 		// Fields are looked up by their native names and methods by metadata token. Both have to
 		// match the loaded assembly exactly, or the pointers stored here will not point at the
 		// intended members.
