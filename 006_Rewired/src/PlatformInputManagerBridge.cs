@@ -15,14 +15,13 @@ public partial class PlatformInputManagerBridge : PlatformInputManager
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr obj = default(IntPtr);
 			void* ptr = null;
-			// The native call hands back a boxed Int32; it is unboxed and read in place. This must
-			// happen only after the exception check would have been safe, so the check is on the
-			// next line and the read value is discarded if a managed exception is raised.
-			int result = *(int*)((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlatformInputManagerBridge.NativeMethodInfoPtr_get_deviceCount_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj)));
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlatformInputManagerBridge.NativeMethodInfoPtr_get_deviceCount_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
 			// If the native side threw, obj holds the exception object and this rethrows it on the
 			// managed side, so a caller never sees a half-valid count.
 			Il2CppException.RaiseExceptionIfNecessary(obj);
-			return result;
+			// The native call hands back a boxed Int32; it is unboxed and read in place only after
+			// the exception check, as a failed call returns no box.
+			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
 		}
 	}
 
@@ -91,9 +90,9 @@ public partial class PlatformInputManagerBridge : PlatformInputManager
 			void* ptr = null;
 			// The enum comes back boxed and is read through its underlying layout, so InputSource
 			// must keep the same size as the native enum or this read lands on the wrong bytes.
-			InputSource result = *(InputSource*)((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlatformInputManagerBridge.NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_InputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj)));
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlatformInputManagerBridge.NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_InputSource_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
-			return result;
+			return *(InputSource*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
 		}
 	}
 

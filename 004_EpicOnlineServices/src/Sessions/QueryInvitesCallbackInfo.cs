@@ -16,12 +16,11 @@ namespace Epic.OnlineServices.Sessions
 			get
 			{
 				IntPtr intPtr = default;
-				// The native call returns a boxed Result, so it is unboxed and read in place. The
-				// pending exception is checked only after the read, so a failed call may read from
-				// a bad pointer before the throw.
-				Result result = *(Result*)(void*)IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_runtime_invoke(QueryInvitesCallbackInfo.NativeMethodInfoPtr_get_ResultCode_Public_Result_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr));
+				// The native call returns a boxed Result, so it is unboxed and read in place, once
+				// the pending exception has been checked.
+				IntPtr returned = IL2CPP.il2cpp_runtime_invoke(QueryInvitesCallbackInfo.NativeMethodInfoPtr_get_ResultCode_Public_Result_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				return result;
+				return *(Result*)(void*)IL2CPP.il2cpp_object_unbox(returned);
 			}
 		}
 
