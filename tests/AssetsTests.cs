@@ -65,6 +65,18 @@ namespace Tests
 		}
 
 		[Fact]
+		public void TheBuffersHandBackTheArrayThatTheirDataFieldHolds()
+		{
+			PlayerControl[] players = { new PlayerControl { PlayerId = 4 }, new PlayerControl { PlayerId = 8 } };
+			Assets::CircleBuffer<PlayerControl> circle = new Assets::CircleBuffer<PlayerControl>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Assets::CircleBuffer<PlayerControl>>.NativeClassPtr));
+			circle.data = new Il2CppReferenceArray<PlayerControl>(players);
+			Assert.Equal(new byte[] { 4, 8 }, circle.data.Select(p => p.PlayerId));
+			Assets::RingBuffer<PlayerControl> ring = new Assets::RingBuffer<PlayerControl>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Assets::RingBuffer<PlayerControl>>.NativeClassPtr));
+			ring.Data = new Il2CppReferenceArray<PlayerControl>(players);
+			Assert.Equal(new byte[] { 4, 8 }, ring.Data.Select(p => p.PlayerId));
+		}
+
+		[Fact]
 		public void AHandWrittenComponentFindsItsSiblingsAndWhatItSetsIsSeenThroughAFreshWrapper()
 		{
 			GameObject doorObject = new GameObject("Door");

@@ -16,11 +16,12 @@ namespace Tests
 	public unsafe class FirstpassTests
 	{
 		private const string Assembly = "Assembly-CSharp-firstpass.dll";
-		private const int ValueGet = 100672793, ValueCtor = 100672795, SetCallback = 100666731, Shutdown = 100666927, ResultCodeGet = 100676130, ClientDataGet = 100676132;
+		private const int ValueGet = 100672793, ValueCtor = 100672795, SetCallback = 100666731, Shutdown = 100666927, ResultCodeGet = 100676130, ClientDataGet = 100676132, InvitesResultCodeSet = 100671986;
 
 		private static readonly IntPtr OptionsClass = NativeRuntime.GetClass(Assembly, "Epic.OnlineServices.Inventory", "InventoryItemSetValueAsDoubleOptions");
 		private static readonly IntPtr InfoClass = NativeRuntime.GetClass(Assembly, "Epic.OnlineServices.Achievements", "OnQueryDefinitionsCompleteCallbackInfo");
 		private static readonly IntPtr ResultClass = NativeRuntime.GetClass(Assembly, "Epic.OnlineServices", "Result");
+		private static readonly IntPtr InvitesInfoClass = Il2CppClassPointerStore<Epic.OnlineServices.Lobby.QueryInvitesCallbackInfo>.NativeClassPtr;
 		private static IntPtr logCallback;
 		private static string shutdownMessage;
 
@@ -41,6 +42,7 @@ namespace Tests
 			});
 			NativeRuntime.RegisterBody(InfoClass, ResultCodeGet, (self, args) => NativeRuntime.Box(ResultClass, *(int*)Field(self, InfoClass, "<ResultCode>k__BackingField")));
 			NativeRuntime.RegisterBody(InfoClass, ClientDataGet, (self, args) => *(IntPtr*)Field(self, InfoClass, "<ClientData>k__BackingField"));
+			NativeRuntime.RegisterBody(InvitesInfoClass, InvitesResultCodeSet, (self, args) => { *(int*)Field(self, InvitesInfoClass, "<ResultCode>k__BackingField") = args.Value<int>(0); return IntPtr.Zero; });
 		}
 
 		private static IntPtr Field(IntPtr self, IntPtr klass, string name) => self + (int)NativeRuntime.FieldGetOffset(NativeRuntime.FindField(klass, name));
@@ -116,6 +118,14 @@ namespace Tests
 			callback.Invoke(null);
 			Assert.Null(seen);
 			Assert.Null((OnQueryDefinitionsCompleteCallback)(Action<OnQueryDefinitionsCompleteCallbackInfo>)null);
+		}
+
+		[Fact]
+		public void AResultCodeSetThroughTheWrapperReachesTheHostByAddress()
+		{
+			Epic.OnlineServices.Lobby.QueryInvitesCallbackInfo info = new Epic.OnlineServices.Lobby.QueryInvitesCallbackInfo(NativeRuntime.ObjectNew(InvitesInfoClass));
+			info.ResultCode = (Result)7000;
+			Assert.Equal((Result)7000, info._ResultCode_k__BackingField);
 		}
 
 		[Fact]

@@ -26,7 +26,7 @@ namespace Tests
 		private const int GetActionByName = 100729449, GetMapInstance = 100729458;
 		// Controllers and maps
 		private const int ControllerName = 100729042, ControllerElementCount = 100729054, ControllerElements = 100729056;
-		private const int EnumeratorMoveNext = 100672875;
+		private const int EnumeratorMoveNext = 100672875, ContainsMapInCategory = 100729140;
 		// Native field names, as the wrappers look them up.
 		private const string PlayerId = "GxdiAedCQiaVeyHTNiMLiPMCCye", PlayerName = "xVgETLaRjSnnHdGxAPocEpbjNjFe";
 		private const string EnumCurrent = "JazVNapdHRausKlGHDHObsMHlAvL", EnumState = "ZwdsoJzEvfbyKFyOiWTvmqoyfowD";
@@ -70,6 +70,11 @@ namespace Tests
 			NativeRuntime.RegisterBody(PlayerClass, GetButtonDownById, (self, args) =>
 			{
 				throw new NativeException(NativeRuntime.NewException(NativeRuntime.GetClass("mscorlib.dll", "System", "ArgumentException"), "no action with id " + args.Value<int>(0)));
+			});
+			NativeRuntime.RegisterBody(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, ContainsMapInCategory, (self, args) =>
+			{
+				if (args.String(0) == "Default") return NativeRuntime.Box(Boolean, true);
+				throw new NativeException(NativeRuntime.NewException(NativeRuntime.GetClass("mscorlib.dll", "System", "ArgumentException"), "no category " + args.String(0)));
 			});
 			NativeRuntime.RegisterBody(PlayerClass, SetVibration, (self, args) =>
 			{
@@ -262,6 +267,9 @@ namespace Tests
 			Il2CppException failure = Assert.Throws<Il2CppException>(() => player.GetButtonDown(42));
 			Assert.Contains("no action with id 42", failure.Message);
 			Assert.True(player.GetButton(1));
+			Player.ControllerHelper.MapHelper maps = new Player.ControllerHelper.MapHelper(NativeRuntime.ObjectNew(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr));
+			Assert.True(maps.ContainsMapInCategory("Default"));
+			Assert.Contains("no category Dance", Assert.Throws<Il2CppException>(() => maps.ContainsMapInCategory("Dance")).Message);
 		}
 
 		[Fact]
