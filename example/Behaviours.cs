@@ -330,7 +330,7 @@ namespace Example
 				shown.Add($"{limit} \"{display.tmp.text}\"");
 			}
 			local.TimeLimit = 2;
-			Console.WriteLine($"UpdateTimerDisplay, a frame for each TimeLimit of the local player: {string.Join(", ", shown)}; after 9 (not a limit that the code knows) the countdown has ended: {display.StepCoroutines()} running, the label still \"{display.tmp.text}\" with TimeLimit 2");
+			Console.WriteLine($"UpdateTimerDisplay, a frame for each TimeLimit of the local player: {string.Join(", ", shown)}; after 9 (not a limit that the code knows) the countdown goes on: {display.StepCoroutines()} running, the label \"{display.tmp.text}\" with TimeLimit 2");
 		}
 
 		private static void Arrows()

@@ -163,7 +163,7 @@ namespace Example
 			Color red = new Color(1f, 0f, 0f, 1f), blue = new Color(0f, 0f, 1f, 0f);
 			Console.WriteLine("Effects.ColorFade(text, white to red, 0.5 s), green per frame: " + Frames(runner, Effects.ColorFade(text, Color.white, red, 0.5f), () => $"{text.color.g:F2}") + $"; last {text.color}");
 			Console.WriteLine("  ColorFade(sprite, red to clear blue, 0.3 s), red per frame: " + Frames(runner, Effects.ColorFade(sprite, red, blue, 0.3f), () => $"{sprite.color.r:F2}") + $"; last {sprite.color}");
-			Console.WriteLine("  ColorFade(sprite, white to red, 0 s), a zero duration: " + Frames(runner, Effects.ColorFade(sprite, Color.white, red, 0f), () => sprite.color.ToString()));
+			Console.WriteLine("  ColorFade(sprite, white to red, 0 s), a zero duration: " + Frames(runner, Effects.ColorFade(sprite, Color.white, red, 0f), () => sprite.color.ToString()) + $"; last {sprite.color}");
 		}
 
 		private static void Comparers()
