@@ -342,9 +342,9 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
         
         private static readonly IntPtr field03;
         
-        private static readonly IntPtr axisCountField;
+        private static readonly IntPtr NativeFieldInfoPtr_InstanceGuid;
         
-        private static readonly IntPtr buttonCountField;
+        private static readonly IntPtr NativeFieldInfoPtr_DeviceName;
         
         private static readonly IntPtr field06;
         
@@ -356,7 +356,7 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
         
         private static readonly IntPtr field10;
         
-        private static readonly IntPtr lastUpdateField;
+        private static readonly IntPtr NativeFieldInfoPtr_HasBattery;
         
         private static readonly IntPtr field12;
         
@@ -366,7 +366,7 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
         
         private static readonly IntPtr field15;
         
-        private static readonly IntPtr calibrationField;
+        private static readonly IntPtr NativeFieldInfoPtr_Revision;
         
         private static readonly IntPtr field17;
         
@@ -376,15 +376,15 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
         
         private static readonly IntPtr field20;
         
-        private static readonly IntPtr bridgeField;
+        private static readonly IntPtr NativeFieldInfoPtr_MapFactory;
         
         private static readonly IntPtr field22;
         
-        private static readonly IntPtr controllerTypeField;
+        private static readonly IntPtr NativeFieldInfoPtr_IsDirty;
         
         private static readonly IntPtr field24;
         
-        private static readonly IntPtr flagsField;
+        private static readonly IntPtr NativeFieldInfoPtr_IsEnabled;
         
         private static readonly IntPtr NativeMethodInfoPtr_get_instanceName_Public_String_0;
         

@@ -71,12 +71,12 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
         {
             get
             {
-                var ptr0 = (IntPtr)(((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(axisCountField));
+                var ptr0 = (IntPtr)(((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InstanceGuid));
                 return *(Il2CppSystem.Guid*)ptr0;
             }
             set
             {
-                *(Il2CppSystem.Guid*)(((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(axisCountField)) = value;
+                *(Il2CppSystem.Guid*)(((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InstanceGuid)) = value;
 
             }
         }
@@ -84,14 +84,14 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
         {
             get
             {
-                var ptr0 = (IntPtr)(((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(buttonCountField));
+                var ptr0 = (IntPtr)(((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceName));
                 // The native string is converted into a new managed string on each read. A zero
                 // pointer in the slot comes back as null rather than throwing.
                 return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(*(System.IntPtr*)ptr0);
             }
             set
             {
-                var ptr0 = (IntPtr)(((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(buttonCountField));
+                var ptr0 = (IntPtr)(((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceName));
                 // Each assignment allocates a fresh native string from the managed value. The
                 // store goes through the GC write barrier so the collector tracks the new
                 // reference, which a raw pointer write would bypass.
@@ -171,12 +171,12 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
         {
             get
             {
-                var ptr0 = (IntPtr)(((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(lastUpdateField));
+                var ptr0 = (IntPtr)(((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HasBattery));
                 return *(System.Boolean*)ptr0;
             }
             set
             {
-                *(System.Boolean*)(((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(lastUpdateField)) = value;
+                *(System.Boolean*)(((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HasBattery)) = value;
 
             }
         }
@@ -240,12 +240,12 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
         {
             get
             {
-                var ptr0 = (IntPtr)(((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(calibrationField));
+                var ptr0 = (IntPtr)(((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Revision));
                 return *(System.Int32*)ptr0;
             }
             set
             {
-                *(System.Int32*)(((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(calibrationField)) = value;
+                *(System.Int32*)(((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Revision)) = value;
 
             }
         }
@@ -331,13 +331,13 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
         {
             get
             {
-                var ptr0 = (IntPtr)(((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(bridgeField));
+                var ptr0 = (IntPtr)(((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapFactory));
                 var ptr1 = *(System.IntPtr*)ptr0;
                 return ptr1 == IntPtr.Zero ? null : new Il2CppSystem.Func<Rewired.BridgedControllerHWInfo, Rewired.HardwareJoystickMap_InputManager>(ptr1);
             }
             set
             {
-                var ptr0 = (IntPtr)(((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(bridgeField));
+                var ptr0 = (IntPtr)(((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapFactory));
                 UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -367,12 +367,12 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
         {
             get
             {
-                var ptr0 = (IntPtr)(((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(controllerTypeField));
+                var ptr0 = (IntPtr)(((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDirty));
                 return *(System.Boolean*)ptr0;
             }
             set
             {
-                *(System.Boolean*)(((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(controllerTypeField)) = value;
+                *(System.Boolean*)(((byte*)(IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDirty)) = value;
 
             }
         }

@@ -23,10 +23,10 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
         /// </summary>
         public unsafe bool IsEnabled { get {
                 IntPtr referenceTypePointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                return *(bool*)((byte*)referenceTypePointer + (int)IL2CPP.il2cpp_field_get_offset(flagsField)) != false;
+                return *(bool*)((byte*)referenceTypePointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled)) != false;
             } set {
                 IntPtr referenceTypePointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                *(bool*)((byte*)referenceTypePointer + (int)IL2CPP.il2cpp_field_get_offset(flagsField)) = value;
+                *(bool*)((byte*)referenceTypePointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled)) = value;
             } }
     }
 

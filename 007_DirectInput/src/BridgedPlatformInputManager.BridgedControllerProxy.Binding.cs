@@ -86,13 +86,13 @@ public partial class BridgedPlatformInputManager
 			NativeMethodInfoPtr_ovsanaldeHAnbocYeYPNWmORTVA_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, 101122225);
 			NativeMethodInfoPtr_uZRdVFFNnefBzYmZPLQaqEPGbXOa_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, 101122227);
 			NativeMethodInfoPtr_wLqyubcTusHRYIYxzuqTWQXTdWk_Public_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, 101122228);
-			axisCountField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "InstanceGuid");
-			bridgeField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "MapFactory");
-			buttonCountField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "DeviceName");
-			calibrationField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "Revision");
-			controllerTypeField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "IsDirty");
-			flagsField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "IsEnabled");
-			lastUpdateField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "HasBattery");
+			NativeFieldInfoPtr_InstanceGuid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "InstanceGuid");
+			NativeFieldInfoPtr_MapFactory = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "MapFactory");
+			NativeFieldInfoPtr_DeviceName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "DeviceName");
+			NativeFieldInfoPtr_Revision = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "Revision");
+			NativeFieldInfoPtr_IsDirty = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "IsDirty");
+			NativeFieldInfoPtr_IsEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "IsEnabled");
+			NativeFieldInfoPtr_HasBattery = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "HasBattery");
 		}
 	}
 }
