@@ -22,7 +22,7 @@ using UsablePlayer = Assets::SelralioAmongUs.Code.PlayerControl;
 
 namespace Example
 {
-	/// <summary>Part 001's hand-written in-game behaviours (issue 8, jobs 9 to 16), driven as the engine would: the example makes the objects, calls Start/Update/OnEnable and steps the coroutines frame by frame.</summary>
+	/// <summary>Part 001's hand-written in-game behaviours (fingers, parallax, gauge, resolution, cross-fade, colour fades, usable comparers, slots and doors), driven as the engine would: the example makes the objects, calls Start/Update/OnEnable and steps the coroutines frame by frame.</summary>
 	public static class Behaviours2
 	{
 		// IUsable.get_UsableId, an interface method: the host gives its body for each usable class.

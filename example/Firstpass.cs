@@ -17,7 +17,7 @@ namespace Example
 			FirstpassHost.Register();
 			Console.WriteLine("== Assembly-CSharp-firstpass");
 
-			// Job 1: an options class wrapper and an explicit-layout options struct.
+			// An options class wrapper and an explicit-layout options struct.
 			InventoryItemSetValueAsDoubleOptions options = new InventoryItemSetValueAsDoubleOptions();
 			Console.WriteLine("new " + Il2CppType.Of<InventoryItemSetValueAsDoubleOptions>().FullName + ": Value from the native constructor: " + options.Value);
 			options._Value_k__BackingField = 2.5;
@@ -29,7 +29,7 @@ namespace Example
 			IL2CPP.il2cpp_field_get_value(box, IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InventoryItemSetValueAsDoubleOptionsInternal>.NativeClassPtr, "m_Value"), &field);
 			Console.WriteLine(Il2CppType.Of<InventoryItemSetValueAsDoubleOptionsInternal>().FullName + " { m_ApiVersion = 1, m_Value = 7.25 } boxed by the runtime: m_ApiVersion " + back.m_ApiVersion + ", m_Value " + back.m_Value + ", native field m_Value " + field);
 
-			// Jobs 2 and 3: a call through Bindings hands the host a callback, which it invokes later.
+			// A call through Bindings hands the host a callback, which it invokes later.
 			LogMessageFuncInternal log = (Action<IntPtr>)(message => Console.WriteLine("  log callback ran with the host's message: " + IL2CPP.Il2CppStringToManaged(message)));
 			Result set = Bindings.EOS_Logging_SetCallback(log);
 			Console.WriteLine("EOS_Logging_SetCallback(callback) returned Result " + (int)set + "; the host holds a native " + NativeRuntime.ObjectClass(FirstpassHost.LogCallback).FullName);

@@ -88,7 +88,7 @@ namespace Example
 			return calls;
 		}
 
-		// Job 1: the create-game button hosts a game with the settings that it sets.
+		// The create-game button hosts a game with the settings that it sets.
 		private static void CreateGame()
 		{
 			GameObject icon = new GameObject("ConnectIcon");
@@ -109,7 +109,7 @@ namespace Example
 			UnityEngine.Object.Destroy(menu);
 		}
 
-		// Job 2: the exit button shows only when online and leaves the game unless the client is already destroyed.
+		// The exit button shows only when online and leaves the game unless the client is already destroyed.
 		private static void ExitGameButtons()
 		{
 			online = true;
@@ -128,7 +128,7 @@ namespace Example
 			}
 		}
 
-		// Job 3: the find-game button plays the connect icon and loads scene 6 once the disconnect handler is done.
+		// The find-game button plays the connect icon and loads scene 6 once the disconnect handler is done.
 		private static void FindGame()
 		{
 			FindGameButton button = new GameObject("FindGame").AddComponent<FindGameButton>();
@@ -147,7 +147,7 @@ namespace Example
 			}
 		}
 
-		// Job 4: the auth manager connects to an auth server stand-in on 127.0.0.1 and waits for its nonce.
+		// The auth manager connects to an auth server stand-in on 127.0.0.1 and waits for its nonce.
 		private static void Auth()
 		{
 			List<string> log = new List<string>();
@@ -215,7 +215,7 @@ namespace Example
 			return packet;
 		}
 
-		// Job 5: the ping tracker shows the client's ping in its range's colour while joined.
+		// The ping tracker shows the client's ping in its range's colour while joined.
 		private static void Ping()
 		{
 			GameObject cameraObject = new GameObject("Main Camera") { tag = "MainCamera" };
@@ -247,7 +247,7 @@ namespace Example
 			UnityEngine.Object.Destroy(cameraObject);
 		}
 
-		// Job 6: an account button's highlight and its listeners.
+		// An account button's highlight and its listeners.
 		private static void Accounts()
 		{
 			List<string> clicks = new List<string>();
@@ -281,7 +281,7 @@ namespace Example
 			Console.WriteLine($"AccountButton.Reset: before, the clicks ran {before}; after resetting the first twice, its events and the second's ran {string.Join(", ", clicks)}");
 		}
 
-		// Job 7: the name text hands its name to the other program's setter.
+		// The name text hands its name to the other program's setter.
 		private static void Names()
 		{
 			SetNameText[] texts = new[] { "Lime", "Coral" }.Select(name =>

@@ -23,7 +23,7 @@ using UsablePlayer = Assets::SelralioAmongUs.Code.PlayerControl;
 
 namespace Tests
 {
-	/// <summary>Part 001's hand-written in-game behaviours (issue 8, jobs 9 to 16), driven frame by frame as the engine would.</summary>
+	/// <summary>Part 001's hand-written in-game behaviours (fingers, parallax, gauge, resolution, cross-fade, colour fades, usable comparers, slots and doors), driven frame by frame as the engine would.</summary>
 	public class Behaviours2Tests
 	{
 		private static readonly Dictionary<IntPtr, int> UsableIds = new Dictionary<IntPtr, int>();
