@@ -4,8 +4,7 @@ public partial class ArrowBehaviour : MonoBehaviour
 {
 	public void Awake()
 	{
-		bool flag = this.image == null;
-		if (flag)
+		if (this.image == null)
 		{
 			this.image = base.GetComponent<SpriteRenderer>();
 		}
@@ -14,8 +13,7 @@ public partial class ArrowBehaviour : MonoBehaviour
 	public void Update()
 	{
 		// Hides when the arrow itself, not the player, is within 0.3 of the target on both axes.
-		bool flag = this.Between(this.image.transform.position.x, this.target.x - 0.3f, this.target.x + 0.3f) && this.Between(this.image.transform.position.y, this.target.y - 0.3f, this.target.y + 0.3f);
-		if (flag)
+		if (this.Between(this.image.transform.position.x, this.target.x - 0.3f, this.target.x + 0.3f) && this.Between(this.image.transform.position.y, this.target.y - 0.3f, this.target.y + 0.3f))
 		{
 			this.image.enabled = false;
 		}
@@ -27,20 +25,17 @@ public partial class ArrowBehaviour : MonoBehaviour
 			float num = this.perc * Vector2.Distance((Vector2)PlayerControl.LocalPlayer.transform.position, new Vector2(this.target.x, this.target.y));
 			// Radians become degrees, and 90 is subtracted so that the sprite's up axis, not its
 			// right axis, faces the target.
-			this.angle = (float)((double)Mathf.Atan2(this.target.y - base.transform.position.y, this.target.x - base.transform.position.x) * 180.0/ 3.141592653589793 - 90.0);
-			bool flag2 = num < 0.05f;
-			if (flag2)
+			this.angle = (float)(Mathf.Atan2(this.target.y - base.transform.position.y, this.target.x - base.transform.position.x) * 180.0 / System.Math.PI - 90.0);
+			if (num < 0.05f)
 			{
 				num = 0.05f;
 			}
-			bool flag3 = num > 0.8f;
-			if (flag3)
+			if (num > 0.8f)
 			{
 				num = 0.8f;
 			}
 			this.image.transform.localScale = new Vector3(num, num, 1f);
-			bool flag4 = this.angle < 0f;
-			if (flag4)
+			if (this.angle < 0f)
 			{
 				this.angle += 360f;
 			}
