@@ -21,7 +21,7 @@ namespace Tests
 		private static readonly IntPtr OptionsClass = NativeRuntime.GetClass(Assembly, "Epic.OnlineServices.Inventory", "InventoryItemSetValueAsDoubleOptions");
 		private static readonly IntPtr InfoClass = NativeRuntime.GetClass(Assembly, "Epic.OnlineServices.Achievements", "OnQueryDefinitionsCompleteCallbackInfo");
 		private static readonly IntPtr ResultClass = NativeRuntime.GetClass(Assembly, "Epic.OnlineServices", "Result");
-		private static readonly IntPtr InvitesInfoClass = Il2CppClassPointerStore<Epic.OnlineServices.Lobby.QueryInvitesCallbackInfo>.NativeClassPtr;
+		private static readonly IntPtr InvitesInfoClass = NativeRuntime.GetClass(Assembly, "Epic.OnlineServices.Lobby", "QueryInvitesCallbackInfo");
 		private static IntPtr logCallback;
 		private static string shutdownMessage;
 

@@ -26,14 +26,13 @@ namespace Rewired
                     // The result is discarded. The call is kept only so that a wrapper whose
                     // native object is gone throws here, before the native method is invoked.
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    // The runtime returns a boxed bool. Unboxing gives a pointer to the raw value,
-                    // which is read only after the exception check has run.
                     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.MapHelper.NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
                     // Turns a native exception into a managed one. Without this, a failed call
                     // would return a default value without any error.
                     Il2CppException.RaiseExceptionIfNecessary(zero);
-                    bool result = *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
-                    return result;
+                    // The runtime returns a boxed bool. Unboxing gives a pointer to the raw value,
+                    // which is read only now that the exception check has run.
+                    return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
                 }
 
                 /// <summary>
