@@ -62,6 +62,7 @@ public abstract class DeltaTimeSmoother : Il2CppSystem.Object
 		// The class pointer must be resolved before any field or method lookup below, since each
 		// of them is made against it.
 		Il2CppClassPointerStore<DeltaTimeSmoother>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "", "IFmLrjnwNhVaZhJfWTTXtBkOWvV");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DeltaTimeSmoother>.NativeClassPtr);
 		DeltaTimeSmoother.NativeFieldInfoPtr_FrameCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeltaTimeSmoother>.NativeClassPtr, "mHFEytDHqwlSUWPCQjyxlYNuPdO");
 		DeltaTimeSmoother.NativeFieldInfoPtr_SampleIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeltaTimeSmoother>.NativeClassPtr, "iWhCJKimAqTpXnbUTKcczoDRFctF");
 		DeltaTimeSmoother.NativeFieldInfoPtr_DeltaHistory = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeltaTimeSmoother>.NativeClassPtr, "peakxKQQmsmvwFtDKRKEuGfzsff");

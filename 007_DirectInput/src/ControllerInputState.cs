@@ -566,6 +566,7 @@ public class ControllerInputState : Il2CppSystem.Object
 		// This pointer must be set before the nested UpdateLoopHandler type is resolved, since
 		// that lookup goes through it.
 		Il2CppClassPointerStore<ControllerInputState>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "KPCZmwtqLyHZredLBxGevdGwfBEi");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerInputState>.NativeClassPtr);
 		NativeFieldInfoPtr_ReferenceObject = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputState>.NativeClassPtr, "lxOdRZlHAzLRCFIUsfGxhwlQsJo");
 		NativeFieldInfoPtr_UpdateLoopDataSets = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputState>.NativeClassPtr, "DGwTgQSgptWVkGCyzaTHLuYeLed");
 		NativeFieldInfoPtr_HardwareMapOverride = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerInputState>.NativeClassPtr, "BAdGDZMNmXFmScaoIBVdTBKKwPs");

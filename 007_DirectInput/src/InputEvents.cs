@@ -233,6 +233,7 @@ public class InputEvents : Il2CppSystem.Object
 		// must match the loaded assembly exactly; a mismatch leaves the stored pointer unusable
 		// and every later access fails.
 		Il2CppClassPointerStore<InputEvents>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "eGfSdNjumgcFsRXfYrpQXGXLkhx");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InputEvents>.NativeClassPtr);
 		NativeFieldInfoPtr_CurrentState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputEvents>.NativeClassPtr, "ETOEfeggykRkYzdWcGkwILmaedcr");
 		NativeFieldInfoPtr_NativeHandle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputEvents>.NativeClassPtr, "arGzGHOdLQYAyHieaMMEYbISXTk");
 		NativeFieldInfoPtr_IsEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<InputEvents>.NativeClassPtr, "hsrmDCILsIRoMEWbBLjBkUCXkik");

@@ -72,12 +72,12 @@ public struct NativeValue
 
     /// <summary>
     /// Binds this struct to its native class by assembly and class name; if the lookup fails every
-    /// pointer below stays unusable. Unlike the other types here, it does not call
-    /// il2cpp_runtime_class_init before the field lookups.
+    /// pointer below stays unusable.
     /// </summary>
     static NativeValue()
     {
         Il2CppClassPointerStore<NativeValue>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "rXLBQepltqkNTsZQqsVubMNxfhA");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NativeValue>.NativeClassPtr);
         NativeValue.NativeFieldInfoPtr_Value32 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeValue>.NativeClassPtr, "WdsWlvdQADFiPYwSqaJPvxaHumD");
         NativeValue.NativeFieldInfoPtr_Value64 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeValue>.NativeClassPtr, "HMUClkgMQWgEERgCidZKUTkEWMb");
         NativeValue.NativeFieldInfoPtr_PointerValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeValue>.NativeClassPtr, "TJOdWKVprJzPLxDDTGtXOCZwwfP");

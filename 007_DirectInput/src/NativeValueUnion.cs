@@ -45,14 +45,11 @@ public unsafe struct NativeValueUnion
 
     private static readonly nint NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
 
-    /// <summary>
-    /// Unlike NativeInputHelper, this constructor does not call il2cpp_runtime_class_init before
-    /// the field lookups below.
-    /// </summary>
     static NativeValueUnion()
     {
         // The class is found by its native name exactly as written, in an empty namespace.
         Il2CppClassPointerStore<NativeValueUnion>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "IHgmdXdHNHKUOvLqYVelHMpkasr");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NativeValueUnion>.NativeClassPtr);
         NativeFieldInfoPtr_IntValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeValueUnion>.NativeClassPtr, "WdsWlvdQADFiPYwSqaJPvxaHumD");
         NativeFieldInfoPtr_LongValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeValueUnion>.NativeClassPtr, "HMUClkgMQWgEERgCidZKUTkEWMb");
         NativeFieldInfoPtr_HandleValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeValueUnion>.NativeClassPtr, "TJOdWKVprJzPLxDDTGtXOCZwwfP");
