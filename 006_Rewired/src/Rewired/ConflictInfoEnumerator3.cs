@@ -14,13 +14,13 @@ namespace Rewired
 				{
 					private static readonly IntPtr NativeFieldInfoPtr_CurrentConflictInfo;
 					private static readonly IntPtr NativeFieldInfoPtr_State;
-					private static readonly IntPtr nativeFieldInfoPtrEnumeratorField03;
+					private static readonly IntPtr NativeFieldInfoPtr_InitialThreadId;
 					private static readonly IntPtr NativeFieldInfoPtr_Owner;
 					private static readonly IntPtr NativeFieldInfoPtr_Index;
 					private static readonly IntPtr NativeFieldInfoPtr_Count;
 					private static readonly IntPtr NativeFieldInfoPtr_SourceControllerMap;
 					private static readonly IntPtr NativeFieldInfoPtr_TargetControllerMap;
-					private static readonly IntPtr nativeFieldInfoPtrEnumeratorField09;
+					private static readonly IntPtr NativeFieldInfoPtr_SourceActionMap;
 					private static readonly IntPtr NativeFieldInfoPtr_TargetActionMap;
 					private static readonly IntPtr NativeFieldInfoPtr_Finished;
 					private static readonly IntPtr NativeFieldInfoPtr_IsCheckEnabled;
@@ -58,13 +58,13 @@ namespace Rewired
 						// accessor reads at that offset.
 						NativeFieldInfoPtr_CurrentConflictInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "JazVNapdHRausKlGHDHObsMHlAvL");
 						NativeFieldInfoPtr_State = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "ZwdsoJzEvfbyKFyOiWTvmqoyfowD");
-						nativeFieldInfoPtrEnumeratorField03 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "cBaRzFQPVRgcbUbnLiWKAgyKHyVF");
+						NativeFieldInfoPtr_InitialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "cBaRzFQPVRgcbUbnLiWKAgyKHyVF");
 						NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "TwDBxIanJANgVIOhCHdVQfIiZqVZ");
 						NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "icQfLDQraRzzYZicUACMgrWwsrV");
 						NativeFieldInfoPtr_Count = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "yjuORIKcHgLofqRjKrogSKhLBbX");
 						NativeFieldInfoPtr_SourceControllerMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "QsHfRtJoILhMPuiDLoSjPBqGWrC");
 						NativeFieldInfoPtr_TargetControllerMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "pAmExRlFYqEDKTlFRrpUvYojMbk");
-						nativeFieldInfoPtrEnumeratorField09 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "CwfAavCLHGRBhxbpLBzXPmVGfkWd");
+						NativeFieldInfoPtr_SourceActionMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "CwfAavCLHGRBhxbpLBzXPmVGfkWd");
 						NativeFieldInfoPtr_TargetActionMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "MovSueIKyyNjFsVBdDCDavbDOYu");
 						NativeFieldInfoPtr_Finished = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "LIPxYYZRjwpCbTsyACUjHGQklAv");
 						NativeFieldInfoPtr_IsCheckEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "McvjNbtgyQTzaviLLLltuqfObaG");
@@ -122,8 +122,8 @@ namespace Rewired
 					{
 						// Backed by the third field handle. It is read and written as a raw 32-bit
 						// integer like the other int fields.
-						get => *(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrEnumeratorField03));
-						set => *(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrEnumeratorField03)) = value;
+						get => *(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InitialThreadId));
+						set => *(int*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InitialThreadId)) = value;
 					}
 
 					public unsafe ConflictCheckingHelper Owner
@@ -189,11 +189,11 @@ namespace Rewired
 							// Backed by the ninth field handle and handled like the other
 							// reference fields: null on zero, otherwise a new ActionElementMap
 							// wrapper.
-							IntPtr intPtr = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrEnumeratorField09));
+							IntPtr intPtr = *(IntPtr*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceActionMap));
 							return (intPtr == (IntPtr)0) ? null : new ActionElementMap(intPtr);
 						}
 						// Writes through the write barrier, like the other reference setters.
-						set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrEnumeratorField09)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceActionMap)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 
 					public unsafe ActionElementMap TargetActionMap

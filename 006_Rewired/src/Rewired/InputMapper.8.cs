@@ -175,14 +175,14 @@ namespace Rewired
             {
                 get
                 {
-                    IntPtr fieldAddress = IntPtr.Add(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrTimer));
+                    IntPtr fieldAddress = IntPtr.Add(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrPlayers));
                     IntPtr pointer = *(IntPtr*)fieldAddress;
                     return pointer == IntPtr.Zero ? (List<Player>)null : new List<Player>(pointer);
                 }
                 set
                 {
                     IntPtr objectPointer = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, IntPtr.Add(objectPointer, (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrTimer)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+                    UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, IntPtr.Add(objectPointer, (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrPlayers)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -223,13 +223,13 @@ namespace Rewired
                 /// These handles are filled once by the type's static setup; a zero handle makes
                 /// every call that uses it fail at run time.
                 /// </summary>
-                private static readonly IntPtr nativeFieldInfoPtrSlot1;
+                private static readonly IntPtr nativeFieldInfoPtrOwner;
                 private static readonly IntPtr nativeFieldInfoPtrSlot2;
                 private static readonly IntPtr nativeFieldInfoPtrSlot3;
                 private static readonly IntPtr nativeFieldInfoPtrSlot4;
                 private static readonly IntPtr nativeFieldInfoPtrSlot5;
-                private static readonly IntPtr nativeFieldInfoPtrSlot6;
-                private static readonly IntPtr nativeFieldInfoPtrSlot7;
+                private static readonly IntPtr nativeFieldInfoPtrPollingInfo;
+                private static readonly IntPtr nativeFieldInfoPtrModifierKeys;
                 private static readonly IntPtr NativeMethodInfoPtr_get_player_Public_Player_0;
                 private static readonly IntPtr NativeMethodInfoPtr_get_actionId_Public_Int32_0;
                 private static readonly IntPtr NativeMethodInfoPtr_get_mappingContext_Public_Context_0;

@@ -30,7 +30,7 @@ namespace Rewired
             private static readonly IntPtr nativeFieldInfoPtrSavedStateValue;
             private static readonly IntPtr nativeFieldInfoPtrWeight;
             private static readonly IntPtr nativeFieldInfoPtrIsActive;
-            private static readonly IntPtr nativeFieldInfoPtrTimer;
+            private static readonly IntPtr nativeFieldInfoPtrPlayers;
             private static readonly IntPtr nativeFieldInfoPtrDefaultAssignment;
             private static readonly IntPtr nativeMethodInfoPtrGetStatus;
             private static readonly IntPtr nativeMethodInfoPtrGetTimeRemaining;
@@ -108,7 +108,7 @@ namespace Rewired
                 nativeFieldInfoPtrSavedStateValue = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "iStfxrDzcuMxfMwYQNFUQMFErHVN");
                 nativeFieldInfoPtrWeight = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "WVBfDgFmSwgoOKXuNXIRIMTugtl");
                 nativeFieldInfoPtrIsActive = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "mJOelzfMUDScStloRSVwkbEunan");
-                nativeFieldInfoPtrTimer = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "eRefuotnEXWyUSNgMbrkqsmmmEq");
+                nativeFieldInfoPtrPlayers = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "eRefuotnEXWyUSNgMbrkqsmmmEq");
                 nativeFieldInfoPtrPollingInfos = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "FkvIxyjLczjkKUBSxGVdSvWpyAf");
                 nativeFieldInfoPtrDefaultAssignment = UnhollowerBaseLib.IL2CPP.GetIl2CppField(classPtr, "oaekaBcHvtLKlspaopQvstntGhl");
 

@@ -16,7 +16,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrSlot1));
+					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrOwner));
 					// The field holds a native object reference; zero means no player is set, and
 					// the getter then returns null instead of a wrapper around a null pointer.
 					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
@@ -40,7 +40,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 					// Object references must be stored through the GC write barrier; a plain
 					// pointer write here could let the collector miss the new reference. A null
 					// value stores a zero pointer and clears the field.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrSlot1)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrOwner)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 				}
 			}
 
@@ -121,7 +121,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrSlot6));
+					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrPollingInfo));
 					// The field holds the struct inline, so boxing copies its bytes at this moment
 					// into a new managed object. Later changes to the record do not show through
 					// the returned value, and with no setter, writes to that copy never reach the
@@ -136,12 +136,12 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 				{
 					// Read as raw flag bits; any combination the native side stored comes back
 					// unchanged, including values with no named member.
-					return *(ModifierKeyFlags*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrSlot7)));
+					return *(ModifierKeyFlags*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrModifierKeys)));
 				}
 				[param: In]
 				set
 				{
-					*(ModifierKeyFlags*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrSlot7))) = value;
+					*(ModifierKeyFlags*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrModifierKeys))) = value;
 				}
 			}
 
@@ -232,13 +232,13 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 				// Field offsets are looked up by native name once here; every property adds them
 				// to the object address on each access, so a wrong name breaks every accessor on
 				// this record.
-				nativeFieldInfoPtrSlot1 = IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, "DKbOJlqEnqOmdPzQknoFUUMFVyK");
+				nativeFieldInfoPtrOwner = IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, "DKbOJlqEnqOmdPzQknoFUUMFVyK");
 				NativeFieldInfoPtr_DYpEiFIgICUZjXdadJUTGEPYXRr = IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, "DYpEiFIgICUZjXdadJUTGEPYXRr");
 				NativeFieldInfoPtr_YystZpDjphymGmLVgRaNELeKPmf = IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, "YystZpDjphymGmLVgRaNELeKPmf");
 				NativeFieldInfoPtr_EmFketkgRUGHtHzHHtnOuEroZjLB = IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, "EmFketkgRUGHtHzHHtnOuEroZjLB");
 				NativeFieldInfoPtr_UlFnMuElfvPQuGkSWUZBuUthSVC = IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, "UlFnMuElfvPQuGkSWUZBuUthSVC");
-				nativeFieldInfoPtrSlot6 = IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, "IiqrVseOAKnOqKDyCXuFPQeHRyD");
-				nativeFieldInfoPtrSlot7 = IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, "dKYbdazvZUIKnPoemfKVcjlxGmT");
+				nativeFieldInfoPtrPollingInfo = IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, "IiqrVseOAKnOqKDyCXuFPQeHRyD");
+				nativeFieldInfoPtrModifierKeys = IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<AssignmentRecord>.NativeClassPtr, "dKYbdazvZUIKnPoemfKVcjlxGmT");
 				// Methods are found by metadata token, so these values must match the loaded game
 				// assembly exactly. Several getters resolved here go unused because the properties
 				// read fields directly.

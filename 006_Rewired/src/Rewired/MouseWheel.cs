@@ -363,7 +363,7 @@ namespace Rewired
 
             private static readonly IntPtr NativeFieldInfoPtr_defaultAxisCoordinateMode;
 
-            private static readonly IntPtr NativeFieldInfoPtrSpare1;
+            private static readonly IntPtr NativeFieldInfoPtr_DefaultWheelSensitivity;
 
             private static readonly IntPtr NativeFieldInfoPtrSpare2;
 

@@ -12,15 +12,15 @@ namespace Rewired
 			{
 				public sealed partial class ElementMapIterator : global::Il2CppSystem.Object
 				{
-					private static readonly System.IntPtr nativeFieldInfoSlot09;
-					private static readonly System.IntPtr nativeFieldInfoSlot10;
-					private static readonly System.IntPtr nativeFieldInfoSlot24;
-					private static readonly System.IntPtr nativeFieldInfoSlot26;
+					private static readonly System.IntPtr NativeFieldInfoPtr_Priority;
+					private static readonly System.IntPtr NativeFieldInfoPtr_Index;
+					private static readonly System.IntPtr NativeFieldInfoPtr_IsDirty;
+					private static readonly System.IntPtr NativeFieldInfoPtr_ElementEnumerator;
 					private static readonly System.IntPtr NativeFieldInfoPtr_CurrentElement;
 					private static readonly System.IntPtr NativeFieldInfoPtr_State;
-					private static readonly System.IntPtr nativeFieldInfoSlot03;
+					private static readonly System.IntPtr NativeFieldInfoPtr_InitialThreadId;
 					private static readonly System.IntPtr NativeFieldInfoPtr_Owner;
-					private static readonly System.IntPtr nativeFieldInfoSlot05;
+					private static readonly System.IntPtr NativeFieldInfoPtr_Target;
 					private static readonly System.IntPtr NativeFieldInfoPtr_TargetParam;
 					private static readonly System.IntPtr NativeFieldInfoPtr_Option;
 					private static readonly System.IntPtr NativeFieldInfoPtr_OptionParam;
@@ -67,14 +67,14 @@ namespace Rewired
 						// The slot fields keep their native order; each handle only matters
 						// through the offset it yields, and a wrong name here gives a bad offset
 						// to every accessor that uses it.
-						nativeFieldInfoSlot03 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper.ElementMapIterator>.NativeClassPtr, "cBaRzFQPVRgcbUbnLiWKAgyKHyVF");
+						NativeFieldInfoPtr_InitialThreadId = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper.ElementMapIterator>.NativeClassPtr, "cBaRzFQPVRgcbUbnLiWKAgyKHyVF");
 						NativeFieldInfoPtr_Owner = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper.ElementMapIterator>.NativeClassPtr, "TwDBxIanJANgVIOhCHdVQfIiZqVZ");
-						nativeFieldInfoSlot05 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper.ElementMapIterator>.NativeClassPtr, "iyooHZcfGqiHChWqAFXqHnZPoVyb");
+						NativeFieldInfoPtr_Target = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper.ElementMapIterator>.NativeClassPtr, "iyooHZcfGqiHChWqAFXqHnZPoVyb");
 						NativeFieldInfoPtr_TargetParam = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper.ElementMapIterator>.NativeClassPtr, "UkUorvFKldGkTqrTYGCWSPxcvex");
 						NativeFieldInfoPtr_Option = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper.ElementMapIterator>.NativeClassPtr, "ORRCTQmJXMYgUXMspnSTQoyntMG");
 						NativeFieldInfoPtr_OptionParam = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper.ElementMapIterator>.NativeClassPtr, "zEaoGQcVOsCeywQOccwHiAxVdPW");
-						nativeFieldInfoSlot09 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper.ElementMapIterator>.NativeClassPtr, "pbcIncknjgmwgVPNvVXQHwVuhblW");
-						nativeFieldInfoSlot10 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper.ElementMapIterator>.NativeClassPtr, "bHHjvYkIyuhVgbFoNVvmJIDjCFV");
+						NativeFieldInfoPtr_Priority = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper.ElementMapIterator>.NativeClassPtr, "pbcIncknjgmwgVPNvVXQHwVuhblW");
+						NativeFieldInfoPtr_Index = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper.ElementMapIterator>.NativeClassPtr, "bHHjvYkIyuhVgbFoNVvmJIDjCFV");
 						NativeFieldInfoPtr_IsLoaded = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper.ElementMapIterator>.NativeClassPtr, "LIPxYYZRjwpCbTsyACUjHGQklAv");
 						NativeFieldInfoPtr_IsVisible = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper.ElementMapIterator>.NativeClassPtr, "McvjNbtgyQTzaviLLLltuqfObaG");
 						NativeFieldInfoPtr_ActiveController = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper.ElementMapIterator>.NativeClassPtr, "HgPPfJLXiZBaSCAENHnipGLNVbj");
@@ -88,9 +88,9 @@ namespace Rewired
 						NativeFieldInfoPtr_DefaultMap = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper.ElementMapIterator>.NativeClassPtr, "kVhXwanlqQgUxsddBJgYESosNEDI");
 						NativeFieldInfoPtr_PooledElementMaps = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper.ElementMapIterator>.NativeClassPtr, "uXDsOXHmisCddNzEgADMHUWOdDu");
 						NativeFieldInfoPtr_ElementMaps = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper.ElementMapIterator>.NativeClassPtr, "NfADEjUErRGiCyKCLDYkgVxTGxXu");
-						nativeFieldInfoSlot24 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper.ElementMapIterator>.NativeClassPtr, "KCcMhjYRYGcOdnyQoTjtZMauFXZ");
+						NativeFieldInfoPtr_IsDirty = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper.ElementMapIterator>.NativeClassPtr, "KCcMhjYRYGcOdnyQoTjtZMauFXZ");
 						NativeFieldInfoPtr_SelectedElement = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper.ElementMapIterator>.NativeClassPtr, "dnCoPPLhcpWehgZcWBiDDinOdjKI");
-						nativeFieldInfoSlot26 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper.ElementMapIterator>.NativeClassPtr, "ZVXyBtfETbfBoqMkpjQAFhwoSErg");
+						NativeFieldInfoPtr_ElementEnumerator = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.MapHelper.ElementMapIterator>.NativeClassPtr, "ZVXyBtfETbfBoqMkpjQAFhwoSErg");
 						// Methods are found by metadata token instead of by name, so these numbers
 						// only match the native assembly they were taken from. A different build
 						// of the library can map a token to another method or to none.
@@ -183,11 +183,11 @@ namespace Rewired
 					{
 						get 
 						{
-							return *(global::System.Int32*)(this.Pointer + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(nativeFieldInfoSlot03));
+							return *(global::System.Int32*)(this.Pointer + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InitialThreadId));
 						}
 						set 
 						{
-							*(global::System.Int32*)(this.Pointer + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(nativeFieldInfoSlot03)) = value;
+							*(global::System.Int32*)(this.Pointer + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InitialThreadId)) = value;
 						}
 					}
 					
@@ -222,14 +222,14 @@ namespace Rewired
 					{
 						get 
 						{
-							var it = (global::System.IntPtr*)(this.Pointer + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(nativeFieldInfoSlot05));
+							var it = (global::System.IntPtr*)(this.Pointer + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Target));
 							var ret = *it == global::System.IntPtr.Zero ? null : new global::Rewired.IControllerElementTarget(*it);
 							return ret;
 						}
 						set 
 						{
 							var il2Cpp = this.Pointer;
-							global::UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(il2Cpp, (global::System.IntPtr)(il2Cpp + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(nativeFieldInfoSlot05)), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+							global::UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(il2Cpp, (global::System.IntPtr)(il2Cpp + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Target)), global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 					

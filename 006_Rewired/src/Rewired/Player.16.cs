@@ -36,11 +36,11 @@ namespace Rewired {
                         // every time it is called.
                         ControllerMapEnumerator4.NativeFieldInfoPtr_Current = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEnumerator4>.NativeClassPtr, "JazVNapdHRausKlGHDHObsMHlAvL");
                         ControllerMapEnumerator4.NativeFieldInfoPtr_State = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEnumerator4>.NativeClassPtr, "ZwdsoJzEvfbyKFyOiWTvmqoyfowD");
-                        ControllerMapEnumerator4.nativeFieldInfoPtrEnumeratorSlot3 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEnumerator4>.NativeClassPtr, "cBaRzFQPVRgcbUbnLiWKAgyKHyVF");
+                        ControllerMapEnumerator4.NativeFieldInfoPtr_InitialThreadId = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEnumerator4>.NativeClassPtr, "cBaRzFQPVRgcbUbnLiWKAgyKHyVF");
                         ControllerMapEnumerator4.NativeFieldInfoPtr_Owner = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEnumerator4>.NativeClassPtr, "TwDBxIanJANgVIOhCHdVQfIiZqVZ");
-                        ControllerMapEnumerator4.nativeFieldInfoPtrEnumeratorSlot5 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEnumerator4>.NativeClassPtr, "gXVgAsbeQDIxNYsRvMJkWJTYFgps");
+                        ControllerMapEnumerator4.NativeFieldInfoPtr_Index = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEnumerator4>.NativeClassPtr, "gXVgAsbeQDIxNYsRvMJkWJTYFgps");
                         ControllerMapEnumerator4.NativeFieldInfoPtr_Version = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEnumerator4>.NativeClassPtr, "frSzdpzvmiexhiWsYyERAEpIQhv");
-                        ControllerMapEnumerator4.nativeFieldInfoPtrEnumeratorSlot7 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEnumerator4>.NativeClassPtr, "dXgJZqDZRTcaTLxBqsYikfpZiPF");
+                        ControllerMapEnumerator4.NativeFieldInfoPtr_Source = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEnumerator4>.NativeClassPtr, "dXgJZqDZRTcaTLxBqsYikfpZiPF");
                         ControllerMapEnumerator4.NativeFieldInfoPtr_Flags = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEnumerator4>.NativeClassPtr, "aeMRhlanAHoYYfVRsTCZfhduHRB");
                         ControllerMapEnumerator4.NativeFieldInfoPtr_Offset = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEnumerator4>.NativeClassPtr, "FSILSGygerjhhYxYJpXcaPfqZLx");
                         ControllerMapEnumerator4.NativeFieldInfoPtr_Cursor = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEnumerator4>.NativeClassPtr, "fGRyZcxLOjdZtiKHcXrsahYyelF");
@@ -129,19 +129,14 @@ namespace Rewired {
                         }
                     }
 
-                    /// <summary>
-                    /// Integer field read through the handle named
-                    /// nativeFieldInfoPtrEnumeratorSlot3. The property name comes from that field's
-                    /// position in the class and not from its native name.
-                    /// </summary>
                     public unsafe int InitialThreadId {
                         get {
-                            IntPtr a = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator4.nativeFieldInfoPtrEnumeratorSlot3));
+                            IntPtr a = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator4.NativeFieldInfoPtr_InitialThreadId));
                             return *(int*)((void*)a);
                         }
 
                         set {
-                            *(int*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator4.nativeFieldInfoPtrEnumeratorSlot3)) = value;
+                            *(int*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator4.NativeFieldInfoPtr_InitialThreadId)) = value;
                         }
                     }
 
@@ -169,17 +164,17 @@ namespace Rewired {
                     }
 
                     /// <summary>
-                    /// Integer field behind the slot-5 handle. Writing it changes where the native
+                    /// Integer field behind NativeFieldInfoPtr_Index. Writing it changes where the native
                     /// iteration resumes on the next step.
                     /// </summary>
                     public unsafe int Index {
                         get {
-                            IntPtr a = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator4.nativeFieldInfoPtrEnumeratorSlot5));
+                            IntPtr a = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator4.NativeFieldInfoPtr_Index));
                             return *(int*)((void*)a);
                         }
 
                         set {
-                            *(int*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator4.nativeFieldInfoPtrEnumeratorSlot5)) = value;
+                            *(int*)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator4.NativeFieldInfoPtr_Index)) = value;
                         }
                     }
 
@@ -199,12 +194,12 @@ namespace Rewired {
                     }
 
                     /// <summary>
-                    /// Reference field behind the slot-7 handle, exposed as a ControllerCursor. The
+                    /// Reference field behind NativeFieldInfoPtr_Source, exposed as a ControllerCursor. The
                     /// write goes through the barrier like the other reference fields.
                     /// </summary>
                     public unsafe ControllerHelper.ControllerCursor Source {
                         get {
-                            IntPtr a = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator4.nativeFieldInfoPtrEnumeratorSlot7));
+                            IntPtr a = (IntPtr)((byte*)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator4.NativeFieldInfoPtr_Source));
                             IntPtr b = *(IntPtr*)((void*)a);
                             ControllerHelper.ControllerCursor result;
                             if (b == (IntPtr)0) {
@@ -217,7 +212,7 @@ namespace Rewired {
 
                         set {
                             IntPtr a = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(a, (IntPtr)((byte*)(void*)a + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator4.nativeFieldInfoPtrEnumeratorSlot7)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+                            UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(a, (IntPtr)((byte*)(void*)a + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(ControllerMapEnumerator4.NativeFieldInfoPtr_Source)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 

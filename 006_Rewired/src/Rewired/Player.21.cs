@@ -46,61 +46,61 @@ namespace Rewired
                         // Each field pointer is looked up once here and reused by the properties,
                         // which add its offset to the object address on every access; a field name
                         // that fails to resolve leaves its property reading at a wrong location.
-                        nativeFieldInfoPtr1 =
+                        nativeFieldInfoPtrCurrent =
                             IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr,
                                 "JazVNapdHRausKlGHDHObsMHlAvL");
-                        nativeFieldInfoPtr2 =
+                        nativeFieldInfoPtrState =
                             IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr,
                                 "ZwdsoJzEvfbyKFyOiWTvmqoyfowD");
-                        nativeFieldInfoPtr3 =
+                        nativeFieldInfoPtrInitialThreadId =
                             IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr,
                                 "cBaRzFQPVRgcbUbnLiWKAgyKHyVF");
-                        nativeFieldInfoPtr4 =
+                        nativeFieldInfoPtrOwner =
                             IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr,
                                 "TwDBxIanJANgVIOhCHdVQfIiZqVZ");
-                        nativeFieldInfoPtr5 =
+                        nativeFieldInfoPtrPosition =
                             IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr,
                                 "pbcIncknjgmwgVPNvVXQHwVuhblW");
-                        nativeFieldInfoPtr6 =
+                        nativeFieldInfoPtrStartPosition =
                             IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr,
                                 "bHHjvYkIyuhVgbFoNVvmJIDjCFV");
-                        nativeFieldInfoPtr7 =
+                        nativeFieldInfoPtrIsFirstMove =
                             IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr,
                                 "LIPxYYZRjwpCbTsyACUjHGQklAv");
-                        nativeFieldInfoPtr8 =
+                        nativeFieldInfoPtrIsComplete =
                             IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr,
                                 "McvjNbtgyQTzaviLLLltuqfObaG");
-                        nativeFieldInfoPtr9 =
+                        nativeFieldInfoPtrLoopIndex =
                             IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr,
                                 "aJgdbBRHxMngnlLfJuRcWzvbIEx");
-                        nativeFieldInfoPtr10 =
+                        nativeFieldInfoPtrLoopCount =
                             IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr,
                                 "jupnKNkQqRGMDtnCBQLOdRjiWSC");
-                        nativeFieldInfoPtr11 =
+                        nativeFieldInfoPtrCursor =
                             IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr,
                                 "DWDAwJSBIsfslhDCojZkwjKWKNL");
-                        nativeFieldInfoPtr12 =
+                        nativeFieldInfoPtrCursorIndex =
                             IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr,
                                 "lvlbcEcBnFnEAAbVEWtIbDTWhJFk");
-                        nativeFieldInfoPtr13 =
+                        nativeFieldInfoPtrIndex =
                             IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr,
                                 "KyEfMlHlVdpDLPZCGtSBZZRAkpz");
-                        nativeFieldInfoPtr14 =
+                        nativeFieldInfoPtrBinding =
                             IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr,
                                 "ZHsniVmbYIwjiVPACDtnwJdCkob");
-                        nativeFieldInfoPtr15 =
+                        nativeFieldInfoPtrFlags =
                             IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr,
                                 "llZMZnZpfcLQKoOxeyzTvlckZLm");
-                        nativeFieldInfoPtr16 =
+                        nativeFieldInfoPtrVersion =
                             IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr,
                                 "jYsGoampwqdZrBBQXMPvlbsGBBXC");
-                        nativeFieldInfoPtr17 =
+                        nativeFieldInfoPtrActiveControllerMap =
                             IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr,
                                 "KSreitfOjaquwqlsTcFPtCgPafSj");
-                        nativeFieldInfoPtr18 =
+                        nativeFieldInfoPtrElementMap =
                             IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr,
                                 "hltNAEuGRaBAEvEQuyGIahOctEY");
-                        nativeFieldInfoPtr19 =
+                        nativeFieldInfoPtrElementMapCursor =
                             IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ElementMapEnumerator>.NativeClassPtr,
                                 "SISfuECtuxhxYirRRlouQMwbYUt");
                         // Methods are resolved by metadata token rather than by name, so these
@@ -155,7 +155,7 @@ namespace Rewired
                             // Il2CppObjectBaseToPtrNotNull rejects a wrapper with no native object
                             // before any memory is touched.
                             var ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                                IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr1));
+                                                IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrCurrent));
                             var ptr2 = *( (IntPtr*) ptr);
                             // A zero pointer in the native field is mapped to null instead of
                             // being wrapped, so callers can test for an empty slot; a nonzero
@@ -176,7 +176,7 @@ namespace Rewired
                             IL2CPP.il2cpp_gc_wbarrier_set_field(ptr,
                                 (IntPtr) ((byte*) ptr +
                                           (int) IL2CPP.il2cpp_field_get_offset(
-                                              nativeFieldInfoPtr1)),
+                                              nativeFieldInfoPtrCurrent)),
                                 IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
@@ -186,14 +186,14 @@ namespace Rewired
                         get
                         {
                             var ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                                IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr2));
+                                                IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrState));
                             // Value fields are read and written straight through the pointer with
                             // no barrier, because they hold no references; the pointer type must
                             // match the native field width, here a 32-bit int.
                             return *( (int*) ptr);
                         }
                         set => *( (int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                          IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr2))) =
+                                          IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrState))) =
                             value;
                     }
 
@@ -202,11 +202,11 @@ namespace Rewired
                         get
                         {
                             var ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                                IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr3));
+                                                IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrInitialThreadId));
                             return *( (int*) ptr);
                         }
                         set => *( (int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                          IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr3)))
+                                          IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrInitialThreadId)))
                             = value;
                     }
 
@@ -215,7 +215,7 @@ namespace Rewired
                         get
                         {
                             var ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                                IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr4));
+                                                IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrOwner));
                             var ptr2 = *( (IntPtr*) ptr);
                             // Same rule as Current: zero becomes null, anything else is wrapped
                             // fresh as a MapHelper.
@@ -229,7 +229,7 @@ namespace Rewired
                             IL2CPP.il2cpp_gc_wbarrier_set_field(ptr,
                                 (IntPtr) ((byte*) ptr +
                                           (int) IL2CPP.il2cpp_field_get_offset(
-                                              nativeFieldInfoPtr4)),
+                                              nativeFieldInfoPtrOwner)),
                                 IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
@@ -238,10 +238,10 @@ namespace Rewired
                     {
                         get
                         {
-                            var ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr5));
+                            var ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrPosition));
                             return *( (int*) ptr);
                         }
-                        set => *( (int*) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr5))) = value;
+                        set => *( (int*) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrPosition))) = value;
                     }
 
                     public unsafe int StartPosition
@@ -249,11 +249,11 @@ namespace Rewired
                         get
                         {
                             var ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                                IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr6));
+                                                IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrStartPosition));
                             return *( (int*) ptr);
                         }
                         set => *( (int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                          IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr6))) =
+                                          IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrStartPosition))) =
                             value;
                     }
 
@@ -262,13 +262,13 @@ namespace Rewired
                         get
                         {
                             var ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                                IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr7));
+                                                IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrIsFirstMove));
                             // The field is read as a one-byte bool, so the native field must be a
                             // single byte; writes store exactly the managed value given.
                             return *( (bool*) ptr);
                         }
                         set => *( (bool*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                           IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr7)))
+                                           IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrIsFirstMove)))
                             = value;
                     }
 
@@ -277,11 +277,11 @@ namespace Rewired
                         get
                         {
                             var ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                                IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr8));
+                                                IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrIsComplete));
                             return *( (bool*) ptr);
                         }
                         set => *( (bool*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                           IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr8)))
+                                           IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrIsComplete)))
                             = value;
                     }
 
@@ -290,11 +290,11 @@ namespace Rewired
                         get
                         {
                             var ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                                IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr9));
+                                                IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrLoopIndex));
                             return *( (int*) ptr);
                         }
                         set => *( (int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                          IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr9))) =
+                                          IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrLoopIndex))) =
                             value;
                     }
 
@@ -303,11 +303,11 @@ namespace Rewired
                         get
                         {
                             var ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                                IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr10));
+                                                IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrLoopCount));
                             return *( (int*) ptr);
                         }
                         set => *( (int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                          IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr10))) =
+                                          IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrLoopCount))) =
                             value;
                     }
 
@@ -316,7 +316,7 @@ namespace Rewired
                         get
                         {
                             var ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                                IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr11));
+                                                IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrCursor));
                             var ptr2 = *( (IntPtr*) ptr);
                             // Same null rule as the other reference properties: a zero pointer
                             // yields null, otherwise a new ControllerCursor wrapper.
@@ -330,7 +330,7 @@ namespace Rewired
                             IL2CPP.il2cpp_gc_wbarrier_set_field(ptr,
                                 (IntPtr) ((byte*) ptr +
                                           (int) IL2CPP.il2cpp_field_get_offset(
-                                              nativeFieldInfoPtr11)),
+                                              nativeFieldInfoPtrCursor)),
                                 IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
@@ -340,11 +340,11 @@ namespace Rewired
                         get
                         {
                             var ptr = (IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                                IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr12));
+                                                IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrCursorIndex));
                             return *( (int*) ptr);
                         }
                         set => *( (int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                          IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtr12))) =
+                                          IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrCursorIndex))) =
                             value;
                     }
                 }

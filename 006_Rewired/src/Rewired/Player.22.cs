@@ -45,15 +45,15 @@ namespace Rewired
                         // field read costs a call into the runtime plus the pointer arithmetic;
                         // the value is read straight from native memory with no bounds or null
                         // check on this object.
-                        get => *(int*)(((IntPtr) this.Pointer) + ((int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ElementMapEnumerator.nativeFieldInfoPtr13)));
-                        set => *(int*)(((IntPtr) this.Pointer) + ((int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ElementMapEnumerator.nativeFieldInfoPtr13))) = value;
+                        get => *(int*)(((IntPtr) this.Pointer) + ((int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ElementMapEnumerator.nativeFieldInfoPtrIndex)));
+                        set => *(int*)(((IntPtr) this.Pointer) + ((int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ElementMapEnumerator.nativeFieldInfoPtrIndex))) = value;
                     }
 
                     public unsafe ExtraMapSet Binding
                     {
                         get
                         {
-                            var __fieldValue = *(IntPtr*)(((IntPtr) this.Pointer) + ((int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ElementMapEnumerator.nativeFieldInfoPtr14)));
+                            var __fieldValue = *(IntPtr*)(((IntPtr) this.Pointer) + ((int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ElementMapEnumerator.nativeFieldInfoPtrBinding)));
                             // A zero pointer maps to null, so a wrapper is built only around a
                             // live native object; every read allocates a new managed wrapper, so
                             // two reads of the same field are not reference-equal.
@@ -66,7 +66,7 @@ namespace Rewired
                             // raw pointer store, so the garbage collector sees the new reference;
                             // a plain write could let the collector free or move the assigned
                             // object while this one still points at it.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr) ((byte*) __this + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ElementMapEnumerator.nativeFieldInfoPtr14)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr) ((byte*) __this + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ElementMapEnumerator.nativeFieldInfoPtrBinding)), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 
@@ -74,16 +74,16 @@ namespace Rewired
                     {
                         // Flags is a raw int with no checking; any bit pattern written here is
                         // stored as given.
-                        get => *(int*)(((IntPtr) this.Pointer) + ((int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ElementMapEnumerator.nativeFieldInfoPtr15)));
-                        set => *(int*)(((IntPtr) this.Pointer) + ((int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ElementMapEnumerator.nativeFieldInfoPtr15))) = value;
+                        get => *(int*)(((IntPtr) this.Pointer) + ((int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ElementMapEnumerator.nativeFieldInfoPtrFlags)));
+                        set => *(int*)(((IntPtr) this.Pointer) + ((int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ElementMapEnumerator.nativeFieldInfoPtrFlags))) = value;
                     }
 
                     public unsafe int Version
                     {
                         // Version is read and written as a plain int with no atomic access, so
                         // concurrent use from several threads is not guarded.
-                        get => *(int*)(((IntPtr) this.Pointer) + ((int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ElementMapEnumerator.nativeFieldInfoPtr16)));
-                        set => *(int*)(((IntPtr) this.Pointer) + ((int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ElementMapEnumerator.nativeFieldInfoPtr16))) = value;
+                        get => *(int*)(((IntPtr) this.Pointer) + ((int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ElementMapEnumerator.nativeFieldInfoPtrVersion)));
+                        set => *(int*)(((IntPtr) this.Pointer) + ((int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ElementMapEnumerator.nativeFieldInfoPtrVersion))) = value;
                     }
 
                     public unsafe ControllerMap ActiveControllerMap
@@ -92,7 +92,7 @@ namespace Rewired
                         {
                             // The active map is read fresh from native memory each time and may
                             // change whenever the native enumerator advances.
-                            var __fieldValue = *(IntPtr*)(((IntPtr) this.Pointer) + ((int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ElementMapEnumerator.nativeFieldInfoPtr17)));
+                            var __fieldValue = *(IntPtr*)(((IntPtr) this.Pointer) + ((int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ElementMapEnumerator.nativeFieldInfoPtrActiveControllerMap)));
                             return __fieldValue == IntPtr.Zero ? null : new ControllerMap(__fieldValue);
                         }
                         set
@@ -100,7 +100,7 @@ namespace Rewired
                             var __this = (IntPtr) this.Pointer;
                             // The assigned map goes through the same write barrier; assigning null
                             // stores a zero pointer, which the getter then reads back as null.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr) ((byte*) __this + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ElementMapEnumerator.nativeFieldInfoPtr17)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr) ((byte*) __this + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ElementMapEnumerator.nativeFieldInfoPtrActiveControllerMap)), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 
@@ -110,7 +110,7 @@ namespace Rewired
                         {
                             // The current binding is read fresh from native memory each time and
                             // may change whenever the native enumerator advances.
-                            var __fieldValue = *(IntPtr*)(((IntPtr) this.Pointer) + ((int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ElementMapEnumerator.nativeFieldInfoPtr18)));
+                            var __fieldValue = *(IntPtr*)(((IntPtr) this.Pointer) + ((int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ElementMapEnumerator.nativeFieldInfoPtrElementMap)));
                             return __fieldValue == IntPtr.Zero ? null : new ActionElementMap(__fieldValue);
                         }
                         set
@@ -118,7 +118,7 @@ namespace Rewired
                             var __this = (IntPtr) this.Pointer;
                             // Assigning null clears the current binding the same way; the getter
                             // turns the stored zero pointer back into null.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr) ((byte*) __this + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ElementMapEnumerator.nativeFieldInfoPtr18)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr) ((byte*) __this + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ElementMapEnumerator.nativeFieldInfoPtrElementMap)), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 
@@ -126,7 +126,7 @@ namespace Rewired
                     {
                         get
                         {
-                            var __fieldValue = *(IntPtr*)(((IntPtr) this.Pointer) + ((int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ElementMapEnumerator.nativeFieldInfoPtr19)));
+                            var __fieldValue = *(IntPtr*)(((IntPtr) this.Pointer) + ((int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ElementMapEnumerator.nativeFieldInfoPtrElementMapCursor)));
                             // The stored cursor is wrapped as a generic enumerator over bindings;
                             // a null field means no cursor has been set.
                             return __fieldValue == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap>(__fieldValue);
@@ -136,7 +136,7 @@ namespace Rewired
                             var __this = (IntPtr) this.Pointer;
                             // The cursor is stored as a native enumerator reference and needs the
                             // write barrier like any other reference field.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr) ((byte*) __this + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ElementMapEnumerator.nativeFieldInfoPtr19)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr) ((byte*) __this + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ElementMapEnumerator.nativeFieldInfoPtrElementMapCursor)), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
                 }

@@ -22,11 +22,11 @@ namespace Rewired
                     {
                         get
                         {
-                            return *GetField<int>(nativeFieldInfoSlot09);
+                            return *GetField<int>(NativeFieldInfoPtr_Priority);
                         }
                         set
                         {
-                            SetField<int>(nativeFieldInfoSlot09, value);
+                            SetField<int>(NativeFieldInfoPtr_Priority, value);
                         }
                     }
 
@@ -34,11 +34,11 @@ namespace Rewired
                     {
                         get
                         {
-                            return *GetField<int>(nativeFieldInfoSlot10);
+                            return *GetField<int>(NativeFieldInfoPtr_Index);
                         }
                         set
                         {
-                            SetField<int>(nativeFieldInfoSlot10, value);
+                            SetField<int>(NativeFieldInfoPtr_Index, value);
                         }
                     }
 
@@ -211,11 +211,11 @@ namespace Rewired
                     {
                         get
                         {
-                            return *GetField<bool>(nativeFieldInfoSlot24);
+                            return *GetField<bool>(NativeFieldInfoPtr_IsDirty);
                         }
                         set
                         {
-                            SetField<bool>(nativeFieldInfoSlot24, value);
+                            SetField<bool>(NativeFieldInfoPtr_IsDirty, value);
                         }
                     }
 
@@ -243,7 +243,7 @@ namespace Rewired
                             // Boxes the enumerator struct by copying it out of the field, so
                             // advancing the returned enumerator does not advance the one stored in
                             // this object.
-                            return new List<ActionElementMap>.Enumerator(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<List<ActionElementMap>.Enumerator>.NativeClassPtr, FieldAddress(nativeFieldInfoSlot26)));
+                            return new List<ActionElementMap>.Enumerator(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<List<ActionElementMap>.Enumerator>.NativeClassPtr, FieldAddress(NativeFieldInfoPtr_ElementEnumerator)));
                         }
                     }
 

@@ -114,43 +114,43 @@ namespace Rewired {
                     /// Field handles are filled in by static setup. A handle that is zero would
                     /// make offset lookups fail.
                     /// </summary>
-                    private static readonly nint nativeFieldInfoPtr1;
+                    private static readonly nint nativeFieldInfoPtrCurrent;
 
-                    private static readonly nint nativeFieldInfoPtr2;
+                    private static readonly nint nativeFieldInfoPtrState;
 
-                    private static readonly nint nativeFieldInfoPtr3;
+                    private static readonly nint nativeFieldInfoPtrInitialThreadId;
 
-                    private static readonly nint nativeFieldInfoPtr4;
+                    private static readonly nint nativeFieldInfoPtrOwner;
 
-                    private static readonly nint nativeFieldInfoPtr5;
+                    private static readonly nint nativeFieldInfoPtrPosition;
 
-                    private static readonly nint nativeFieldInfoPtr6;
+                    private static readonly nint nativeFieldInfoPtrStartPosition;
 
-                    private static readonly nint nativeFieldInfoPtr7;
+                    private static readonly nint nativeFieldInfoPtrIsFirstMove;
 
-                    private static readonly nint nativeFieldInfoPtr8;
+                    private static readonly nint nativeFieldInfoPtrIsComplete;
 
-                    private static readonly nint nativeFieldInfoPtr9;
+                    private static readonly nint nativeFieldInfoPtrLoopIndex;
 
-                    private static readonly nint nativeFieldInfoPtr10;
+                    private static readonly nint nativeFieldInfoPtrLoopCount;
 
-                    private static readonly nint nativeFieldInfoPtr11;
+                    private static readonly nint nativeFieldInfoPtrCursor;
 
-                    private static readonly nint nativeFieldInfoPtr12;
+                    private static readonly nint nativeFieldInfoPtrCursorIndex;
 
-                    private static readonly nint nativeFieldInfoPtr13;
+                    private static readonly nint nativeFieldInfoPtrIndex;
 
-                    private static readonly nint nativeFieldInfoPtr14;
+                    private static readonly nint nativeFieldInfoPtrBinding;
 
-                    private static readonly nint nativeFieldInfoPtr15;
+                    private static readonly nint nativeFieldInfoPtrFlags;
 
-                    private static readonly nint nativeFieldInfoPtr16;
+                    private static readonly nint nativeFieldInfoPtrVersion;
 
-                    private static readonly nint nativeFieldInfoPtr17;
+                    private static readonly nint nativeFieldInfoPtrActiveControllerMap;
 
-                    private static readonly nint nativeFieldInfoPtr18;
+                    private static readonly nint nativeFieldInfoPtrElementMap;
 
-                    private static readonly nint nativeFieldInfoPtr19;
+                    private static readonly nint nativeFieldInfoPtrElementMapCursor;
 
                     /// <summary>
                     /// Method handles used by the wrappers above. Each one must be resolved before

@@ -29,7 +29,7 @@ namespace Rewired
 				NativeFieldInfoPtr_defaultAxisCoordinateMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MouseWheelAxis>.NativeClassPtr, "defaultAxisCoordinateMode");
 				// This field backs DefaultWheelSensitivity; the lookup uses the runtime field
 				// name, which differs from the property name.
-				NativeFieldInfoPtrSpare1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MouseWheelAxis>.NativeClassPtr, "ceCwERZwxyYUwtgMZbGDbWjVUlf");
+				NativeFieldInfoPtr_DefaultWheelSensitivity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MouseWheelAxis>.NativeClassPtr, "ceCwERZwxyYUwtgMZbGDbWjVUlf");
 				NativeFieldInfoPtr_KfLNHxCmFrkbdfQFBUlMCiDFubH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MouseWheelAxis>.NativeClassPtr, "KfLNHxCmFrkbdfQFBUlMCiDFubH");
 				NativeFieldInfoPtr_sLmWxqGHbBjAbrCFYTyIepWHpRA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MouseWheelAxis>.NativeClassPtr, "sLmWxqGHbBjAbrCFYTyIepWHpRA");
 				NativeFieldInfoPtr_uCxgaGrQkgEAIfHyHxFUkPjPUEWq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MouseWheelAxis>.NativeClassPtr, "uCxgaGrQkgEAIfHyHxFUkPjPUEWq");
@@ -79,7 +79,7 @@ namespace Rewired
 			public unsafe static System.Single DefaultWheelSensitivity {
 				get {
 					System.Single ret;
-					UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtrSpare1, &ret);
+					UnhollowerBaseLib.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DefaultWheelSensitivity, &ret);
 					return ret;
 				}
 			}

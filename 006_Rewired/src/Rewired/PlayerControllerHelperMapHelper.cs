@@ -16,23 +16,23 @@ namespace Rewired
 
                     private static readonly IntPtr NativeFieldInfoPtr_EntryIndex;
 
-                    private static readonly IntPtr nativeFieldInfoPtrUnused03;
+                    private static readonly IntPtr NativeFieldInfoPtr_Version;
 
                     private static readonly IntPtr NativeFieldInfoPtr_OwnerHelper;
 
-                    private static readonly IntPtr nativeFieldInfoPtrUnused05;
+                    private static readonly IntPtr NativeFieldInfoPtr_ControllerKind;
 
                     private static readonly IntPtr NativeFieldInfoPtr_TargetControllerKind;
 
-                    private static readonly IntPtr nativeFieldInfoPtrUnused07;
+                    private static readonly IntPtr NativeFieldInfoPtr_SlotIndex;
 
-                    private static readonly IntPtr nativeFieldInfoPtrUnused08;
+                    private static readonly IntPtr NativeFieldInfoPtr_Priority;
 
                     private static readonly IntPtr NativeFieldInfoPtr_IsEnabled;
 
                     private static readonly IntPtr NativeFieldInfoPtr_IsLocked;
 
-                    private static readonly IntPtr nativeFieldInfoPtrUnused11;
+                    private static readonly IntPtr NativeFieldInfoPtr_MapData;
 
                     private static readonly IntPtr NativeFieldInfoPtr_Flags;
 
@@ -76,15 +76,15 @@ namespace Rewired
                         // handle that fails to resolve breaks every later access to that field.
                         NativeFieldInfoPtr_ElementMap = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "JazVNapdHRausKlGHDHObsMHlAvL");
                         NativeFieldInfoPtr_EntryIndex = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "ZwdsoJzEvfbyKFyOiWTvmqoyfowD");
-                        nativeFieldInfoPtrUnused03 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "cBaRzFQPVRgcbUbnLiWKAgyKHyVF");
+                        NativeFieldInfoPtr_Version = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "cBaRzFQPVRgcbUbnLiWKAgyKHyVF");
                         NativeFieldInfoPtr_OwnerHelper = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "TwDBxIanJANgVIOhCHdVQfIiZqVZ");
-                        nativeFieldInfoPtrUnused05 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "jXqAaBfaJgQmQgUQbnUyGhspNWg");
+                        NativeFieldInfoPtr_ControllerKind = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "jXqAaBfaJgQmQgUQbnUyGhspNWg");
                         NativeFieldInfoPtr_TargetControllerKind = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "yFphyzNZGzOMfqWcFsPiDOjTNi");
-                        nativeFieldInfoPtrUnused07 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "pbcIncknjgmwgVPNvVXQHwVuhblW");
-                        nativeFieldInfoPtrUnused08 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "bHHjvYkIyuhVgbFoNVvmJIDjCFV");
+                        NativeFieldInfoPtr_SlotIndex = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "pbcIncknjgmwgVPNvVXQHwVuhblW");
+                        NativeFieldInfoPtr_Priority = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "bHHjvYkIyuhVgbFoNVvmJIDjCFV");
                         NativeFieldInfoPtr_IsEnabled = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "LIPxYYZRjwpCbTsyACUjHGQklAv");
                         NativeFieldInfoPtr_IsLocked = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "McvjNbtgyQTzaviLLLltuqfObaG");
-                        nativeFieldInfoPtrUnused11 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "sJCMVQnRstJokBTUzmgznvHsEuk");
+                        NativeFieldInfoPtr_MapData = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "sJCMVQnRstJokBTUzmgznvHsEuk");
                         NativeFieldInfoPtr_Flags = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "HfwytZKHJgfmcoPuAAGkByykTTOg");
                         NativeFieldInfoPtr_ControllerMaps = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "vetNDeEmIHffMbMdWWGwFnQCysTI");
                         NativeFieldInfoPtr_MapCount = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ActionElementMapEnumerator3>.NativeClassPtr, "qZgavViRVWnehXaTrjNaCvhXBot");
@@ -182,12 +182,12 @@ namespace Rewired
                     {
                         get
                         {
-                            return *(int*)((long)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrUnused03));
+                            return *(int*)((long)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version));
                         }
 
                         set
                         {
-                            *(int*)((long)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrUnused03)) = value;
+                            *(int*)((long)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version)) = value;
                         }
                     }
 
@@ -221,12 +221,12 @@ namespace Rewired
                     {
                         get
                         {
-                            return *(ControllerType*)((long)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrUnused05));
+                            return *(ControllerType*)((long)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerKind));
                         }
 
                         set
                         {
-                            *(ControllerType*)((long)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrUnused05)) = value;
+                            *(ControllerType*)((long)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerKind)) = value;
                         }
                     }
 
@@ -255,12 +255,12 @@ namespace Rewired
                     {
                         get
                         {
-                            return *(int*)((long)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrUnused07));
+                            return *(int*)((long)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SlotIndex));
                         }
 
                         set
                         {
-                            *(int*)((long)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrUnused07)) = value;
+                            *(int*)((long)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SlotIndex)) = value;
                         }
                     }
 
@@ -272,12 +272,12 @@ namespace Rewired
                     {
                         get
                         {
-                            return *(int*)((long)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrUnused08));
+                            return *(int*)((long)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority));
                         }
 
                         set
                         {
-                            *(int*)((long)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrUnused08)) = value;
+                            *(int*)((long)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority)) = value;
                         }
                     }
 
@@ -324,7 +324,7 @@ namespace Rewired
                         get
                         {
                             IntPtr objectPointer = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            IntPtr ptr = *(IntPtr*)((long)objectPointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrUnused11));
+                            IntPtr ptr = *(IntPtr*)((long)objectPointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapData));
                             return ptr == IntPtr.Zero ? null : new ControllerHelper.ControllerCursor(ptr);
                         }
 
@@ -333,7 +333,7 @@ namespace Rewired
                         set
                         {
                             IntPtr objectPointer = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((long)objectPointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrUnused11)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+                            UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, (IntPtr)((long)objectPointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapData)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 

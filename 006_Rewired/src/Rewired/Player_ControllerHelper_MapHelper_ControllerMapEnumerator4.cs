@@ -22,15 +22,15 @@ namespace Rewired
 
                     private static readonly IntPtr nativeFieldInfoPtrEnumeratorSlot2;
 
-                    private static readonly IntPtr nativeFieldInfoPtrEnumeratorSlot3;
+                    private static readonly IntPtr NativeFieldInfoPtr_InitialThreadId;
 
                     private static readonly IntPtr nativeFieldInfoPtrEnumeratorSlot4;
 
-                    private static readonly IntPtr nativeFieldInfoPtrEnumeratorSlot5;
+                    private static readonly IntPtr NativeFieldInfoPtr_Index;
 
                     private static readonly IntPtr nativeFieldInfoPtrEnumeratorSlot6;
 
-                    private static readonly IntPtr nativeFieldInfoPtrEnumeratorSlot7;
+                    private static readonly IntPtr NativeFieldInfoPtr_Source;
 
                     private static readonly IntPtr nativeFieldInfoPtrEnumeratorSlot8;
 

@@ -131,22 +131,18 @@ namespace Rewired
                             *(int*)(void*)intPtr = value;
                         }
                     }
-                    /// <summary>
-                    /// This reads the slot resolved into nativeFieldInfoPtrSlotC. The property name
-                    /// is the only link to what that slot holds.
-                    /// </summary>
                     public unsafe int ThreadId
                     {
                         get
                         {
                             byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            IntPtr a = (IntPtr)(ptr + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrSlotC));
+                            IntPtr a = (IntPtr)(ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ThreadId));
                             return *(int*)(void*)a;
                         }
                         set
                         {
                             byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            IntPtr intPtr = (IntPtr)(ptr + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrSlotC));
+                            IntPtr intPtr = (IntPtr)(ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ThreadId));
                             *(int*)(void*)intPtr = value;
                         }
                     }
@@ -249,7 +245,7 @@ namespace Rewired
                     }
                     /// <summary>
                     /// This boxes a copy of the value-type field resolved into
-                    /// nativeFieldInfoPtrSlotH. It reads the stored slot directly and does not call
+                    /// NativeFieldInfoPtr_Current. It reads the stored slot directly and does not call
                     /// the native get_Current method, so no enumeration logic runs here.
                     /// </summary>
                     public unsafe ControllerPollingInfo Current
@@ -257,7 +253,7 @@ namespace Rewired
                         get
                         {
                             byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            IntPtr a = (IntPtr)(ptr + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoPtrSlotH));
+                            IntPtr a = (IntPtr)(ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Current));
                             return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, a));
                         }
                         
@@ -313,7 +309,7 @@ namespace Rewired
                     
                     private static readonly IntPtr NativeFieldInfoPtr_State;
                     
-                    private static readonly IntPtr nativeFieldInfoPtrSlotC;
+                    private static readonly IntPtr NativeFieldInfoPtr_ThreadId;
                     
                     private static readonly IntPtr NativeFieldInfoPtr_Helper;
                     
@@ -323,7 +319,7 @@ namespace Rewired
                     
                     private static readonly IntPtr NativeFieldInfoPtr_CurrentJoystick;
                     
-                    private static readonly IntPtr nativeFieldInfoPtrSlotH;
+                    private static readonly IntPtr NativeFieldInfoPtr_Current;
                     
                     private static readonly IntPtr NativeFieldInfoPtr_Previous;
                     
@@ -366,12 +362,12 @@ namespace Rewired
                         // at a wrong offset.
                         NativeFieldInfoPtr_PollingInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator4>.NativeClassPtr, "JazVNapdHRausKlGHDHObsMHlAvL");
                         NativeFieldInfoPtr_State = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator4>.NativeClassPtr, "ZwdsoJzEvfbyKFyOiWTvmqoyfowD");
-                        nativeFieldInfoPtrSlotC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator4>.NativeClassPtr, "cBaRzFQPVRgcbUbnLiWKAgyKHyVF");
+                        NativeFieldInfoPtr_ThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator4>.NativeClassPtr, "cBaRzFQPVRgcbUbnLiWKAgyKHyVF");
                         NativeFieldInfoPtr_Helper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator4>.NativeClassPtr, "TwDBxIanJANgVIOhCHdVQfIiZqVZ");
                         NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator4>.NativeClassPtr, "fgLOVsvLuQvwmQipjIoDIxmmjn");
                         NativeFieldInfoPtr_Limit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator4>.NativeClassPtr, "pOtuRdqZUjUpWgjoLgjkIIDZRtkk");
                         NativeFieldInfoPtr_CurrentJoystick = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator4>.NativeClassPtr, "wWlffcfAViMoeaVJnWBrmiubVJE");
-                        nativeFieldInfoPtrSlotH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator4>.NativeClassPtr, "ZnHlJsqgQcejtItPDHMHagGIZvVn");
+                        NativeFieldInfoPtr_Current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator4>.NativeClassPtr, "ZnHlJsqgQcejtItPDHMHagGIZvVn");
                         NativeFieldInfoPtr_Previous = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator4>.NativeClassPtr, "KxlHYsqCmJprtyzcgKmmUFWshU");
                         NativeFieldInfoPtr_Enumerator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper.PollingInfoEnumerator4>.NativeClassPtr, "nESQMqZjggDQYjTWHIOCkErYXTln");
                         // Methods are resolved by metadata token rather than by name. The tokens

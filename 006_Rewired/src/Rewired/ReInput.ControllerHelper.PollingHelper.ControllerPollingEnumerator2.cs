@@ -82,14 +82,14 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					get
 					{
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						int num = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr03);
+						int num = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position);
 						IntPtr value = intPtr + num;
 						return *(int*)(void*)value;
 					}
 					set
 					{
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						int num = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr03);
+						int num = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Position);
 						IntPtr intPtr2 = intPtr + num;
 						*(int*)(void*)intPtr2 = value;
 					}
@@ -157,7 +157,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					get
 					{
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						int num = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr08);
+						int num = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DefaultInfo);
 						IntPtr a = intPtr + num;
 						return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, a));
 					}
@@ -210,7 +210,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					get
 					{
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						int num = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr11);
+						int num = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Pollers);
 						IntPtr intPtr2 = intPtr + num;
 						IntPtr intPtr3 = *(IntPtr*)(void*)intPtr2;
 						return (intPtr3 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(intPtr3);
@@ -218,7 +218,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					set
 					{
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						int num = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr11);
+						int num = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Pollers);
 						IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + num, IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
@@ -243,15 +243,15 @@ public abstract partial class ReInput : Il2CppSystem.Object
 
 				private static readonly IntPtr NativeFieldInfoPtr_JazVNapdHRausKlGHDHObsMHlAvL;
 				private static readonly IntPtr NativeFieldInfoPtr_ZwdsoJzEvfbyKFyOiWTvmqoyfowD;
-				private static readonly IntPtr NativeFieldInfoPtr03;
+				private static readonly IntPtr NativeFieldInfoPtr_Position;
 				private static readonly IntPtr NativeFieldInfoPtr_TwDBxIanJANgVIOhCHdVQfIiZqVZ;
 				private static readonly IntPtr NativeFieldInfoPtr_dhLJTKBfXMMiIwRWwMiGRUIQhCn;
 				private static readonly IntPtr NativeFieldInfoPtr_IZlPOgSOXNZYeEMNuxVqVAUItMt;
 				private static readonly IntPtr NativeFieldInfoPtr_srNnTeAaCehkxGkNcxfaITBNFgUd;
-				private static readonly IntPtr NativeFieldInfoPtr08;
+				private static readonly IntPtr NativeFieldInfoPtr_DefaultInfo;
 				private static readonly IntPtr NativeFieldInfoPtr_gwKCeZTheGsOALmlYRaoPpyvdokc;
 				private static readonly IntPtr NativeFieldInfoPtr_BAGCTbSMvIggqPfXRqojUaKOQHm;
-				private static readonly IntPtr NativeFieldInfoPtr11;
+				private static readonly IntPtr NativeFieldInfoPtr_Pollers;
 				private static readonly IntPtr NativeFieldInfoPtr_sabRtNgMkXCwKNSyZCYnWvbwHff;
 				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
 				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
@@ -284,15 +284,15 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					// The managed handle name and the native field name differ here; the string
 					// passed is what binds the handle, so renaming the handle is harmless but the
 					// string must match the native field exactly.
-					NativeFieldInfoPtr03 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator2>.NativeClassPtr, "cBaRzFQPVRgcbUbnLiWKAgyKHyVF");
+					NativeFieldInfoPtr_Position = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator2>.NativeClassPtr, "cBaRzFQPVRgcbUbnLiWKAgyKHyVF");
 					NativeFieldInfoPtr_TwDBxIanJANgVIOhCHdVQfIiZqVZ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator2>.NativeClassPtr, "TwDBxIanJANgVIOhCHdVQfIiZqVZ");
 					NativeFieldInfoPtr_dhLJTKBfXMMiIwRWwMiGRUIQhCn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator2>.NativeClassPtr, "dhLJTKBfXMMiIwRWwMiGRUIQhCn");
 					NativeFieldInfoPtr_IZlPOgSOXNZYeEMNuxVqVAUItMt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator2>.NativeClassPtr, "IZlPOgSOXNZYeEMNuxVqVAUItMt");
 					NativeFieldInfoPtr_srNnTeAaCehkxGkNcxfaITBNFgUd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator2>.NativeClassPtr, "srNnTeAaCehkxGkNcxfaITBNFgUd");
-					NativeFieldInfoPtr08 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator2>.NativeClassPtr, "beolBxkoYkkZMboakWphWqhpBMP");
+					NativeFieldInfoPtr_DefaultInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator2>.NativeClassPtr, "beolBxkoYkkZMboakWphWqhpBMP");
 					NativeFieldInfoPtr_gwKCeZTheGsOALmlYRaoPpyvdokc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator2>.NativeClassPtr, "gwKCeZTheGsOALmlYRaoPpyvdokc");
 					NativeFieldInfoPtr_BAGCTbSMvIggqPfXRqojUaKOQHm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator2>.NativeClassPtr, "BAGCTbSMvIggqPfXRqojUaKOQHm");
-					NativeFieldInfoPtr11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator2>.NativeClassPtr, "vsWBsCXkupNMMjpMVCnLhbzlATY");
+					NativeFieldInfoPtr_Pollers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator2>.NativeClassPtr, "vsWBsCXkupNMMjpMVCnLhbzlATY");
 					NativeFieldInfoPtr_sabRtNgMkXCwKNSyZCYnWvbwHff = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingEnumerator2>.NativeClassPtr, "sabRtNgMkXCwKNSyZCYnWvbwHff");
 					// Methods are resolved by metadata token rather than by name; the tokens run
 					// consecutively and each must line up with the method its handle name

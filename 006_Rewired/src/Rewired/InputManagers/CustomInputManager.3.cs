@@ -306,8 +306,8 @@ namespace Rewired.InputManagers {
             /// declaration order.
             /// </summary>
             private static readonly IntPtr nativeFieldInfoFirst;
-            private static readonly IntPtr nativeFieldInfoSecond;
-            private static readonly IntPtr nativeFieldInfoThird;
+            private static readonly IntPtr nativeFieldInfoCustomSource;
+            private static readonly IntPtr nativeFieldInfoControllerExtension;
             private static readonly IntPtr nativeFieldInfoFourth;
             private static readonly IntPtr nativeFieldInfoFifth;
             private static readonly IntPtr OptionalHandleFieldPtr;

@@ -42,7 +42,7 @@ public partial class CustomInputManager : PlatformInputManager
 			{
 				// The field holds a pointer to a native object, not the object itself, so it is
 				// read as a pointer-sized value first.
-				nint a = (nint)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoSecond));
+				nint a = (nint)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoCustomSource));
 				nint b = *(nint*)a;
 				// A zero pointer in the field maps to null; any other value is wrapped in a new
 				// managed object each call, so two reads of the same field give distinct wrappers
@@ -56,7 +56,7 @@ public partial class CustomInputManager : PlatformInputManager
 				// Reference fields are stored through the garbage collector's write barrier rather
 				// than a raw pointer write, so the collector sees the new reference; a plain store
 				// could let the referenced object be collected or moved unseen.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)(void*)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoSecond)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)(void*)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoCustomSource)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -69,7 +69,7 @@ public partial class CustomInputManager : PlatformInputManager
 			get
 			{
 				// Same pattern as CustomSource: read the stored reference, then wrap it.
-				nint a = (nint)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoThird));
+				nint a = (nint)(void*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoControllerExtension));
 				nint b = *(nint*)a;
 				// Zero maps to null; otherwise a fresh wrapper is made per read, so compare by the
 				// native pointer, not by wrapper identity.
@@ -81,7 +81,7 @@ public partial class CustomInputManager : PlatformInputManager
 				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Same write-barrier rule as CustomSource: this slot holds a managed reference, so
 				// it must not be written with a raw store.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)(void*)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoThird)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)(void*)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldInfoControllerExtension)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -144,8 +144,8 @@ public partial class CustomInputManager : PlatformInputManager
 			// Fields are resolved by their native names; a name absent from the class yields no
 			// field, and later property access on it would use a bad offset.
 			NativeFieldInfoPtr_SourceKind = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerData>.NativeClassPtr, "jPYtpqYNDWjOWExxKJkwGimBLCZi");
-			nativeFieldInfoSecond = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerData>.NativeClassPtr, "wVVpYxSHNqqnzWTweMqBKhzDDIv");
-			nativeFieldInfoThird = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerData>.NativeClassPtr, "wTkOcISNXxnoFZLFVDLmKpWmsmwL");
+			nativeFieldInfoCustomSource = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerData>.NativeClassPtr, "wVVpYxSHNqqnzWTweMqBKhzDDIv");
+			nativeFieldInfoControllerExtension = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerData>.NativeClassPtr, "wTkOcISNXxnoFZLFVDLmKpWmsmwL");
 			NativeFieldInfoPtr_SlotIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerData>.NativeClassPtr, "qCLjEsoCUbkYdgDMxbrNiAPNSrol");
 			NativeFieldInfoPtr_PlayerId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerData>.NativeClassPtr, "tTqnJSEwLcgNnYAYMUEzTcrDGhA");
 			OptionalHandleFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerData>.NativeClassPtr, "kbxTnHeztiQtMZjjmLaBMmMJDKh");
