@@ -79,26 +79,26 @@ public sealed unsafe partial class ControllerRegistry : Il2CppSystem.Object {
     /// </summary>
     public Rewired.Interfaces.IUnifiedKeyboardSource KeyboardSource {
         get {
-            IntPtr obj0Ptr = *(IntPtr*) ((IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(ControllerRegistry.nativeFieldPtr26));
+            IntPtr obj0Ptr = *(IntPtr*) ((IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(ControllerRegistry.NativeFieldInfoPtr_KeyboardSource));
             Rewired.Interfaces.IUnifiedKeyboardSource obj;
             if (obj0Ptr == IntPtr.Zero) return null; else obj = new Rewired.Interfaces.IUnifiedKeyboardSource(obj0Ptr);
             return obj;
         }
         set {
             var from = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(from, (IntPtr) ((byte*) from + IL2CPP.il2cpp_field_get_offset(ControllerRegistry.nativeFieldPtr26)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(from, (IntPtr) ((byte*) from + IL2CPP.il2cpp_field_get_offset(ControllerRegistry.NativeFieldInfoPtr_KeyboardSource)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     public Rewired.Interfaces.IUnifiedMouseSource MouseSource {
         get {
-            IntPtr obj0Ptr = *(IntPtr*) ((IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(ControllerRegistry.nativeFieldPtr27));
+            IntPtr obj0Ptr = *(IntPtr*) ((IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(ControllerRegistry.NativeFieldInfoPtr_MouseSource));
             Rewired.Interfaces.IUnifiedMouseSource obj;
             if (obj0Ptr == IntPtr.Zero) return null; else obj = new Rewired.Interfaces.IUnifiedMouseSource(obj0Ptr);
             return obj;
         }
         set {
             var from = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(from, (IntPtr) ((byte*) from + IL2CPP.il2cpp_field_get_offset(ControllerRegistry.nativeFieldPtr27)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(from, (IntPtr) ((byte*) from + IL2CPP.il2cpp_field_get_offset(ControllerRegistry.NativeFieldInfoPtr_MouseSource)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     public int ControllerTypeCount {
@@ -151,10 +151,10 @@ public sealed unsafe partial class ControllerRegistry : Il2CppSystem.Object {
     /// </summary>
     public int InputLimit {
         get {
-            return *(int*) ((IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(ControllerRegistry.nativeFieldPtr32));
+            return *(int*) ((IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(ControllerRegistry.NativeFieldInfoPtr_InputLimit));
         }
         set {
-            *(int*) ((IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(ControllerRegistry.nativeFieldPtr32)) = value;
+            *(int*) ((IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int) IL2CPP.il2cpp_field_get_offset(ControllerRegistry.NativeFieldInfoPtr_InputLimit)) = value;
         }
     }
     /// <summary>

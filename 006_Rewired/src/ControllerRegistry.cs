@@ -11,43 +11,43 @@ public sealed partial class ControllerRegistry : Il2CppSystem.Object
     /// Field handles are static and read-only; they are filled once when the type is registered and
     /// shared by every instance, so they never vary per registry.
     /// </summary>
-    private static readonly IntPtr nativeFieldPtr01;
+    private static readonly IntPtr NativeFieldInfoPtr_Joysticks2;
 
-    private static readonly IntPtr nativeFieldPtr02;
+    private static readonly IntPtr NativeFieldInfoPtr_PendingJoysticks;
 
-    private static readonly IntPtr nativeFieldPtr03;
+    private static readonly IntPtr NativeFieldInfoPtr_CustomControllers2;
 
-    private static readonly IntPtr nativeFieldPtr04;
+    private static readonly IntPtr NativeFieldInfoPtr_Controllers2;
 
-    private static readonly IntPtr nativeFieldPtr05;
+    private static readonly IntPtr NativeFieldInfoPtr_ReadOnlyControllers;
 
-    private static readonly IntPtr nativeFieldPtr06;
+    private static readonly IntPtr NativeFieldInfoPtr_PrimaryKeyboard;
 
-    private static readonly IntPtr nativeFieldPtr07;
+    private static readonly IntPtr NativeFieldInfoPtr_PrimaryMouse;
 
-    private static readonly IntPtr nativeFieldPtr08;
+    private static readonly IntPtr NativeFieldInfoPtr_Config;
 
-    private static readonly IntPtr nativeFieldPtr09;
+    private static readonly IntPtr NativeFieldInfoPtr_InputEntries;
 
-    private static readonly IntPtr nativeFieldPtr10;
+    private static readonly IntPtr NativeFieldInfoPtr_SecondaryInputEntries;
 
-    private static readonly IntPtr nativeFieldPtr11;
+    private static readonly IntPtr NativeFieldInfoPtr_UserData;
 
-    private static readonly IntPtr nativeFieldPtr12;
+    private static readonly IntPtr NativeFieldInfoPtr_ActiveProfile;
 
-    private static readonly IntPtr nativeFieldPtr13;
+    private static readonly IntPtr NativeFieldInfoPtr_ActiveController;
 
-    private static readonly IntPtr nativeFieldPtr14;
+    private static readonly IntPtr NativeFieldInfoPtr_ActiveControllers;
 
-    private static readonly IntPtr nativeFieldPtr15;
+    private static readonly IntPtr NativeFieldInfoPtr_ActiveControllerChangedCallbacks;
 
-    private static readonly IntPtr nativeFieldPtr16;
+    private static readonly IntPtr NativeFieldInfoPtr_PlayerActiveControllerChangedCallbacks;
 
-    private static readonly IntPtr nativeFieldPtr17;
+    private static readonly IntPtr NativeFieldInfoPtr_PlayerControllerCallbackLists;
 
-    private static readonly IntPtr nativeFieldPtr18;
+    private static readonly IntPtr NativeFieldInfoPtr_ActionBindings;
 
-    private static readonly IntPtr nativeFieldPtr19;
+    private static readonly IntPtr NativeFieldInfoPtr_Settings;
 
     private static readonly IntPtr nativeFieldPtr20;
 
@@ -61,9 +61,9 @@ public sealed partial class ControllerRegistry : Il2CppSystem.Object
 
     private static readonly IntPtr nativeFieldPtr25;
 
-    private static readonly IntPtr nativeFieldPtr26;
+    private static readonly IntPtr NativeFieldInfoPtr_KeyboardSource;
 
-    private static readonly IntPtr nativeFieldPtr27;
+    private static readonly IntPtr NativeFieldInfoPtr_MouseSource;
 
     private static readonly IntPtr nativeFieldPtr28;
 
@@ -73,7 +73,7 @@ public sealed partial class ControllerRegistry : Il2CppSystem.Object
 
     private static readonly IntPtr nativeFieldPtr31;
 
-    private static readonly IntPtr nativeFieldPtr32;
+    private static readonly IntPtr NativeFieldInfoPtr_InputLimit;
 
     private static readonly IntPtr nativeFieldPtr33;
 

@@ -10,7 +10,7 @@ public partial class PlatformInputBridge : PlatformInputManager {
         get {
             // The offset is asked for on every access instead of being cached; the object pointer
             // must be non-null, so using a wrapper whose native object is gone fails here.
-            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldPointer01);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerRecords);
             IntPtr nativeValue = *(IntPtr*)fieldAddress.ToPointer();
             // A null native reference comes back as null rather than as an empty list; any
             // non-null value gets a new wrapper on each read, so two reads are not the same
@@ -22,26 +22,26 @@ public partial class PlatformInputBridge : PlatformInputManager {
             // Reference fields are written through the GC write barrier so the collector sees the
             // new reference; a raw pointer store here could let the stored object be collected
             // while still referenced.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(FieldPointer01), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerRecords), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
     public unsafe int UpdateCounter {
         get {
-            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldPointer02);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpdateCounter);
             // Value-type fields are read and written directly in place; no barrier is needed
             // because no managed reference is stored.
             return *(int*)fieldAddress.ToPointer();
         }
         set {
-            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldPointer02);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpdateCounter);
             *(int*)fieldAddress.ToPointer() = value;
         }
     }
 
     public unsafe ControllerMapping ActiveMapping {
         get {
-            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldPointer03);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveMapping);
             IntPtr nativeValue = *(IntPtr*)fieldAddress.ToPointer();
             // Same rule as the controller records: zero maps to null, anything else to a fresh
             // wrapper.
@@ -50,65 +50,65 @@ public partial class PlatformInputBridge : PlatformInputManager {
         set {
             IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Goes through the write barrier like every reference-typed field in this class.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(FieldPointer03), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveMapping), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
     public unsafe bool IsInitialized {
         get {
-            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldPointer04);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsInitialized);
             // Read as a one-byte bool straight from the native field; the setter writes that same
             // byte with no barrier.
             return *(bool*)fieldAddress.ToPointer();
         }
         set {
-            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldPointer04);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsInitialized);
             *(bool*)fieldAddress.ToPointer() = value;
         }
     }
 
     public unsafe bool IsUpdatePaused {
         get {
-            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldPointer05);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsUpdatePaused);
             // A plain in-place bool, like the initialization flag; nothing here checks it or ties
             // it to the update loops.
             return *(bool*)fieldAddress.ToPointer();
         }
         set {
-            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldPointer05);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsUpdatePaused);
             *(bool*)fieldAddress.ToPointer() = value;
         }
     }
 
     public unsafe UpdateLoopType ScheduledUpdateLoop {
         get {
-            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldPointer06);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ScheduledUpdateLoop);
             // The enum is read as its underlying value in place, so its managed layout must match
             // the native one.
             return *(UpdateLoopType*)fieldAddress.ToPointer();
         }
         set {
-            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldPointer06);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ScheduledUpdateLoop);
             *(UpdateLoopType*)fieldAddress.ToPointer() = value;
         }
     }
 
     public unsafe UpdateLoopType DefaultUpdateLoop {
         get {
-            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldPointer07);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DefaultUpdateLoop);
             // Same layout rule as the scheduled loop; the two fields are independent and nothing
             // here keeps them in sync.
             return *(UpdateLoopType*)fieldAddress.ToPointer();
         }
         set {
-            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldPointer07);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DefaultUpdateLoop);
             *(UpdateLoopType*)fieldAddress.ToPointer() = value;
         }
     }
 
     public unsafe Rewired.Utils.Classes.Utility.TimerAbs UpdateTimer {
         get {
-            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(FieldPointer08);
+            IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpdateTimer);
             IntPtr nativeValue = *(IntPtr*)fieldAddress.ToPointer();
             // Returns null when no timer is stored; otherwise each read builds a new wrapper
             // around the same native timer.
@@ -118,7 +118,7 @@ public partial class PlatformInputBridge : PlatformInputManager {
             IntPtr objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Stores the timer reference through the write barrier, as for the other object
             // fields.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(FieldPointer08), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpdateTimer), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -129,14 +129,14 @@ public partial class PlatformInputBridge : PlatformInputManager {
     public PlatformInputBridge(System.IntPtr pointer) : base(pointer) {
     }
 
-    private static readonly IntPtr FieldPointer01;
-    private static readonly IntPtr FieldPointer02;
-    private static readonly IntPtr FieldPointer03;
-    private static readonly IntPtr FieldPointer04;
-    private static readonly IntPtr FieldPointer05;
-    private static readonly IntPtr FieldPointer06;
-    private static readonly IntPtr FieldPointer07;
-    private static readonly IntPtr FieldPointer08;
+    private static readonly IntPtr NativeFieldInfoPtr_ControllerRecords;
+    private static readonly IntPtr NativeFieldInfoPtr_UpdateCounter;
+    private static readonly IntPtr NativeFieldInfoPtr_ActiveMapping;
+    private static readonly IntPtr NativeFieldInfoPtr_IsInitialized;
+    private static readonly IntPtr NativeFieldInfoPtr_IsUpdatePaused;
+    private static readonly IntPtr NativeFieldInfoPtr_ScheduledUpdateLoop;
+    private static readonly IntPtr NativeFieldInfoPtr_DefaultUpdateLoop;
+    private static readonly IntPtr NativeFieldInfoPtr_UpdateTimer;
     private static readonly IntPtr FieldPointer09;
     private static readonly IntPtr FieldPointer10;
     private static readonly IntPtr FieldPointer11;
@@ -187,14 +187,14 @@ public partial class PlatformInputBridge : PlatformInputManager {
         // Fields are looked up by their native names; a renamed native field yields a pointer
         // whose offset no longer matches, and the getter and setter of that property read the
         // wrong memory.
-        FieldPointer01 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "zHWgBVdFcjBQDplwcCuIFMUAeOVn");
-        FieldPointer02 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "CsDPJIZwTKXqhqEyIAiiYlozaPW");
-        FieldPointer03 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "kfNFYqYQjrPyvgaCycZCeNQweKML");
-        FieldPointer04 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "efTkERGGOMRFTBAnwIiyHeCgnKJf");
-        FieldPointer05 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "cqcUqlpMwveydKEHFcHPsqdaXIg");
-        FieldPointer06 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "GVNBMbJnLaVbBsfFNnEvenbWxEB");
-        FieldPointer07 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "iptCpVTiGDfhHSroCxVPbdMknSw");
-        FieldPointer08 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "EVGRCrshsAAabyGDGIgWAOrTdLs");
+        NativeFieldInfoPtr_ControllerRecords = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "zHWgBVdFcjBQDplwcCuIFMUAeOVn");
+        NativeFieldInfoPtr_UpdateCounter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "CsDPJIZwTKXqhqEyIAiiYlozaPW");
+        NativeFieldInfoPtr_ActiveMapping = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "kfNFYqYQjrPyvgaCycZCeNQweKML");
+        NativeFieldInfoPtr_IsInitialized = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "efTkERGGOMRFTBAnwIiyHeCgnKJf");
+        NativeFieldInfoPtr_IsUpdatePaused = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "cqcUqlpMwveydKEHFcHPsqdaXIg");
+        NativeFieldInfoPtr_ScheduledUpdateLoop = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "GVNBMbJnLaVbBsfFNnEvenbWxEB");
+        NativeFieldInfoPtr_DefaultUpdateLoop = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "iptCpVTiGDfhHSroCxVPbdMknSw");
+        NativeFieldInfoPtr_UpdateTimer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "EVGRCrshsAAabyGDGIgWAOrTdLs");
         // These fields are resolved here but have no property in this part of the class.
         FieldPointer09 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "rulkOdnCzQCldMLHOoONlybJaxl");
         FieldPointer10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "hLNDCCSQzuMhRZOhcXDjNQScGUy");

@@ -26,11 +26,10 @@ public partial class PlatformInputManagerBridge : Rewired.PlatformInputManager {
     }
     public Rewired.PlatformInputManager InnerManager {
         get {
-            // Unlike the other properties, this one is backed by ReservedSlotBFieldPtr.
-            IntPtr pointer = ReadNativeReference(ReservedSlotBFieldPtr);
+            IntPtr pointer = ReadNativeReference(NativeFieldInfoPtr_InnerManager);
             return pointer == IntPtr.Zero ? null : new Rewired.PlatformInputManager(pointer);
         }
-        set { WriteNativeReference(ReservedSlotBFieldPtr, value); }
+        set { WriteNativeReference(NativeFieldInfoPtr_InnerManager, value); }
     }
     public Boolean IsConnected {
         get { return ReadNativeBoolean(NativeFieldInfoPtr_CcNCQPoIVeaOVELkmLZEPiXjuffi); }

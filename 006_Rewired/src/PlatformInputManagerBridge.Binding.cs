@@ -26,7 +26,7 @@ public partial class PlatformInputManagerBridge
 		NativeFieldInfoPtr_TwgnqlXruAmXbpmudZmYaFTXfyJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputManagerBridge>.NativeClassPtr, "TwgnqlXruAmXbpmudZmYaFTXfyJ");
 		NativeFieldInfoPtr_CSlAMDGEfDpQefSNHcwmHjmgnBeN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputManagerBridge>.NativeClassPtr, "CSlAMDGEfDpQefSNHcwmHjmgnBeN");
 		NativeFieldInfoPtr_TUUcduidovmcbPDxtfmQTWRkayI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputManagerBridge>.NativeClassPtr, "TUUcduidovmcbPDxtfmQTWRkayI");
-		ReservedSlotBFieldPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputManagerBridge>.NativeClassPtr, "ReservedSlotBFieldPtr");
+		NativeFieldInfoPtr_InnerManager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputManagerBridge>.NativeClassPtr, "NativeFieldInfoPtr_InnerManager");
 		NativeMethodInfoPtr_get_deviceCount_Public_Virtual_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputManagerBridge>.NativeClassPtr, 100728926);
 		NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_PlatformInputManager_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputManagerBridge>.NativeClassPtr, 100728927);
 		NativeMethodInfoPtr_get_inputSource_Public_Virtual_IInputSource_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputManagerBridge>.NativeClassPtr, 100728928);

@@ -333,7 +333,7 @@ public partial class PlatformInputManagerBridge : PlatformInputManager
 
 	private static readonly IntPtr StateField7Ptr;
 
-	private static readonly IntPtr ReservedSlotBFieldPtr;
+	private static readonly IntPtr NativeFieldInfoPtr_InnerManager;
 
 	private static readonly IntPtr StateField9Ptr;
 

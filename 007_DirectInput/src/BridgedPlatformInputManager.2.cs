@@ -49,7 +49,7 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldPointer07);
+            IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_AxisStates);
             
             IntPtr intPtr2 = *(IntPtr*)intPtr;
             
@@ -71,7 +71,7 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
             
             // Same rule as ButtonStates: reference fields are only ever written through the write
             // barrier.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldPointer07), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_AxisStates), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     
@@ -91,11 +91,11 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
     {
         get
         {
-            return *(bool*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldPointer09));
+            return *(bool*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_AllowBackgroundInput));
         }
         set
         {
-            *(sbyte*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldPointer09)) = value ? (sbyte)1 : (sbyte)0;
+            *(sbyte*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_AllowBackgroundInput)) = value ? (sbyte)1 : (sbyte)0;
         }
     }
     
@@ -103,11 +103,11 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
     {
         get
         {
-            return *(UpdateLoopSetting*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldPointer10));
+            return *(UpdateLoopSetting*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_LoopSetting));
         }
         set
         {
-            *(int*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldPointer10)) = (int)value;
+            *(int*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_LoopSetting)) = (int)value;
         }
     }
     
@@ -127,11 +127,11 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
     {
         get
         {
-            return *(UpdateLoopType*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldPointer12));
+            return *(UpdateLoopType*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_FallbackLoopType));
         }
         set
         {
-            *(int*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldPointer12)) = (int)value;
+            *(int*)((IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_FallbackLoopType)) = (int)value;
         }
     }
     
@@ -182,7 +182,7 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldPointer15);
+            IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_JoystickMapResolver);
             
             IntPtr intPtr2 = *(IntPtr*)intPtr;
             
@@ -204,7 +204,7 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
             
             // Stores the resolver through the write barrier. Reading it back returns null only
             // when the native field is zero.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldPointer15), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_JoystickMapResolver), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     
@@ -212,7 +212,7 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
     {
         get
         {
-            IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldPointer16);
+            IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_DeviceCountProvider);
             
             IntPtr intPtr2 = *(IntPtr*)intPtr;
             
@@ -233,7 +233,7 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             
             // Reference store through the write barrier, like the other delegate fields.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldPointer16), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_DeviceCountProvider), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     
@@ -245,7 +245,7 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
             // local, which starts at zero so an unset field reads as null.
             IntPtr intPtr = default(IntPtr);
             
-            IL2CPP.il2cpp_field_static_get_value(BridgedPlatformInputManager.NativeFieldPointer17, (void*)(&intPtr));
+            IL2CPP.il2cpp_field_static_get_value(BridgedPlatformInputManager.NativeFieldInfoPtr_KnownGuids, (void*)(&intPtr));
             
             IntPtr intPtr2 = intPtr;
             
@@ -265,7 +265,7 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
         {
             // Static reference fields are written through the runtime setter instead of a raw
             // pointer write.
-            IL2CPP.il2cpp_field_static_set_value(BridgedPlatformInputManager.NativeFieldPointer17, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_field_static_set_value(BridgedPlatformInputManager.NativeFieldInfoPtr_KnownGuids, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     

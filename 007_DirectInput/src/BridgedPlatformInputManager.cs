@@ -17,17 +17,17 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
     static readonly IntPtr NativeFieldPointer04;
     static readonly IntPtr NativeFieldPointer05;
     static readonly IntPtr NativeFieldPointer06;
-    static readonly IntPtr NativeFieldPointer07;
+    static readonly IntPtr NativeFieldInfoPtr_AxisStates;
     static readonly IntPtr NativeFieldPointer08;
-    static readonly IntPtr NativeFieldPointer09;
-    static readonly IntPtr NativeFieldPointer10;
+    static readonly IntPtr NativeFieldInfoPtr_AllowBackgroundInput;
+    static readonly IntPtr NativeFieldInfoPtr_LoopSetting;
     static readonly IntPtr NativeFieldPointer11;
-    static readonly IntPtr NativeFieldPointer12;
+    static readonly IntPtr NativeFieldInfoPtr_FallbackLoopType;
     static readonly IntPtr NativeFieldPointer13;
     static readonly IntPtr NativeFieldPointer14;
-    static readonly IntPtr NativeFieldPointer15;
-    static readonly IntPtr NativeFieldPointer16;
-    static readonly IntPtr NativeFieldPointer17;
+    static readonly IntPtr NativeFieldInfoPtr_JoystickMapResolver;
+    static readonly IntPtr NativeFieldInfoPtr_DeviceCountProvider;
+    static readonly IntPtr NativeFieldInfoPtr_KnownGuids;
     static readonly IntPtr NativeFieldPointer18;
     static readonly IntPtr NativeFieldPointer19;
     /// <summary>

@@ -304,7 +304,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.nativeFieldPtr17));
+			IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.NativeFieldInfoPtr_UserData));
 			Il2CppSystem.Object result;
 			if (intPtr == (IntPtr)0)
 			{
@@ -319,7 +319,7 @@ public partial class NativePlatformInputManager : Rewired.PlatformInputManager
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.nativeFieldPtr17)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativePlatformInputManager.NativeFieldInfoPtr_UserData)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -53,7 +53,7 @@ public partial class NativePlatformInputManager
 	private static readonly IntPtr isPausedFieldInfo;
 	private static readonly IntPtr joystickMapFactoryFieldInfo;
 	private static readonly IntPtr mergeAxisStatesMethodInfo;
-	private static readonly IntPtr nativeFieldPtr17;
+	private static readonly IntPtr NativeFieldInfoPtr_UserData;
 	private static readonly IntPtr nativeHandleFieldInfo;
 	private static readonly IntPtr onDestroyMethodInfo;
 	private static readonly IntPtr priorityFieldInfo;

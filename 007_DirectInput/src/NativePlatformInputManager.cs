@@ -33,7 +33,7 @@ public partial class NativePlatformInputManager : PlatformInputManager
         priorityFieldInfo = IL2CPP.GetIl2CppField(classPtr, "vloseOQIcUlgoMOPzvjBCwvjkmJ");
         groupCacheFieldInfo = IL2CPP.GetIl2CppField(classPtr, "rEixKxpyqqcsStItKIgUticETy");
         controllerGroupsFieldInfo = IL2CPP.GetIl2CppField(classPtr, "JiZUBpEikaxmrZpRwWaHjmlIGNF");
-        nativeFieldPtr17 = IL2CPP.GetIl2CppField(classPtr, "lxOdRZlHAzLRCFIUsfGxhwlQsJo");
+        NativeFieldInfoPtr_UserData = IL2CPP.GetIl2CppField(classPtr, "lxOdRZlHAzLRCFIUsfGxhwlQsJo");
         joystickMapFactoryFieldInfo = IL2CPP.GetIl2CppField(classPtr, "ABGpvxrxYVjUdKjMYTzTuyebJsY");
         deviceCountProviderFieldInfo = IL2CPP.GetIl2CppField(classPtr, "TzpcTWTrHhFcmNKgBvzxGjXsgLa");
 

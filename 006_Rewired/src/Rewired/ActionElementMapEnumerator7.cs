@@ -43,15 +43,15 @@ namespace Rewired
                         // meaningless, so the matching property reads or writes the wrong memory.
                         NativeFieldInfoPtr_CurrentActionElementMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "JazVNapdHRausKlGHDHObsMHlAvL");
                         NativeFieldInfoPtr_ElementIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "ZwdsoJzEvfbyKFyOiWTvmqoyfowD");
-                        FieldInfoPtr3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "cBaRzFQPVRgcbUbnLiWKAgyKHyVF");
+                        NativeFieldInfoPtr_MapCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "cBaRzFQPVRgcbUbnLiWKAgyKHyVF");
                         NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "TwDBxIanJANgVIOhCHdVQfIiZqVZ");
-                        FieldInfoPtr5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "pbcIncknjgmwgVPNvVXQHwVuhblW");
-                        FieldInfoPtr6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "bHHjvYkIyuhVgbFoNVvmJIDjCFV");
+                        NativeFieldInfoPtr_CategoryId2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "pbcIncknjgmwgVPNvVXQHwVuhblW");
+                        NativeFieldInfoPtr_LayoutId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "bHHjvYkIyuhVgbFoNVvmJIDjCFV");
                         NativeFieldInfoPtr_IsEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "LIPxYYZRjwpCbTsyACUjHGQklAv");
                         NativeFieldInfoPtr_IsComplete = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "McvjNbtgyQTzaviLLLltuqfObaG");
                         NativeFieldInfoPtr_PlayerId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "fyrvBXdNguUriHXXIlnsblAHCipA");
                         NativeFieldInfoPtr_ControllerId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "BcaxmutDqmETjVmtLUvQLFwSESr");
-                        FieldInfoPtr11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "yzVFJNhikqVOzoiGznpgMZDGROk");
+                        NativeFieldInfoPtr_MapGroup = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "yzVFJNhikqVOzoiGznpgMZDGROk");
                         NativeFieldInfoPtr_MapId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "qGwHekntzvPYutCVnnvgqcZzlUi");
                         NativeFieldInfoPtr_CategoryId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "ANIsuHDYPmEihsYoPMvXQCeHUvG");
                         NativeFieldInfoPtr_ExtraMapSet = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "hiXewonjhEgbWXjbMMqMjYjkfga");
@@ -142,12 +142,12 @@ namespace Rewired
                     {
                         get
                         {
-                            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FieldInfoPtr3);
+                            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapCount);
                             return *(int*) ptr;
                         }
                         set
                         {
-                            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FieldInfoPtr3);
+                            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapCount);
                             *(int*) ptr = value;
                         }
                     }
@@ -179,12 +179,12 @@ namespace Rewired
                     {
                         get
                         {
-                            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FieldInfoPtr5);
+                            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CategoryId2);
                             return *(int*) ptr;
                         }
                         set
                         {
-                            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FieldInfoPtr5);
+                            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CategoryId2);
                             *(int*) ptr = value;
                         }
                     }
@@ -197,12 +197,12 @@ namespace Rewired
                     {
                         get
                         {
-                            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FieldInfoPtr6);
+                            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LayoutId);
                             return *(int*) ptr;
                         }
                         set
                         {
-                            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FieldInfoPtr6);
+                            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LayoutId);
                             *(int*) ptr = value;
                         }
                     }
@@ -287,7 +287,7 @@ namespace Rewired
                     {
                         get
                         {
-                            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FieldInfoPtr11);
+                            var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapGroup);
                             var __obj = *(IntPtr*) ptr;
                             // A zero pointer is returned as null; any other value is wrapped
                             // without checking its native type.
@@ -296,7 +296,7 @@ namespace Rewired
                         set
                         {
                             var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr) ((byte*) __this + IL2CPP.il2cpp_field_get_offset(FieldInfoPtr11)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(__this, (IntPtr) ((byte*) __this + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapGroup)), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
                 }

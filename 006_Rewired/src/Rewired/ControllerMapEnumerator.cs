@@ -199,13 +199,13 @@ namespace Rewired
 
 					private static readonly IntPtr FieldInfoPtr2;
 
-					private static readonly IntPtr FieldInfoPtr3;
+					private static readonly IntPtr NativeFieldInfoPtr_MapCount;
 
 					private static readonly IntPtr FieldInfoPtr4;
 
-					private static readonly IntPtr FieldInfoPtr5;
+					private static readonly IntPtr NativeFieldInfoPtr_CategoryId2;
 
-					private static readonly IntPtr FieldInfoPtr6;
+					private static readonly IntPtr NativeFieldInfoPtr_LayoutId;
 
 					private static readonly IntPtr FieldInfoPtr7;
 
@@ -215,7 +215,7 @@ namespace Rewired
 
 					private static readonly IntPtr FieldInfoPtr10;
 
-					private static readonly IntPtr FieldInfoPtr11;
+					private static readonly IntPtr NativeFieldInfoPtr_MapGroup;
 
 					private static readonly IntPtr FieldInfoPtr12;
 

@@ -216,19 +216,19 @@ namespace Rewired
 
         public partial class ButtonViewBase : ControllerTemplate.TemplateElement
         {
-            private static readonly IntPtr nativeFieldOne;
+            private static readonly IntPtr NativeFieldInfoPtr_PoseStateOne;
 
-            private static readonly IntPtr nativeFieldTwo;
+            private static readonly IntPtr NativeFieldInfoPtr_PoseStateTwo;
 
-            private static readonly IntPtr nativeFieldThree;
+            private static readonly IntPtr NativeFieldInfoPtr_PoseStateThree;
 
-            private static readonly IntPtr nativeFieldFour;
+            private static readonly IntPtr NativeFieldInfoPtr_PoseStateFour;
 
-            private static readonly IntPtr nativeFieldFive;
+            private static readonly IntPtr NativeFieldInfoPtr_PoseStateFive;
 
-            private static readonly IntPtr nativeFieldSix;
+            private static readonly IntPtr NativeFieldInfoPtr_PoseStateSix;
 
-            private static readonly IntPtr nativeFieldSeven;
+            private static readonly IntPtr NativeFieldInfoPtr_PoseStateSeven;
 
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Int32_String_ControllerTemplateElementType_ArrayOf_TemplateElement2_0;
 

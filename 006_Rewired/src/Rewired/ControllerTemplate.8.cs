@@ -62,13 +62,13 @@ namespace Rewired
                 // PoseState getters see initialized values rather than whatever the runtime held
                 // before class setup.
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerTemplate.ButtonViewBase>.NativeClassPtr);
-                ButtonViewBase.nativeFieldOne = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate.ButtonViewBase>.NativeClassPtr, "pbPxeioPiTzeWsKqDioQRljXiup");
-                ButtonViewBase.nativeFieldTwo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate.ButtonViewBase>.NativeClassPtr, "ktGKegBFBrZBdTrcniMpUtYamlj");
-                ButtonViewBase.nativeFieldThree = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate.ButtonViewBase>.NativeClassPtr, "JqqWgsTqAgDBnIabhkMZXMhpcNJs");
-                ButtonViewBase.nativeFieldFour = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate.ButtonViewBase>.NativeClassPtr, "cVsbvRlfEZbLJaGQsziWGcGhlfz");
-                ButtonViewBase.nativeFieldFive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate.ButtonViewBase>.NativeClassPtr, "NZVlKFcqSuFumUXCuFogConaOjas");
-                ButtonViewBase.nativeFieldSix = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate.ButtonViewBase>.NativeClassPtr, "HcuNdwDLvSqEcrDnyknNsIHfBfv");
-                ButtonViewBase.nativeFieldSeven = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate.ButtonViewBase>.NativeClassPtr, "TWTChuTaQveEFHlprtjDtzWZFjO");
+                ButtonViewBase.NativeFieldInfoPtr_PoseStateOne = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate.ButtonViewBase>.NativeClassPtr, "pbPxeioPiTzeWsKqDioQRljXiup");
+                ButtonViewBase.NativeFieldInfoPtr_PoseStateTwo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate.ButtonViewBase>.NativeClassPtr, "ktGKegBFBrZBdTrcniMpUtYamlj");
+                ButtonViewBase.NativeFieldInfoPtr_PoseStateThree = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate.ButtonViewBase>.NativeClassPtr, "JqqWgsTqAgDBnIabhkMZXMhpcNJs");
+                ButtonViewBase.NativeFieldInfoPtr_PoseStateFour = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate.ButtonViewBase>.NativeClassPtr, "cVsbvRlfEZbLJaGQsziWGcGhlfz");
+                ButtonViewBase.NativeFieldInfoPtr_PoseStateFive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate.ButtonViewBase>.NativeClassPtr, "NZVlKFcqSuFumUXCuFogConaOjas");
+                ButtonViewBase.NativeFieldInfoPtr_PoseStateSix = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate.ButtonViewBase>.NativeClassPtr, "HcuNdwDLvSqEcrDnyknNsIHfBfv");
+                ButtonViewBase.NativeFieldInfoPtr_PoseStateSeven = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerTemplate.ButtonViewBase>.NativeClassPtr, "TWTChuTaQveEFHlprtjDtzWZFjO");
                 // Method pointers are resolved by metadata token, not by name; the tokens are tied
                 // to the game build this wrapper was generated against.
                 ButtonViewBase.NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Int32_String_ControllerTemplateElementType_ArrayOf_TemplateElement2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.ButtonViewBase>.NativeClassPtr, 100665897);
@@ -100,7 +100,7 @@ namespace Rewired
                     // Copies the native static int straight into the local through its address;
                     // the field is assumed to be a 4-byte int, and a different native type would
                     // read the wrong bytes.
-                    IL2CPP.il2cpp_field_static_get_value(ButtonViewBase.nativeFieldOne, &result);
+                    IL2CPP.il2cpp_field_static_get_value(ButtonViewBase.NativeFieldInfoPtr_PoseStateOne, &result);
                     return result;
                 }
             }
@@ -110,7 +110,7 @@ namespace Rewired
                 get
                 {
                     int result;
-                    IL2CPP.il2cpp_field_static_get_value(ButtonViewBase.nativeFieldTwo, &result);
+                    IL2CPP.il2cpp_field_static_get_value(ButtonViewBase.NativeFieldInfoPtr_PoseStateTwo, &result);
                     return result;
                 }
             }
@@ -120,7 +120,7 @@ namespace Rewired
                 get
                 {
                     int result;
-                    IL2CPP.il2cpp_field_static_get_value(ButtonViewBase.nativeFieldThree, &result);
+                    IL2CPP.il2cpp_field_static_get_value(ButtonViewBase.NativeFieldInfoPtr_PoseStateThree, &result);
                     return result;
                 }
             }
@@ -130,7 +130,7 @@ namespace Rewired
                 get
                 {
                     int result;
-                    IL2CPP.il2cpp_field_static_get_value(ButtonViewBase.nativeFieldFour, &result);
+                    IL2CPP.il2cpp_field_static_get_value(ButtonViewBase.NativeFieldInfoPtr_PoseStateFour, &result);
                     return result;
                 }
             }
@@ -140,7 +140,7 @@ namespace Rewired
                 get
                 {
                     int result;
-                    IL2CPP.il2cpp_field_static_get_value(ButtonViewBase.nativeFieldFive, &result);
+                    IL2CPP.il2cpp_field_static_get_value(ButtonViewBase.NativeFieldInfoPtr_PoseStateFive, &result);
                     return result;
                 }
             }
@@ -150,7 +150,7 @@ namespace Rewired
                 get
                 {
                     int result;
-                    IL2CPP.il2cpp_field_static_get_value(ButtonViewBase.nativeFieldSix, &result);
+                    IL2CPP.il2cpp_field_static_get_value(ButtonViewBase.NativeFieldInfoPtr_PoseStateSix, &result);
                     return result;
                 }
             }
@@ -160,7 +160,7 @@ namespace Rewired
                 get
                 {
                     int result;
-                    IL2CPP.il2cpp_field_static_get_value(ButtonViewBase.nativeFieldSeven, &result);
+                    IL2CPP.il2cpp_field_static_get_value(ButtonViewBase.NativeFieldInfoPtr_PoseStateSeven, &result);
                     return result;
                 }
             }

@@ -10,7 +10,7 @@ public sealed partial class Player : Il2CppSystem.Object
         {
             private static readonly System.IntPtr NativeFieldInfoPtr_Owner;
             private static readonly System.IntPtr NativeFieldInfoPtr_Helper;
-            private static readonly System.IntPtr CachedFieldPtrThree;
+            private static readonly System.IntPtr NativeFieldInfoPtr_Index;
             private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerHelper_0;
             private static readonly System.IntPtr NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Boolean_ControllerType_Int32_ControllerMap_0;
             private static readonly System.IntPtr NativeMethodInfoPtr_DoesElementAssignmentConflict_Public_Boolean_ControllerType_Int32_ControllerMap_Boolean_0;
@@ -154,7 +154,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 // This third field lookup is stored under a generic cache name rather than a
                 // descriptive one. It is resolved by its exact native name, just like the other
                 // two fields.
-                CachedFieldPtrThree = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "QpMmVvTzTLLflLtoTnKzGkyXfiF");
+                NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "QpMmVvTzTLLflLtoTnKzGkyXfiF");
                 // Methods are bound by metadata token rather than by name, because many overloads
                 // share one name and differ only in their parameters. The tokens run in one
                 // unbroken sequence from 100672173 here to 100672270 on the last line, which makes

@@ -59,11 +59,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator2.enumeratorFieldPtr14));
+							return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator2.NativeFieldInfoPtr_MapIndex));
 						}
 						set
 						{
-							*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator2.enumeratorFieldPtr14)) = value;
+							*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator2.NativeFieldInfoPtr_MapIndex)) = value;
 						}
 					}
 
@@ -94,11 +94,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator2.enumeratorFieldPtr16));
+							return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator2.NativeFieldInfoPtr_Priority));
 						}
 						set
 						{
-							*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator2.enumeratorFieldPtr16)) = value;
+							*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator2.NativeFieldInfoPtr_Priority)) = value;
 						}
 					}
 
@@ -264,11 +264,11 @@ namespace Rewired
 
 					private static readonly IntPtr enumeratorFieldPtr2;
 
-					private static readonly IntPtr enumeratorFieldPtr3;
+					private static readonly IntPtr NativeFieldInfoPtr_InitialThreadId;
 
 					private static readonly IntPtr enumeratorFieldPtr4;
 
-					private static readonly IntPtr enumeratorFieldPtr5;
+					private static readonly IntPtr NativeFieldInfoPtr_ControllerKind;
 
 					private static readonly IntPtr enumeratorFieldPtr6;
 
@@ -276,9 +276,9 @@ namespace Rewired
 
 					private static readonly IntPtr enumeratorFieldPtr8;
 
-					private static readonly IntPtr enumeratorFieldPtr9;
+					private static readonly IntPtr NativeFieldInfoPtr_Offset;
 
-					private static readonly IntPtr enumeratorFieldPtr10;
+					private static readonly IntPtr NativeFieldInfoPtr_Depth;
 
 					private static readonly IntPtr enumeratorFieldPtr11;
 

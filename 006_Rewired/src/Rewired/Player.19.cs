@@ -186,29 +186,29 @@ namespace Rewired
 
 					private unsafe static readonly nint FieldPtr02;
 
-					private unsafe static readonly nint FieldPtr03;
+					private unsafe static readonly nint NativeFieldInfoPtr_SourceVersion;
 
 					private unsafe static readonly nint FieldPtr04;
 
-					private unsafe static readonly nint FieldPtr05;
+					private unsafe static readonly nint NativeFieldInfoPtr_StartIndex;
 
-					private unsafe static readonly nint FieldPtr06;
+					private unsafe static readonly nint NativeFieldInfoPtr_CurrentOffset;
 
 					private unsafe static readonly nint FieldPtr07;
 
 					private unsafe static readonly nint FieldPtr08;
 
-					private unsafe static readonly nint FieldPtr09;
+					private unsafe static readonly nint NativeFieldInfoPtr_ExpectedVersion;
 
 					private unsafe static readonly nint FieldPtr10;
 
 					private unsafe static readonly nint FieldPtr11;
 
-					private unsafe static readonly nint FieldPtr12;
+					private unsafe static readonly nint NativeFieldInfoPtr_Priority;
 
-					private unsafe static readonly nint FieldPtr13;
+					private unsafe static readonly nint NativeFieldInfoPtr_Index;
 
-					private unsafe static readonly nint FieldPtr14;
+					private unsafe static readonly nint NativeFieldInfoPtr_NextMap;
 
 					private unsafe static readonly nint FieldPtr15;
 

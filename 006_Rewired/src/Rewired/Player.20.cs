@@ -45,18 +45,18 @@ namespace Rewired
 						// computes its offset from a zero handle.
 						Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_ElementMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4>.NativeClassPtr, "JazVNapdHRausKlGHDHObsMHlAvL");
 						Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_ElementIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4>.NativeClassPtr, "ZwdsoJzEvfbyKFyOiWTvmqoyfowD");
-						Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.FieldPtr03 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4>.NativeClassPtr, "cBaRzFQPVRgcbUbnLiWKAgyKHyVF");
+						Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_SourceVersion = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4>.NativeClassPtr, "cBaRzFQPVRgcbUbnLiWKAgyKHyVF");
 						Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_OwnerHelper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4>.NativeClassPtr, "TwDBxIanJANgVIOhCHdVQfIiZqVZ");
-						Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.FieldPtr05 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4>.NativeClassPtr, "pbcIncknjgmwgVPNvVXQHwVuhblW");
-						Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.FieldPtr06 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4>.NativeClassPtr, "bHHjvYkIyuhVgbFoNVvmJIDjCFV");
+						Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_StartIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4>.NativeClassPtr, "pbcIncknjgmwgVPNvVXQHwVuhblW");
+						Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_CurrentOffset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4>.NativeClassPtr, "bHHjvYkIyuhVgbFoNVvmJIDjCFV");
 						Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_IsDisposed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4>.NativeClassPtr, "LIPxYYZRjwpCbTsyACUjHGQklAv");
 						Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_IsReset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4>.NativeClassPtr, "McvjNbtgyQTzaviLLLltuqfObaG");
-						Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.FieldPtr09 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4>.NativeClassPtr, "FFdZKTykvnaAXDyucpqlfnIsNhu");
+						Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_ExpectedVersion = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4>.NativeClassPtr, "FFdZKTykvnaAXDyucpqlfnIsNhu");
 						Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_MapCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4>.NativeClassPtr, "sPAydlaJbABXWTwQqhIaolsKzcQ");
 						Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_ControllerMaps = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4>.NativeClassPtr, "lGabPsDKjZfhaSvTEiLZrNEOhSqM");
-						Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.FieldPtr12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4>.NativeClassPtr, "LsJcGbngXojWdZQVZmkCwwdQLzt");
-						Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.FieldPtr13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4>.NativeClassPtr, "qdXHsYhuTaqqaMRHskrrZmPrzG");
-						Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.FieldPtr14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4>.NativeClassPtr, "gNiynpZOFDJYIcJAqKKHXclTdnh");
+						Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_Priority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4>.NativeClassPtr, "LsJcGbngXojWdZQVZmkCwwdQLzt");
+						Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4>.NativeClassPtr, "qdXHsYhuTaqqaMRHskrrZmPrzG");
+						Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_NextMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4>.NativeClassPtr, "gNiynpZOFDJYIcJAqKKHXclTdnh");
 						Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_Flags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4>.NativeClassPtr, "uVILQEuoKftzvJfUgquJqUtUmnP");
 						Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_Mode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4>.NativeClassPtr, "HTKCXZGElOBQhkVpEfFZnUQnbyxn");
 						Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_ControllerMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4>.NativeClassPtr, "pUcNbaZqfoEAtIGmOVGnfDQhLPsb");
@@ -157,13 +157,13 @@ namespace Rewired
 					{
 						get
 						{
-							int result = *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.FieldPtr03));
+							int result = *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_SourceVersion));
 							return result;
 						}
 						set
 						{
 							int num = value;
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.FieldPtr03)) = num;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_SourceVersion)) = num;
 						}
 					}
 
@@ -193,13 +193,13 @@ namespace Rewired
 					{
 						get
 						{
-							int result = *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.FieldPtr05));
+							int result = *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_StartIndex));
 							return result;
 						}
 						set
 						{
 							int num = value;
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.FieldPtr05)) = num;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_StartIndex)) = num;
 						}
 					}
 
@@ -207,13 +207,13 @@ namespace Rewired
 					{
 						get
 						{
-							int result = *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.FieldPtr06));
+							int result = *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_CurrentOffset));
 							return result;
 						}
 						set
 						{
 							int num = value;
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.FieldPtr06)) = num;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_CurrentOffset)) = num;
 						}
 					}
 
@@ -261,13 +261,13 @@ namespace Rewired
 					{
 						get
 						{
-							int result = *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.FieldPtr09));
+							int result = *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_ExpectedVersion));
 							return result;
 						}
 						set
 						{
 							int num = value;
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.FieldPtr09)) = num;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_ExpectedVersion)) = num;
 						}
 					}
 

@@ -75,12 +75,12 @@ namespace Rewired {
                 public unsafe int Priority {
                     get {
                         // The int is read in place from the object's memory, with no boxing.
-                        var a = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.ThirdFieldInfoPointer));
+                        var a = (IntPtr) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.NativeFieldInfoPtr_Priority));
                         return *(int*) a;
                     }
                     // An int is a plain value with no reference for the collector to track, so a
                     // direct store at the field address is enough and no write barrier is needed.
-                    set => *(int*) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.ThirdFieldInfoPointer)) = value;
+                    set => *(int*) ((byte*) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.PollingHelper.NativeFieldInfoPtr_Priority)) = value;
                 }
                 
                 public sealed partial class PollingHelperState : Il2CppSystem.Object {

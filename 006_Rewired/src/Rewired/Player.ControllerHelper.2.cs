@@ -74,12 +74,12 @@ namespace Rewired {
                 /// </summary>
                 public unsafe int Index {
                     get {
-                        byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CachedFieldPtrThree);
+                        byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index);
                         return *(int*)fieldAddress;
                     }
                     set {
                         // Index is a plain int, so it is written directly with no write barrier.
-                        byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(CachedFieldPtrThree);
+                        byte* fieldAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Index);
                         *(int*)fieldAddress = value;
                     }
                 }

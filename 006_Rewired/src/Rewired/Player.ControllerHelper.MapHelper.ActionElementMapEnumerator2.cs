@@ -16,11 +16,11 @@ namespace Rewired
 
                     private static readonly IntPtr NativeFieldInfoPtr_State;
 
-                    private static readonly IntPtr enumeratorFieldPtr03;
+                    private static readonly IntPtr NativeFieldInfoPtr_InitialThreadId;
 
                     private static readonly IntPtr NativeFieldInfoPtr_Owner;
 
-                    private static readonly IntPtr enumeratorFieldPtr05;
+                    private static readonly IntPtr NativeFieldInfoPtr_ControllerKind;
 
                     private static readonly IntPtr NativeFieldInfoPtr_InitialControllerKind;
 
@@ -28,9 +28,9 @@ namespace Rewired
 
                     private static readonly IntPtr NativeFieldInfoPtr_InitialControllerId;
 
-                    private static readonly IntPtr enumeratorFieldPtr09;
+                    private static readonly IntPtr NativeFieldInfoPtr_CategoryId;
 
-                    private static readonly IntPtr enumeratorFieldPtr10;
+                    private static readonly IntPtr NativeFieldInfoPtr_InitialCategoryId;
 
                     private static readonly IntPtr NativeFieldInfoPtr_Flag;
 
@@ -38,11 +38,11 @@ namespace Rewired
 
                     private static readonly IntPtr NativeFieldInfoPtr_PrimaryMap;
 
-                    private static readonly IntPtr enumeratorFieldPtr14;
+                    private static readonly IntPtr NativeFieldInfoPtr_MapIndex;
 
                     private static readonly IntPtr NativeFieldInfoPtr_ControllerMaps;
 
-                    private static readonly IntPtr enumeratorFieldPtr16;
+                    private static readonly IntPtr NativeFieldInfoPtr_Priority;
 
                     private static readonly IntPtr NativeFieldInfoPtr_ActionMap;
 
@@ -79,20 +79,20 @@ namespace Rewired
                         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr);
                         NativeFieldInfoPtr_Current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "JazVNapdHRausKlGHDHObsMHlAvL");
                         NativeFieldInfoPtr_State = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "ZwdsoJzEvfbyKFyOiWTvmqoyfowD");
-                        enumeratorFieldPtr03 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "cBaRzFQPVRgcbUbnLiWKAgyKHyVF");
+                        NativeFieldInfoPtr_InitialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "cBaRzFQPVRgcbUbnLiWKAgyKHyVF");
                         NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "TwDBxIanJANgVIOhCHdVQfIiZqVZ");
-                        enumeratorFieldPtr05 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "jXqAaBfaJgQmQgUQbnUyGhspNWg");
+                        NativeFieldInfoPtr_ControllerKind = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "jXqAaBfaJgQmQgUQbnUyGhspNWg");
                         NativeFieldInfoPtr_InitialControllerKind = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "yFphyzNZGzOMfqWcFsPiDOjTNi");
                         NativeFieldInfoPtr_ControllerId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "tivosPzcPZNydNyUmXpYHAeZlcF");
                         NativeFieldInfoPtr_InitialControllerId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "sSSaqtxQvLAxgQnkkbmXrWhdYaS");
-                        enumeratorFieldPtr09 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "pbcIncknjgmwgVPNvVXQHwVuhblW");
-                        enumeratorFieldPtr10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "bHHjvYkIyuhVgbFoNVvmJIDjCFV");
+                        NativeFieldInfoPtr_CategoryId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "pbcIncknjgmwgVPNvVXQHwVuhblW");
+                        NativeFieldInfoPtr_InitialCategoryId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "bHHjvYkIyuhVgbFoNVvmJIDjCFV");
                         NativeFieldInfoPtr_Flag = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "LIPxYYZRjwpCbTsyACUjHGQklAv");
                         NativeFieldInfoPtr_InitialFlag = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "McvjNbtgyQTzaviLLLltuqfObaG");
                         NativeFieldInfoPtr_PrimaryMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "zfSgDQQIeBCRujOnaPoHBZEPfgT");
-                        enumeratorFieldPtr14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "gOiHcdldPCRzdwChoxKtNUNTjyj");
+                        NativeFieldInfoPtr_MapIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "gOiHcdldPCRzdwChoxKtNUNTjyj");
                         NativeFieldInfoPtr_ControllerMaps = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "OWnsZRxavTCsHKBvcPgzKKspJkD");
-                        enumeratorFieldPtr16 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "IeywqFBRqhFLgDWDmzfxWkgfiHdm");
+                        NativeFieldInfoPtr_Priority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "IeywqFBRqhFLgDWDmzfxWkgfiHdm");
                         NativeFieldInfoPtr_ActionMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "AcmnETNHzxsKIZbtRlYiTLdsnRz");
                         NativeFieldInfoPtr_ActionMapEnumerator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "WLITTJmBpnJzYSvMqnskpxPseLD");
                         // Methods are resolved by metadata token rather than by name; the tokens
@@ -184,12 +184,12 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(enumeratorFieldPtr03));
+                            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InitialThreadId));
                             return *(int*)(void*)ptr;
                         }
                         set
                         {
-                            *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(enumeratorFieldPtr03)) = value;
+                            *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InitialThreadId)) = value;
                         }
                     }
 
@@ -230,14 +230,14 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(enumeratorFieldPtr05));
+                            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerKind));
                             // Reads the enum straight from native memory, so its managed size must
                             // match the native field size.
                             return *(ControllerType*)(void*)ptr;
                         }
                         set
                         {
-                            *(ControllerType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(enumeratorFieldPtr05)) = value;
+                            *(ControllerType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerKind)) = value;
                         }
                     }
 
@@ -301,12 +301,12 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(enumeratorFieldPtr09));
+                            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CategoryId));
                             return *(int*)(void*)ptr;
                         }
                         set
                         {
-                            *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(enumeratorFieldPtr09)) = value;
+                            *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CategoryId)) = value;
                         }
                     }
 
@@ -318,12 +318,12 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(enumeratorFieldPtr10));
+                            IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InitialCategoryId));
                             return *(int*)(void*)ptr;
                         }
                         set
                         {
-                            *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(enumeratorFieldPtr10)) = value;
+                            *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_InitialCategoryId)) = value;
                         }
                     }
 

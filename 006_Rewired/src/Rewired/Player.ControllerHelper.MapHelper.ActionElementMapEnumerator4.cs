@@ -21,12 +21,12 @@ namespace Rewired {
                             // The offset is asked for on every access, not cached. The address is
                             // the object's base plus that offset: a base of 0x1000 and an offset
                             // of 0x18 give 0x1018.
-                            nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.FieldPtr12);
+                            nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_Priority);
                             return *(int*)num;
                         }
                         set
                         {
-                            *(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.FieldPtr12)) = value;
+                            *(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_Priority)) = value;
                         }
                     }
 
@@ -38,12 +38,12 @@ namespace Rewired {
                     {
                         get
                         {
-                            nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.FieldPtr13);
+                            nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_Index);
                             return *(int*)num;
                         }
                         set
                         {
-                            *(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.FieldPtr13)) = value;
+                            *(int*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_Index)) = value;
                         }
                     }
 
@@ -56,7 +56,7 @@ namespace Rewired {
                     {
                         get
                         {
-                            nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.FieldPtr14);
+                            nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_NextMap);
                             nint pointer = *(nint*)num;
                             return (pointer != 0) ? new global::Rewired.Player.ControllerHelper.MapHelper.ExtraMapSet(pointer) : null;
                         }
@@ -68,7 +68,7 @@ namespace Rewired {
                             nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             // Assigning null passes a zero pointer through the barrier and clears
                             // the field. The host object itself must not be null.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.FieldPtr14), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.MapHelper.ActionElementMapEnumerator4.NativeFieldInfoPtr_NextMap), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 

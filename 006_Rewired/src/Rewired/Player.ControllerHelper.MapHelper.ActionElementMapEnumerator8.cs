@@ -64,12 +64,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator8.enumeratorFieldPtr3);
+						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator8.NativeFieldInfoPtr_InitialThreadId);
 						return *(int*)(void*)intPtr;
 					}
 					set
 					{
-						*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator8.enumeratorFieldPtr3)) = value;
+						*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator8.NativeFieldInfoPtr_InitialThreadId)) = value;
 					}
 				}
 
@@ -96,7 +96,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator8.enumeratorFieldPtr5);
+						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator8.NativeFieldInfoPtr_ControllerKind);
 						// The enum is read straight from native memory, so its size must match the
 						// native enum; any value stored there comes back even if it is not a named
 						// member.
@@ -104,7 +104,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					}
 					set
 					{
-						*(ControllerType*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator8.enumeratorFieldPtr5)) = value;
+						*(ControllerType*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator8.NativeFieldInfoPtr_ControllerKind)) = value;
 					}
 				}
 
@@ -151,12 +151,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator8.enumeratorFieldPtr9);
+						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator8.NativeFieldInfoPtr_Offset);
 						return *(int*)(void*)intPtr;
 					}
 					set
 					{
-						*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator8.enumeratorFieldPtr9)) = value;
+						*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator8.NativeFieldInfoPtr_Offset)) = value;
 					}
 				}
 
@@ -164,12 +164,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator8.enumeratorFieldPtr10);
+						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator8.NativeFieldInfoPtr_Depth);
 						return *(int*)(void*)intPtr;
 					}
 					set
 					{
-						*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator8.enumeratorFieldPtr10)) = value;
+						*(int*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator8.NativeFieldInfoPtr_Depth)) = value;
 					}
 				}
 
@@ -231,14 +231,14 @@ public sealed partial class Player : Il2CppSystem.Object
 					// then reads at offset zero of the object instead of throwing.
 					ActionElementMapEnumerator8.NativeFieldInfoPtr_Current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "JazVNapdHRausKlGHDHObsMHlAvL");
 					ActionElementMapEnumerator8.NativeFieldInfoPtr_State = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "ZwdsoJzEvfbyKFyOiWTvmqoyfowD");
-					ActionElementMapEnumerator8.enumeratorFieldPtr3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "cBaRzFQPVRgcbUbnLiWKAgyKHyVF");
+					ActionElementMapEnumerator8.NativeFieldInfoPtr_InitialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "cBaRzFQPVRgcbUbnLiWKAgyKHyVF");
 					ActionElementMapEnumerator8.NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "TwDBxIanJANgVIOhCHdVQfIiZqVZ");
-					ActionElementMapEnumerator8.enumeratorFieldPtr5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "jXqAaBfaJgQmQgUQbnUyGhspNWg");
+					ActionElementMapEnumerator8.NativeFieldInfoPtr_ControllerKind = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "jXqAaBfaJgQmQgUQbnUyGhspNWg");
 					ActionElementMapEnumerator8.NativeFieldInfoPtr_SourceControllerKind = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "yFphyzNZGzOMfqWcFsPiDOjTNi");
 					ActionElementMapEnumerator8.NativeFieldInfoPtr_ControllerId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "tivosPzcPZNydNyUmXpYHAeZlcF");
 					ActionElementMapEnumerator8.NativeFieldInfoPtr_SourceControllerId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "sSSaqtxQvLAxgQnkkbmXrWhdYaS");
-					ActionElementMapEnumerator8.enumeratorFieldPtr9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "pbcIncknjgmwgVPNvVXQHwVuhblW");
-					ActionElementMapEnumerator8.enumeratorFieldPtr10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "bHHjvYkIyuhVgbFoNVvmJIDjCFV");
+					ActionElementMapEnumerator8.NativeFieldInfoPtr_Offset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "pbcIncknjgmwgVPNvVXQHwVuhblW");
+					ActionElementMapEnumerator8.NativeFieldInfoPtr_Depth = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "bHHjvYkIyuhVgbFoNVvmJIDjCFV");
 					ActionElementMapEnumerator8.NativeFieldInfoPtr_IsStarted = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "LIPxYYZRjwpCbTsyACUjHGQklAv");
 					ActionElementMapEnumerator8.NativeFieldInfoPtr_IsFinished = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "McvjNbtgyQTzaviLLLltuqfObaG");
 					// These last field handles are stored but no property in this type reads them.

@@ -12,7 +12,7 @@ namespace Rewired
 
                     private static readonly System.IntPtr NativeFieldInfoPtr_Index2;
 
-                    private static readonly System.IntPtr nativeFieldPtr3;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Total;
 
                     private static readonly System.IntPtr NativeFieldInfoPtr_Owner;
 
@@ -20,7 +20,7 @@ namespace Rewired
 
                     private static readonly System.IntPtr NativeFieldInfoPtr_Flags;
 
-                    private static readonly System.IntPtr nativeFieldPtr7;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_SourceType;
 
                     private static readonly System.IntPtr NativeFieldInfoPtr_TargetType;
 
@@ -32,7 +32,7 @@ namespace Rewired
 
                     private static readonly System.IntPtr NativeFieldInfoPtr_Layout;
 
-                    private static readonly System.IntPtr nativeFieldPtr13;
+                    private static readonly System.IntPtr NativeFieldInfoPtr_Serial;
 
                     private static readonly System.IntPtr NativeFieldInfoPtr_Index;
 
@@ -70,17 +70,17 @@ namespace Rewired
                         // that handle reads or writes at a wrong offset.
                         NativeFieldInfoPtr_CurrentMap = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "JazVNapdHRausKlGHDHObsMHlAvL");
                         NativeFieldInfoPtr_Index2 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "ZwdsoJzEvfbyKFyOiWTvmqoyfowD");
-                        nativeFieldPtr3 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "cBaRzFQPVRgcbUbnLiWKAgyKHyVF");
+                        NativeFieldInfoPtr_Total = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "cBaRzFQPVRgcbUbnLiWKAgyKHyVF");
                         NativeFieldInfoPtr_Owner = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "TwDBxIanJANgVIOhCHdVQfIiZqVZ");
                         NativeFieldInfoPtr_Capacity = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "MxwzYhcdYShizRixSCLoaYPsYlV");
                         NativeFieldInfoPtr_Flags = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "hItegFLigviIxSwcDDKvQxmHAHWc");
-                        nativeFieldPtr7 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "jXqAaBfaJgQmQgUQbnUyGhspNWg");
+                        NativeFieldInfoPtr_SourceType = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "jXqAaBfaJgQmQgUQbnUyGhspNWg");
                         NativeFieldInfoPtr_TargetType = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "yFphyzNZGzOMfqWcFsPiDOjTNi");
                         NativeFieldInfoPtr_Options = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "SRMEOlaigSLlHEBPwHcUPvJsJAsr");
                         NativeFieldInfoPtr_Priority = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "qhVnPRIKhbZMYUFIdtNMOegGREf");
                         NativeFieldInfoPtr_Length = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "nrIbDAoBmNhqeaHkZLEPgGcEvuIt");
                         NativeFieldInfoPtr_Layout = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "ZPzGuSOWrDljsbCZuQVWHPlcczd");
-                        nativeFieldPtr13 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "NlsJQETrWyLlOUVvPMxQhDTeSxO");
+                        NativeFieldInfoPtr_Serial = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "NlsJQETrWyLlOUVvPMxQhDTeSxO");
                         NativeFieldInfoPtr_Index = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "BCqcaXBcKWRuQBwnLpxpaOJoxkUK");
                         NativeFieldInfoPtr_Map = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerMapEnumerator>.NativeClassPtr, "IPAdgYTxKihEtHJLMOOsgfiFpjVt");
                         // Method handles are resolved by metadata token rather than by name, so
@@ -174,13 +174,13 @@ namespace Rewired
                     {
                         get
                         {
-                            System.IntPtr ptr = ((System.IntPtr)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(nativeFieldPtr3));
+                            System.IntPtr ptr = ((System.IntPtr)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Total));
                             return *(int*)(void*)ptr;
                         }
 
                         set
                         {
-                            *(int*)(void*)((System.IntPtr)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(nativeFieldPtr3)) = value;
+                            *(int*)(void*)((System.IntPtr)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Total)) = value;
                         }
                     }
 
@@ -242,13 +242,13 @@ namespace Rewired
                     {
                         get
                         {
-                            System.IntPtr ptr = ((System.IntPtr)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(nativeFieldPtr7));
+                            System.IntPtr ptr = ((System.IntPtr)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceType));
                             return *(ControllerType*)(void*)ptr;
                         }
 
                         set
                         {
-                            *(ControllerType*)(void*)((System.IntPtr)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(nativeFieldPtr7)) = value;
+                            *(ControllerType*)(void*)((System.IntPtr)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceType)) = value;
                         }
                     }
 
@@ -345,13 +345,13 @@ namespace Rewired
                     {
                         get
                         {
-                            System.IntPtr ptr = ((System.IntPtr)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(nativeFieldPtr13));
+                            System.IntPtr ptr = ((System.IntPtr)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Serial));
                             return *(int*)(void*)ptr;
                         }
 
                         set
                         {
-                            *(int*)(void*)((System.IntPtr)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(nativeFieldPtr13)) = value;
+                            *(int*)(void*)((System.IntPtr)(void*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Serial)) = value;
                         }
                     }
                 }

@@ -62,7 +62,7 @@ namespace Rewired
 					NativeMethodInfoPtr_kucrFksZiKFXKLDblmHLudPlgfo_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100729186);
 					NativeMethodInfoPtr_jaKVdnQZqbPOYAIjGhqvBjOxpcI_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100729187);
 					NativeMethodInfoPtr_PfOCtYdAytEmuyEeUCrxEkCZoWDS_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100729188);
-					ThirdFieldInfoPointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "ThirdFieldInfoPointer");
+					NativeFieldInfoPtr_Priority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "NativeFieldInfoPtr_Priority");
 					NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerHelper_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100729189);
 					NativeMethodInfoPtr_GetPollingInfo_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100729190);
 					NativeMethodInfoPtr_GetPollingInfoSnapshot_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, 100729191);

@@ -120,19 +120,19 @@ public partial class PlayerController : Il2CppSystem.Object
 		UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<PlayerController>.NativeClassPtr);
 		// Field handles are looked up by their native names exactly as they stand; a renamed
 		// native field would leave the handle unresolved.
-		FieldInfoPtr1 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "QpMmVvTzTLLflLtoTnKzGkyXfiF");
-		FieldInfoPtr2 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "aicFuMUfOyydxynkxlXylLDGUKD");
-		FieldInfoPtr3 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "DLjVSVLldLKlCTNgObWvKdlhIvt");
-		FieldInfoPtr4 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "dYWdoQbFKWixrEfbvcBiIZxnkyXt");
-		FieldInfoPtr5 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "OvRGTpWbLUbFjssookyJamlbIho");
-		FieldInfoPtr6 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "yYIIsESuszJoNRQMzjKAuSERaNtK");
-		FieldInfoPtr7 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "NrXqrXAOMvlHRuunmSrRJqtfXLm");
-		FieldInfoPtr8 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "xlTSheEKdethqHvXfIdWwDDWkTO");
-		FieldInfoPtr9 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "gLxKTyGhkLSnSblrkoyAjHuOBpy");
-		FieldInfoPtr10 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "BCFwrpFKYKCcseQbaTbDipFhIGV");
-		FieldInfoPtr11 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "nMZuxmwzyVrjFqnhMVesfbHnGoq");
-		FieldInfoPtr12 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "GhIktVJABHxuAmRMNiupFnFuuiD");
-		FieldInfoPtr13 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "ihFfHcFYNDmhyHyqtYbOLSOuHIf");
+		NativeFieldInfoPtr_CurrentElementIndex = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "QpMmVvTzTLLflLtoTnKzGkyXfiF");
+		NativeFieldInfoPtr_IsDirty = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "aicFuMUfOyydxynkxlXylLDGUKD");
+		NativeFieldInfoPtr_ElementCapacity = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "DLjVSVLldLKlCTNgObWvKdlhIvt");
+		NativeFieldInfoPtr_Elements = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "dYWdoQbFKWixrEfbvcBiIZxnkyXt");
+		NativeFieldInfoPtr_Buttons = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "OvRGTpWbLUbFjssookyJamlbIho");
+		NativeFieldInfoPtr_Axes = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "yYIIsESuszJoNRQMzjKAuSERaNtK");
+		NativeFieldInfoPtr_ReadOnlyElements = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "NrXqrXAOMvlHRuunmSrRJqtfXLm");
+		NativeFieldInfoPtr_ReadOnlyButtons = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "xlTSheEKdethqHvXfIdWwDDWkTO");
+		NativeFieldInfoPtr_ReadOnlyAxes = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "gLxKTyGhkLSnSblrkoyAjHuOBpy");
+		NativeFieldInfoPtr_ElementBindings = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "BCFwrpFKYKCcseQbaTbDipFhIGV");
+		NativeFieldInfoPtr_ElementEnabledChanged = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "nMZuxmwzyVrjFqnhMVesfbHnGoq");
+		NativeFieldInfoPtr_AxisValueChanged = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "GhIktVJABHxuAmRMNiupFnFuuiD");
+		NativeFieldInfoPtr_ControllerToggled = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "ihFfHcFYNDmhyHyqtYbOLSOuHIf");
 		// Methods are resolved by metadata token rather than by name, so these numbers must match
 		// the loaded native assembly.
 		NativeMethodInfoPtr__ctor_Internal_Void_Definition_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, 100666192);
@@ -194,7 +194,7 @@ public partial class PlayerController : Il2CppSystem.Object
 		{
 			// Field address is the object's base pointer plus the field offset reported by the
 			// runtime, read directly with no native call.
-			IntPtr intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(FieldInfoPtr1);
+			IntPtr intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentElementIndex);
 			int result = *(int*)(void*)intPtr;
 			return result;
 		}
@@ -202,7 +202,7 @@ public partial class PlayerController : Il2CppSystem.Object
 		{
 			// Writes straight into native memory; no change notification or validation occurs on
 			// the native side.
-			IntPtr intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(FieldInfoPtr1);
+			IntPtr intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentElementIndex);
 			*(int*)(void*)intPtr = value;
 		}
 	}
@@ -211,7 +211,7 @@ public partial class PlayerController : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(FieldInfoPtr2);
+			IntPtr intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDirty);
 			// The native field is one byte; any nonzero byte reads as true, and the setter writes
 			// only 0 or 1.
 			bool result = *(sbyte*)(void*)intPtr != 0;
@@ -219,7 +219,7 @@ public partial class PlayerController : Il2CppSystem.Object
 		}
 		set
 		{
-			IntPtr intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(FieldInfoPtr2);
+			IntPtr intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDirty);
 			*(sbyte*)(void*)intPtr = (value ? ((sbyte)1) : ((sbyte)0));
 		}
 	}
@@ -228,7 +228,7 @@ public partial class PlayerController : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(FieldInfoPtr3);
+			IntPtr intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementCapacity);
 			// Raw four-byte read at the runtime-reported offset, same layout as
 			// CurrentElementIndex.
 			int result = *(int*)(void*)intPtr;
@@ -236,7 +236,7 @@ public partial class PlayerController : Il2CppSystem.Object
 		}
 		set
 		{
-			IntPtr intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(FieldInfoPtr3);
+			IntPtr intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementCapacity);
 			*(int*)(void*)intPtr = value;
 		}
 	}
@@ -245,7 +245,7 @@ public partial class PlayerController : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(FieldInfoPtr4);
+			IntPtr intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Elements);
 			// The field holds a native object pointer; a zero pointer maps to null, otherwise a
 			// new managed wrapper is built around it on every read.
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
@@ -267,7 +267,7 @@ public partial class PlayerController : Il2CppSystem.Object
 			// Reference fields are stored through the GC write barrier rather than a raw pointer
 			// write, so the native collector sees the new reference; a null value stores a zero
 			// pointer.
-			UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(FieldInfoPtr4), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+			UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Elements), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -275,7 +275,7 @@ public partial class PlayerController : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(FieldInfoPtr5);
+			IntPtr intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Buttons);
 			// Same null-to-null mapping as Elements; a fresh wrapper is made per read.
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 			Rewired.Utils.Classes.Data.AList<Button> result;
@@ -294,7 +294,7 @@ public partial class PlayerController : Il2CppSystem.Object
 		{
 			IntPtr intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Stored with the GC write barrier for the same reason as the Elements setter.
-			UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(FieldInfoPtr5), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+			UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Buttons), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -302,7 +302,7 @@ public partial class PlayerController : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(FieldInfoPtr6);
+			IntPtr intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Axes);
 			// Zero pointer maps to null; otherwise a new wrapper per read.
 			IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 			Rewired.Utils.Classes.Data.AList<Axis> result;
@@ -321,7 +321,7 @@ public partial class PlayerController : Il2CppSystem.Object
 		{
 			IntPtr intPtr = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Write barrier keeps the native collector aware of the new list reference.
-			UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(FieldInfoPtr6), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+			UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Axes), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

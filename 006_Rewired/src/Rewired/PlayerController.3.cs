@@ -15,7 +15,7 @@ namespace Rewired
                 // Field offsets are asked of the runtime on every access rather than cached, so
                 // the read follows the native class layout. The slot holds a raw object pointer
                 // that is read once and then wrapped.
-                IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.FieldInfoPtr7));
+                IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_ReadOnlyElements));
                 IntPtr intPtr = *(IntPtr*)((void*)value);
                 ReadOnlyCollection<PlayerController.Element> result;
                 // A zero slot means the native field holds no collection, and the getter returns
@@ -41,7 +41,7 @@ namespace Rewired
                 // collector sees the new reference. A plain pointer store could let the collector
                 // free an object still held here. A null value stores a zero pointer and clears
                 // the field.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(IntPtr)ptr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.FieldInfoPtr7)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(IntPtr)ptr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_ReadOnlyElements)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -49,7 +49,7 @@ namespace Rewired
         {
             get
             {
-                IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.FieldInfoPtr8));
+                IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_ReadOnlyButtons));
                 IntPtr intPtr = *(IntPtr*)((void*)value);
                 ReadOnlyCollection<PlayerController.Button> result;
                 if (intPtr == IntPtr.Zero)
@@ -65,7 +65,7 @@ namespace Rewired
             set
             {
                 IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(IntPtr)ptr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.FieldInfoPtr8)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(IntPtr)ptr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_ReadOnlyButtons)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -73,7 +73,7 @@ namespace Rewired
         {
             get
             {
-                IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.FieldInfoPtr9));
+                IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_ReadOnlyAxes));
                 IntPtr intPtr = *(IntPtr*)((void*)value);
                 ReadOnlyCollection<PlayerController.Axis> result;
                 if (intPtr == IntPtr.Zero)
@@ -89,7 +89,7 @@ namespace Rewired
             set
             {
                 IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(IntPtr)ptr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.FieldInfoPtr9)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(IntPtr)ptr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_ReadOnlyAxes)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -97,7 +97,7 @@ namespace Rewired
         {
             get
             {
-                IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.FieldInfoPtr10));
+                IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_ElementBindings));
                 IntPtr intPtr = *(IntPtr*)((void*)value);
                 List<PlayerController.Element.jmIDsToXLMJCrtSygCKacXBrrBt> result;
                 if (intPtr == IntPtr.Zero)
@@ -113,7 +113,7 @@ namespace Rewired
             set
             {
                 IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(IntPtr)ptr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.FieldInfoPtr10)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(IntPtr)ptr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_ElementBindings)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -125,7 +125,7 @@ namespace Rewired
         {
             get
             {
-                IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.FieldInfoPtr11));
+                IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_ElementEnabledChanged));
                 IntPtr intPtr = *(IntPtr*)((void*)value);
                 Il2CppSystem.Action<int, bool> result;
                 if (intPtr == IntPtr.Zero)
@@ -141,7 +141,7 @@ namespace Rewired
             set
             {
                 IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(IntPtr)ptr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.FieldInfoPtr11)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(IntPtr)ptr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_ElementEnabledChanged)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -149,7 +149,7 @@ namespace Rewired
         {
             get
             {
-                IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.FieldInfoPtr12));
+                IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_AxisValueChanged));
                 IntPtr intPtr = *(IntPtr*)((void*)value);
                 Il2CppSystem.Action<int, float> result;
                 if (intPtr == IntPtr.Zero)
@@ -165,7 +165,7 @@ namespace Rewired
             set
             {
                 IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(IntPtr)ptr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.FieldInfoPtr12)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(IntPtr)ptr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_AxisValueChanged)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -173,7 +173,7 @@ namespace Rewired
         {
             get
             {
-                IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.FieldInfoPtr13));
+                IntPtr value = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_ControllerToggled));
                 IntPtr intPtr = *(IntPtr*)((void*)value);
                 Il2CppSystem.Action<bool> result;
                 if (intPtr == IntPtr.Zero)
@@ -189,7 +189,7 @@ namespace Rewired
             set
             {
                 IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(IntPtr)ptr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.FieldInfoPtr13)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(IntPtr)ptr + (int)IL2CPP.il2cpp_field_get_offset(PlayerController.NativeFieldInfoPtr_ControllerToggled)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

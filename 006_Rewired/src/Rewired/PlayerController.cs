@@ -257,31 +257,31 @@ namespace Rewired
 		/// These static pointers are native field and method handles for this class; every wrapper
 		/// call above depends on them being set before first use.
 		/// </summary>
-		private static readonly IntPtr FieldInfoPtr1;
+		private static readonly IntPtr NativeFieldInfoPtr_CurrentElementIndex;
 
-		private static readonly IntPtr FieldInfoPtr2;
+		private static readonly IntPtr NativeFieldInfoPtr_IsDirty;
 
-		private static readonly IntPtr FieldInfoPtr3;
+		private static readonly IntPtr NativeFieldInfoPtr_ElementCapacity;
 
-		private static readonly IntPtr FieldInfoPtr4;
+		private static readonly IntPtr NativeFieldInfoPtr_Elements;
 
-		private static readonly IntPtr FieldInfoPtr5;
+		private static readonly IntPtr NativeFieldInfoPtr_Buttons;
 
-		private static readonly IntPtr FieldInfoPtr6;
+		private static readonly IntPtr NativeFieldInfoPtr_Axes;
 
-		private static readonly IntPtr FieldInfoPtr7;
+		private static readonly IntPtr NativeFieldInfoPtr_ReadOnlyElements;
 
-		private static readonly IntPtr FieldInfoPtr8;
+		private static readonly IntPtr NativeFieldInfoPtr_ReadOnlyButtons;
 
-		private static readonly IntPtr FieldInfoPtr9;
+		private static readonly IntPtr NativeFieldInfoPtr_ReadOnlyAxes;
 
-		private static readonly IntPtr FieldInfoPtr10;
+		private static readonly IntPtr NativeFieldInfoPtr_ElementBindings;
 
-		private static readonly IntPtr FieldInfoPtr11;
+		private static readonly IntPtr NativeFieldInfoPtr_ElementEnabledChanged;
 
-		private static readonly IntPtr FieldInfoPtr12;
+		private static readonly IntPtr NativeFieldInfoPtr_AxisValueChanged;
 
-		private static readonly IntPtr FieldInfoPtr13;
+		private static readonly IntPtr NativeFieldInfoPtr_ControllerToggled;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_Definition_0;
 

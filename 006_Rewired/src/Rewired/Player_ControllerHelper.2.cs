@@ -16,7 +16,7 @@ namespace Rewired
                 // Fields
                 private static readonly IntPtr FirstFieldInfoPointer;
                 private static readonly IntPtr SecondFieldInfoPointer;
-                private static readonly IntPtr ThirdFieldInfoPointer;
+                private static readonly IntPtr NativeFieldInfoPtr_Priority;
 
                 // Methods
                 [CallerCount(1), CachedScanResults(RefRangeStart = 336163, RefRangeEnd = 336164, XrefRangeStart = 336158, XrefRangeEnd = 336163, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

@@ -227,13 +227,13 @@ namespace Rewired
 
 					private static readonly IntPtr NativeFieldInfoPtr_fieldInfoPtrE;
 
-					private static readonly IntPtr fieldInfoPtrF;
+					private static readonly IntPtr NativeFieldInfoPtr_PreviousInfo;
 
-					private static readonly IntPtr fieldInfoPtrG;
+					private static readonly IntPtr NativeFieldInfoPtr_LastInfo;
 
 					private static readonly IntPtr NativeFieldInfoPtr_fieldInfoPtrH;
 
-					private static readonly IntPtr fieldInfoPtrI;
+					private static readonly IntPtr NativeFieldInfoPtr_SourceEnumerator;
 
 					private static readonly IntPtr axisEnumeratorFieldPtr;
 

@@ -13,11 +13,11 @@ namespace Rewired
 				{
 					private static readonly IntPtr NativeFieldInfoPtr_JazVNapdHRausKlGHDHObsMHlAvL;
 					private static readonly IntPtr NativeFieldInfoPtr_ZwdsoJzEvfbyKFyOiWTvmqoyfowD;
-					private static readonly IntPtr fieldInfoPtr3;
+					private static readonly IntPtr NativeFieldInfoPtr_InitialThreadId;
 					private static readonly IntPtr NativeFieldInfoPtr_TwDBxIanJANgVIOhCHdVQfIiZqVZ;
 					private static readonly IntPtr NativeFieldInfoPtr_dQzXQtWZeTNacalIWOHfTzlSuTz;
-					private static readonly IntPtr fieldInfoPtr6;
-					private static readonly IntPtr fieldInfoPtr7;
+					private static readonly IntPtr NativeFieldInfoPtr_JoystickIndex;
+					private static readonly IntPtr NativeFieldInfoPtr_LoopIndex;
 					private static readonly IntPtr NativeFieldInfoPtr_AZgWoFygjFHidJOSSEUiipMiyUhS;
 					private static readonly IntPtr NativeFieldInfoPtr_WLDxuPDkkJaqNzAokmtaRAjXgrt;
 					private static readonly IntPtr NativeFieldInfoPtr_AWIsetnceWABBLgcqbMLUbEYHfK;
@@ -43,11 +43,11 @@ namespace Rewired
 						IL2CPP.il2cpp_runtime_class_init(classPtr);
 						NativeFieldInfoPtr_JazVNapdHRausKlGHDHObsMHlAvL = IL2CPP.GetIl2CppField(classPtr, "JazVNapdHRausKlGHDHObsMHlAvL");
 						NativeFieldInfoPtr_ZwdsoJzEvfbyKFyOiWTvmqoyfowD = IL2CPP.GetIl2CppField(classPtr, "ZwdsoJzEvfbyKFyOiWTvmqoyfowD");
-						fieldInfoPtr3 = IL2CPP.GetIl2CppField(classPtr, "cBaRzFQPVRgcbUbnLiWKAgyKHyVF");
+						NativeFieldInfoPtr_InitialThreadId = IL2CPP.GetIl2CppField(classPtr, "cBaRzFQPVRgcbUbnLiWKAgyKHyVF");
 						NativeFieldInfoPtr_TwDBxIanJANgVIOhCHdVQfIiZqVZ = IL2CPP.GetIl2CppField(classPtr, "TwDBxIanJANgVIOhCHdVQfIiZqVZ");
 						NativeFieldInfoPtr_dQzXQtWZeTNacalIWOHfTzlSuTz = IL2CPP.GetIl2CppField(classPtr, "dQzXQtWZeTNacalIWOHfTzlSuTz");
-						fieldInfoPtr6 = IL2CPP.GetIl2CppField(classPtr, "BpkzVwjJHmYRfYhKCQyqCfaceHj");
-						fieldInfoPtr7 = IL2CPP.GetIl2CppField(classPtr, "LwZVMiPXkBcyGnkQjoJsJqgDXCX");
+						NativeFieldInfoPtr_JoystickIndex = IL2CPP.GetIl2CppField(classPtr, "BpkzVwjJHmYRfYhKCQyqCfaceHj");
+						NativeFieldInfoPtr_LoopIndex = IL2CPP.GetIl2CppField(classPtr, "LwZVMiPXkBcyGnkQjoJsJqgDXCX");
 						NativeFieldInfoPtr_AZgWoFygjFHidJOSSEUiipMiyUhS = IL2CPP.GetIl2CppField(classPtr, "AZgWoFygjFHidJOSSEUiipMiyUhS");
 						NativeFieldInfoPtr_WLDxuPDkkJaqNzAokmtaRAjXgrt = IL2CPP.GetIl2CppField(classPtr, "WLDxuPDkkJaqNzAokmtaRAjXgrt");
 						NativeFieldInfoPtr_AWIsetnceWABBLgcqbMLUbEYHfK = IL2CPP.GetIl2CppField(classPtr, "AWIsetnceWABBLgcqbMLUbEYHfK");
@@ -128,11 +128,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(int*)FieldAddress(fieldInfoPtr3);
+							return *(int*)FieldAddress(NativeFieldInfoPtr_InitialThreadId);
 						}
 						set
 						{
-							*(int*)FieldAddress(fieldInfoPtr3) = value;
+							*(int*)FieldAddress(NativeFieldInfoPtr_InitialThreadId) = value;
 						}
 					}
 
@@ -170,11 +170,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(int*)FieldAddress(fieldInfoPtr6);
+							return *(int*)FieldAddress(NativeFieldInfoPtr_JoystickIndex);
 						}
 						set
 						{
-							*(int*)FieldAddress(fieldInfoPtr6) = value;
+							*(int*)FieldAddress(NativeFieldInfoPtr_JoystickIndex) = value;
 						}
 					}
 
@@ -182,11 +182,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(int*)FieldAddress(fieldInfoPtr7);
+							return *(int*)FieldAddress(NativeFieldInfoPtr_LoopIndex);
 						}
 						set
 						{
-							*(int*)FieldAddress(fieldInfoPtr7) = value;
+							*(int*)FieldAddress(NativeFieldInfoPtr_LoopIndex) = value;
 						}
 					}
 

@@ -23,11 +23,11 @@ namespace Rewired {
                     /// </summary>
                     private static readonly IntPtr FieldInfoPointer2;
                     
-                    private static readonly IntPtr FieldInfoPointer3;
+                    private static readonly IntPtr NativeFieldInfoPtr_ThreadId;
                     
                     private static readonly IntPtr FieldInfoPointer4;
                     
-                    private static readonly IntPtr FieldInfoPointer5;
+                    private static readonly IntPtr NativeFieldInfoPtr_StartInfo;
                     
                     private static readonly IntPtr FieldInfoPointer6;
                     
@@ -39,7 +39,7 @@ namespace Rewired {
                     
                     private static readonly IntPtr FieldInfoPointer10;
                     
-                    private static readonly IntPtr FieldInfoPointer11;
+                    private static readonly IntPtr NativeFieldInfoPtr_ProbeEnumerator;
                     
                     private static readonly IntPtr FieldInfoPointer12;
                     

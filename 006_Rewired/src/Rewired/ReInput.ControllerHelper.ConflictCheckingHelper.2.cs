@@ -173,9 +173,9 @@ public abstract partial class ReInput : Il2CppSystem.Object
 
 				private static readonly IntPtr referenceFieldInfoPtr02;
 
-				private static readonly IntPtr referenceFieldInfoPtr03;
+				private static readonly IntPtr NativeFieldInfoPtr_ControllerId;
 
-				private static readonly IntPtr referenceFieldInfoPtr04;
+				private static readonly IntPtr NativeFieldInfoPtr_MapIndex;
 
 				private static readonly IntPtr referenceFieldInfoPtr05;
 
@@ -183,7 +183,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 
 				private static readonly IntPtr referenceFieldInfoPtr07;
 
-				private static readonly IntPtr referenceFieldInfoPtr08;
+				private static readonly IntPtr NativeFieldInfoPtr_FirstElementMap;
 
 				private static readonly IntPtr referenceFieldInfoPtr09;
 

@@ -45,12 +45,12 @@ namespace Rewired
 						// compute a valid offset.
 						ConflictInfoEnumerator3.NativeFieldInfoPtr_CurrentConflict = UnhollowerBaseLib.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "JazVNapdHRausKlGHDHObsMHlAvL");
 						ConflictInfoEnumerator3.NativeFieldInfoPtr_State = UnhollowerBaseLib.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "ZwdsoJzEvfbyKFyOiWTvmqoyfowD");
-						ConflictInfoEnumerator3.referenceFieldInfoPtr03 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "cBaRzFQPVRgcbUbnLiWKAgyKHyVF");
-						ConflictInfoEnumerator3.referenceFieldInfoPtr04 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "LcIHzXRkqvfkagTIQEXRTRfPyVyu");
+						ConflictInfoEnumerator3.NativeFieldInfoPtr_ControllerId = UnhollowerBaseLib.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "cBaRzFQPVRgcbUbnLiWKAgyKHyVF");
+						ConflictInfoEnumerator3.NativeFieldInfoPtr_MapIndex = UnhollowerBaseLib.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "LcIHzXRkqvfkagTIQEXRTRfPyVyu");
 						ConflictInfoEnumerator3.NativeFieldInfoPtr_ElementIndex = UnhollowerBaseLib.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "BjssESAnunyNLzlWEGMfEkTpMTCm");
 						ConflictInfoEnumerator3.NativeFieldInfoPtr_FirstMouseMap = UnhollowerBaseLib.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "gWKxBUPeqmDSSdDdXdvXqZcoDXdF");
 						ConflictInfoEnumerator3.NativeFieldInfoPtr_SecondMouseMap = UnhollowerBaseLib.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "EbkITasfKrzqcoryXAGqkZjiGLzB");
-						ConflictInfoEnumerator3.referenceFieldInfoPtr08 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "CwfAavCLHGRBhxbpLBzXPmVGfkWd");
+						ConflictInfoEnumerator3.NativeFieldInfoPtr_FirstElementMap = UnhollowerBaseLib.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "CwfAavCLHGRBhxbpLBzXPmVGfkWd");
 						ConflictInfoEnumerator3.NativeFieldInfoPtr_SecondElementMap = UnhollowerBaseLib.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "MovSueIKyyNjFsVBdDCDavbDOYu");
 						ConflictInfoEnumerator3.NativeFieldInfoPtr_HasConflict = UnhollowerBaseLib.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "LIPxYYZRjwpCbTsyACUjHGQklAv");
 						ConflictInfoEnumerator3.NativeFieldInfoPtr_IsLocked = UnhollowerBaseLib.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoEnumerator3>.NativeClassPtr, "McvjNbtgyQTzaviLLLltuqfObaG");
@@ -138,12 +138,12 @@ namespace Rewired
 					{
 						get
 						{
-							byte* fieldAddress = (byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(referenceFieldInfoPtr03);
+							byte* fieldAddress = (byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerId);
 							return *(int*)fieldAddress;
 						}
 						set
 						{
-							byte* fieldAddress = (byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(referenceFieldInfoPtr03);
+							byte* fieldAddress = (byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerId);
 							*(int*)fieldAddress = value;
 						}
 					}
@@ -152,12 +152,12 @@ namespace Rewired
 					{
 						get
 						{
-							byte* fieldAddress = (byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(referenceFieldInfoPtr04);
+							byte* fieldAddress = (byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapIndex);
 							return *(int*)fieldAddress;
 						}
 						set
 						{
-							byte* fieldAddress = (byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(referenceFieldInfoPtr04);
+							byte* fieldAddress = (byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapIndex);
 							*(int*)fieldAddress = value;
 						}
 					}
@@ -219,21 +219,20 @@ namespace Rewired
 					}
 
 					/// <summary>
-					/// Same null-to-zero and wrapper-per-read rules as the mouse map properties;
-					/// the field handle is the one cached as referenceFieldInfoPtr08.
+					/// Same null-to-zero and wrapper-per-read rules as the mouse map properties.
 					/// </summary>
 					public unsafe ActionElementMap FirstElementMap
 					{
 						get
 						{
-							byte* fieldAddress = (byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(referenceFieldInfoPtr08);
+							byte* fieldAddress = (byte*)(nint)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstElementMap);
 							nint objectPointer = *(nint*)fieldAddress;
 							return objectPointer == 0 ? null : new ActionElementMap(objectPointer);
 						}
 						set
 						{
 							nint thisPointer = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (nint)((byte*)thisPointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(referenceFieldInfoPtr08)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+							UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (nint)((byte*)thisPointer + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FirstElementMap)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 

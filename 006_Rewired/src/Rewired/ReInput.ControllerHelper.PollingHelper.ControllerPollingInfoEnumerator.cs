@@ -45,15 +45,15 @@ namespace Rewired
                     // byte offset is still asked for again on each access.
                     NativeFieldInfoPtr_JazVNapdHRausKlGHDHObsMHlAvL = UnhollowerBaseLib.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingInfoEnumerator>.NativeClassPtr, "JazVNapdHRausKlGHDHObsMHlAvL");
                     NativeFieldInfoPtr_ZwdsoJzEvfbyKFyOiWTvmqoyfowD = UnhollowerBaseLib.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingInfoEnumerator>.NativeClassPtr, "ZwdsoJzEvfbyKFyOiWTvmqoyfowD");
-                    FieldInfoPointer3 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingInfoEnumerator>.NativeClassPtr, "cBaRzFQPVRgcbUbnLiWKAgyKHyVF");
+                    NativeFieldInfoPtr_ThreadId = UnhollowerBaseLib.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingInfoEnumerator>.NativeClassPtr, "cBaRzFQPVRgcbUbnLiWKAgyKHyVF");
                     NativeFieldInfoPtr_TwDBxIanJANgVIOhCHdVQfIiZqVZ = UnhollowerBaseLib.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingInfoEnumerator>.NativeClassPtr, "TwDBxIanJANgVIOhCHdVQfIiZqVZ");
-                    FieldInfoPointer5 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingInfoEnumerator>.NativeClassPtr, "LQVXvDzZxArgtzCfyauZbXDCxCR");
+                    NativeFieldInfoPtr_StartInfo = UnhollowerBaseLib.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingInfoEnumerator>.NativeClassPtr, "LQVXvDzZxArgtzCfyauZbXDCxCR");
                     NativeFieldInfoPtr_IoWprqGkIkivanGfDmktTHLQbQAB = UnhollowerBaseLib.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingInfoEnumerator>.NativeClassPtr, "IoWprqGkIkivanGfDmktTHLQbQAB");
                     NativeFieldInfoPtr_fkfLoIsAoVWFjOkZVLhuVBzzUwa = UnhollowerBaseLib.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingInfoEnumerator>.NativeClassPtr, "fkfLoIsAoVWFjOkZVLhuVBzzUwa");
                     NativeFieldInfoPtr_ZedxxCKSbgAwXWjQWaOliVgMgmk = UnhollowerBaseLib.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingInfoEnumerator>.NativeClassPtr, "ZedxxCKSbgAwXWjQWaOliVgMgmk");
                     NativeFieldInfoPtr_TIoFvNUUVcfmyVqZoyyIALmbDVD = UnhollowerBaseLib.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingInfoEnumerator>.NativeClassPtr, "TIoFvNUUVcfmyVqZoyyIALmbDVD");
                     NativeFieldInfoPtr_uuHCPhceceSEUijMFBawLWLRkOdk = UnhollowerBaseLib.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingInfoEnumerator>.NativeClassPtr, "uuHCPhceceSEUijMFBawLWLRkOdk");
-                    FieldInfoPointer11 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingInfoEnumerator>.NativeClassPtr, "PUWFxABDWyVnZfjGKWoyOnzKOnV");
+                    NativeFieldInfoPtr_ProbeEnumerator = UnhollowerBaseLib.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingInfoEnumerator>.NativeClassPtr, "PUWFxABDWyVnZfjGKWoyOnzKOnV");
                     NativeFieldInfoPtr_cmweXdDHxSDIoXHefeWiBzNEXkdP = UnhollowerBaseLib.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingInfoEnumerator>.NativeClassPtr, "cmweXdDHxSDIoXHefeWiBzNEXkdP");
                     
                     // Methods are bound by metadata token, not by name. If the native assembly is
@@ -136,12 +136,12 @@ namespace Rewired
                         {
                             // Raw 32-bit read at the field's offset, handled the same way as
                             // State.
-                            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FieldInfoPointer3);
+                            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ThreadId);
                             return *(System.Int32*) ptr;
                         }
                         set
                         {
-                            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FieldInfoPointer3);
+                            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ThreadId);
                             *(System.Int32*) ptr = value;
                         }
                     }
@@ -174,7 +174,7 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FieldInfoPointer5);
+                            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StartInfo);
                             // Returns a boxed copy, like Current2. Fields of the native struct
                             // that change later are not reflected in a value already returned.
                             return new Rewired.ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Rewired.ControllerPollingInfo>.NativeClassPtr, ptr));
@@ -253,7 +253,7 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(FieldInfoPointer11);
+                            IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProbeEnumerator);
                             var intPtr = *(IntPtr*) ptr;
                             // Null maps to null. A non-null pointer gets a new wrapper on each
                             // read.
@@ -263,7 +263,7 @@ namespace Rewired
                         {
                             IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                             // Reference store through the write barrier, as in InfoEnumerator.
-                            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int) IL2CPP.il2cpp_field_get_offset(FieldInfoPointer11), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, ptr + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ProbeEnumerator), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
                     

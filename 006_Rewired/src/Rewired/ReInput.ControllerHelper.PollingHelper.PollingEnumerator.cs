@@ -102,7 +102,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					get
 					{
 						byte* self = (byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						nint @field = (nint)(self + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(fieldInfoPtrF));
+						nint @field = (nint)(self + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreviousInfo));
 						return new ControllerPollingInfo(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, @field));
 					}
 				}
@@ -112,7 +112,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					get
 					{
 						byte* self = (byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						nint @field = (nint)(self + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(fieldInfoPtrG));
+						nint @field = (nint)(self + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastInfo));
 						return new ControllerPollingInfo(UnhollowerBaseLib.IL2CPP.il2cpp_value_box(UnhollowerBaseLib.Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, @field));
 					}
 				}
@@ -137,7 +137,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					get
 					{
 						byte* self = (byte*)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						nint pointer = *(nint*)(self + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(fieldInfoPtrI));
+						nint pointer = *(nint*)(self + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceEnumerator));
 						return pointer == 0 ? null : new Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>(pointer);
 					}
 					set
@@ -145,7 +145,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 						// This uses the same barrier rule as NextHelper. A null value clears the
 						// field, and a later read then returns null.
 						nint self = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(self, (nint)((byte*)self + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(fieldInfoPtrI)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
+						UnhollowerBaseLib.IL2CPP.il2cpp_gc_wbarrier_set_field(self, (nint)((byte*)self + (int)UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceEnumerator)), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -230,10 +230,10 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					countFieldPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "cBaRzFQPVRgcbUbnLiWKAgyKHyVF");
 					NativeFieldInfoPtr_TwDBxIanJANgVIOhCHdVQfIiZqVZ = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "TwDBxIanJANgVIOhCHdVQfIiZqVZ");
 					NativeFieldInfoPtr_ZEmclxiDpznLYArcmnNXHJlsvIx = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "ZEmclxiDpznLYArcmnNXHJlsvIx");
-					fieldInfoPtrF = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "wjgtPWgorJTZSpZFAqCKhRVfhmi");
-					fieldInfoPtrG = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "jslxcnDpVcpjOhZlXLAOUnZihsM");
+					NativeFieldInfoPtr_PreviousInfo = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "wjgtPWgorJTZSpZFAqCKhRVfhmi");
+					NativeFieldInfoPtr_LastInfo = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "jslxcnDpVcpjOhZlXLAOUnZihsM");
 					NativeFieldInfoPtr_XqIwJsGdBdsLYmdeAQaOoovxASYJ = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "XqIwJsGdBdsLYmdeAQaOoovxASYJ");
-					fieldInfoPtrI = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "OExdhGBCDYQOVsximBXrxpVZGOg");
+					NativeFieldInfoPtr_SourceEnumerator = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "OExdhGBCDYQOVsximBXrxpVZGOg");
 					axisEnumeratorFieldPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "FTJktvlBxDWJZEOKdzsKzSPqjzo");
 					buttonEnumeratorFieldPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "rMMFAXEZnBpmSMmKzjdMYqkVMjGH");
 					NativeFieldInfoPtr_SIMHtkSXpSnxbQPfKdAQtoaxikO = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "SIMHtkSXpSnxbQPfKdAQtoaxikO");

@@ -77,12 +77,12 @@ namespace Rewired
 							// Do not rename the backing pointer without also changing the
 							// assignment in the static constructor. The two are tied only by that
 							// shared name.
-							var ptr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(nativeFieldPtr3));
+							var ptr = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Step));
 							return *((int*) ptr);
 						}
 						set
 						{
-							var ptr2 = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(nativeFieldPtr3));
+							var ptr2 = (IntPtr)((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Step));
 							*((int*) ptr2) = value;
 						}
 					}
@@ -282,7 +282,7 @@ namespace Rewired
 						// This field takes the third native name, not the field order of the
 						// properties above. Step reads through it, so a wrong name here makes Step
 						// read some other field's memory.
-						nativeFieldPtr3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr, "cBaRzFQPVRgcbUbnLiWKAgyKHyVF");
+						NativeFieldInfoPtr_Step = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr, "cBaRzFQPVRgcbUbnLiWKAgyKHyVF");
 						NativeFieldInfoPtr_TwDBxIanJANgVIOhCHdVQfIiZqVZ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr, "TwDBxIanJANgVIOhCHdVQfIiZqVZ");
 						NativeFieldInfoPtr_LIzfkHRwmuETjMUcXjbvRvOmYXV = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr, "LIzfkHRwmuETjMUcXjbvRvOmYXV");
 						NativeFieldInfoPtr_SDbqARFKUlvbXLkPttYyFrVmoum = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr, "SDbqARFKUlvbXLkPttYyFrVmoum");

@@ -21,7 +21,7 @@ namespace Rewired
 
 					private static readonly IntPtr NativeFieldInfoPtr_Field02;
 
-					private static readonly IntPtr nativeFieldPtr3;
+					private static readonly IntPtr NativeFieldInfoPtr_Step;
 
 					private static readonly IntPtr NativeFieldInfoPtr_Field04;
 

@@ -166,9 +166,9 @@ namespace Rewired.Platforms.PS4 {
             }
 
             public partial class Calibration : Il2CppSystem.Object {
-                private static readonly IntPtr nativeFirstFieldInfo;
-                private static readonly IntPtr nativeSecondFieldInfo;
-                private static readonly IntPtr nativeThirdFieldInfo;
+                private static readonly IntPtr NativeFieldInfoPtr_Flags;
+                private static readonly IntPtr NativeFieldInfoPtr_Index;
+                private static readonly IntPtr NativeFieldInfoPtr_Factor;
                 private static readonly IntPtr nativeVibrationMotorCountFieldInfo;
                 private static readonly IntPtr nativeScaleFieldInfo;
                 private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_Int32_Single_Int32_Int32_0;
@@ -185,9 +185,9 @@ namespace Rewired.Platforms.PS4 {
                     // Runs the native static constructor before any field info is taken, so static
                     // state on the native side is ready before wrappers touch instances.
                     IL2CPP.il2cpp_runtime_class_init(classPtr);
-                    nativeFirstFieldInfo = IL2CPP.GetIl2CppField(classPtr, "uLcCORWTQxgFaeHIEajzkgWYWrTn");
-                    nativeSecondFieldInfo = IL2CPP.GetIl2CppField(classPtr, "hdJdtjYmZCcvAsGxmDKnscrexTD");
-                    nativeThirdFieldInfo = IL2CPP.GetIl2CppField(classPtr, "atsRQzzegKRODiYJTIviKZGyuNw");
+                    NativeFieldInfoPtr_Flags = IL2CPP.GetIl2CppField(classPtr, "uLcCORWTQxgFaeHIEajzkgWYWrTn");
+                    NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(classPtr, "hdJdtjYmZCcvAsGxmDKnscrexTD");
+                    NativeFieldInfoPtr_Factor = IL2CPP.GetIl2CppField(classPtr, "atsRQzzegKRODiYJTIviKZGyuNw");
                     nativeVibrationMotorCountFieldInfo = IL2CPP.GetIl2CppField(classPtr, "KXtemcJJiTleCZwMrDJFaOYFvLJV");
                     nativeScaleFieldInfo = IL2CPP.GetIl2CppField(classPtr, "glkkHCdfoJcaNnvvahGpfNJXsQf");
                     // The constructor is found by metadata token rather than name, so the token is

@@ -155,11 +155,11 @@ namespace Rewired.Utils.Classes.Data
 		{
 			get
 			{
-				return *(int*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.FieldHandleSeven));
+				return *(int*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_FreeCount));
 			}
 			set
 			{
-				*(int*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.FieldHandleSeven)) = value;
+				*(int*)((ulong)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.NativeFieldInfoPtr_FreeCount)) = value;
 			}
 		}
 
@@ -292,7 +292,7 @@ namespace Rewired.Utils.Classes.Data
 				bool value;
 				// This static flag is read-only through this bridge, and it is read fresh on every
 				// access.
-				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.FieldHandleFifteen, (void*)(&value));
+				IL2CPP.il2cpp_field_static_get_value(ADictionary<TKey, TValue>.NativeFieldInfoPtr_IsFixedSize2, (void*)(&value));
 				return value;
 			}
 		}

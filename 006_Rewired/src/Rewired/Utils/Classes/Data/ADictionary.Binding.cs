@@ -74,12 +74,7 @@ namespace Rewired.Utils.Classes.Data
             NativeFieldInfoPtr__entries = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "_entries");
             NativeFieldInfoPtr__count = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "_count");
             NativeFieldInfoPtr_Version = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "PgRbLyIxEErIlCDczcEfaLoCrMKU");
-            // This handle and FieldHandleFifteen keep generic numbered names. The number matches
-            // the field's position in this lookup sequence, counting from zero at the first field.
-            // Here that gives 27 - 19 = 8, but the name says seven, so the number is not a
-            // position counted from this line. Go by the string passed in, not by the number in
-            // the name.
-            FieldHandleSeven = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "VoggJvhXTQosfObzcfTTjOBHuIfj");
+            NativeFieldInfoPtr_FreeCount = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "VoggJvhXTQosfObzcfTTjOBHuIfj");
             NativeFieldInfoPtr_FreeIndex = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "iGEIGvScdOEURhSEBTCGWBaXVDx");
             NativeFieldInfoPtr_ModificationCount = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "oyRssqnwcvoGdkNiJRFNVOjGvNS");
             NativeFieldInfoPtr_KeyComparer2 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "tdcecVAHLbtzHjFguBUPaHXAVoOG");
@@ -87,7 +82,7 @@ namespace Rewired.Utils.Classes.Data
             NativeFieldInfoPtr_Keys2 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "iDoILfvjflhUIXvaVkIGDmMhybc");
             NativeFieldInfoPtr_Values3 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "TNkjdLCoIKtjOuWzdmwlDgevOiN");
             NativeFieldInfoPtr_SyncRoot = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "MiuXTEbaiToIqJetoVZLnDXlxAB");
-            FieldHandleFifteen = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "ntfHYyCghQCGCxwkIAvbyIcwlLv");
+            NativeFieldInfoPtr_IsFixedSize2 = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "ntfHYyCghQCGCxwkIAvbyIcwlLv");
             NativeFieldInfoPtr_IsThreadSafe = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "TcHuoxAWWUfONRYAmDKMMxRJTUD");
             // From here on, methods are resolved by metadata token rather than by name. This lets
             // overloads that share one name get distinct handles. The tokens run consecutively

@@ -298,7 +298,7 @@ namespace Rewired.Utils.Classes.Data
 
 		private static readonly IntPtr FieldHandleSix;
 
-		private static readonly IntPtr FieldHandleSeven;
+		private static readonly IntPtr NativeFieldInfoPtr_FreeCount;
 
 		private static readonly IntPtr FieldHandleEight;
 
@@ -314,7 +314,7 @@ namespace Rewired.Utils.Classes.Data
 
 		private static readonly IntPtr FieldHandleFourteen;
 
-		private static readonly IntPtr FieldHandleFifteen;
+		private static readonly IntPtr NativeFieldInfoPtr_IsFixedSize2;
 
 		private static readonly IntPtr FieldHandleSixteen;
 

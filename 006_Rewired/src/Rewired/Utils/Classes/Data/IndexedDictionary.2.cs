@@ -21,9 +21,9 @@ namespace Rewired.Utils.Classes.Data
 		private static readonly IntPtr NativeMethodInfoPtr_Rewired_Utils_Interfaces_IReadOnlyList_get_Count_Private_Virtual_Final_New_Int32_0;
 		private static readonly IntPtr NativeMethodInfoPtr_Rewired_Utils_Interfaces_IReadOnlyList_IndexOf_Private_Virtual_Final_New_Int32_Object_0;
 		private static readonly IntPtr NativeMethodInfoPtr_Rewired_Utils_Interfaces_IReadOnlyList_Contains_Private_Virtual_Final_New_Boolean_Object_0;
-		private static readonly IntPtr nativeFieldPtr1;
-		private static readonly IntPtr nativeFieldPtr2;
-		private static readonly IntPtr nativeFieldPtr3;
+		private static readonly IntPtr NativeFieldInfoPtr_StaticFlag1;
+		private static readonly IntPtr NativeFieldInfoPtr_StaticFlag2;
+		private static readonly IntPtr NativeFieldInfoPtr_KeyEqualityComparer;
 		private static readonly IntPtr nativeFieldPtr4;
 		private static readonly IntPtr nativeFieldPtr5;
 		private static readonly IntPtr nativeFieldPtr6;
@@ -94,9 +94,9 @@ namespace Rewired.Utils.Classes.Data
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IndexedDictionary<TKey, TValue>>.NativeClassPtr);
 			// Field handles are found by their exact native names. A name that does not match
 			// leaves a zero handle, and any later read of that field fails.
-			IndexedDictionary<TKey, TValue>.nativeFieldPtr1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IndexedDictionary<TKey, TValue>>.NativeClassPtr, "ntfHYyCghQCGCxwkIAvbyIcwlLv");
-			IndexedDictionary<TKey, TValue>.nativeFieldPtr2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IndexedDictionary<TKey, TValue>>.NativeClassPtr, "TcHuoxAWWUfONRYAmDKMMxRJTUD");
-			IndexedDictionary<TKey, TValue>.nativeFieldPtr3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IndexedDictionary<TKey, TValue>>.NativeClassPtr, "tdcecVAHLbtzHjFguBUPaHXAVoOG");
+			IndexedDictionary<TKey, TValue>.NativeFieldInfoPtr_StaticFlag1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IndexedDictionary<TKey, TValue>>.NativeClassPtr, "ntfHYyCghQCGCxwkIAvbyIcwlLv");
+			IndexedDictionary<TKey, TValue>.NativeFieldInfoPtr_StaticFlag2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IndexedDictionary<TKey, TValue>>.NativeClassPtr, "TcHuoxAWWUfONRYAmDKMMxRJTUD");
+			IndexedDictionary<TKey, TValue>.NativeFieldInfoPtr_KeyEqualityComparer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IndexedDictionary<TKey, TValue>>.NativeClassPtr, "tdcecVAHLbtzHjFguBUPaHXAVoOG");
 			IndexedDictionary<TKey, TValue>.nativeFieldPtr4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IndexedDictionary<TKey, TValue>>.NativeClassPtr, "FWtSDvieKbbfgFUfjcVICTWbMMe");
 			IndexedDictionary<TKey, TValue>.nativeFieldPtr5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IndexedDictionary<TKey, TValue>>.NativeClassPtr, "bbfRmeqcvIGBJfSaEswIafpkEGSV");
 			IndexedDictionary<TKey, TValue>.nativeFieldPtr6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<IndexedDictionary<TKey, TValue>>.NativeClassPtr, "XGxmefZqORceIBGOKVPglqdeNvMf");
@@ -205,7 +205,7 @@ namespace Rewired.Utils.Classes.Data
 				bool v;
 				// The native value is copied into a local bool. This needs an unsafe context, and
 				// it relies on the native field being a one-byte boolean.
-				IL2CPP.il2cpp_field_static_get_value(IndexedDictionary<TKey, TValue>.nativeFieldPtr1, &v);
+				IL2CPP.il2cpp_field_static_get_value(IndexedDictionary<TKey, TValue>.NativeFieldInfoPtr_StaticFlag1, &v);
 				return v;
 			}
 		}
@@ -219,7 +219,7 @@ namespace Rewired.Utils.Classes.Data
 			get
 			{
 				bool v;
-				IL2CPP.il2cpp_field_static_get_value(IndexedDictionary<TKey, TValue>.nativeFieldPtr2, &v);
+				IL2CPP.il2cpp_field_static_get_value(IndexedDictionary<TKey, TValue>.NativeFieldInfoPtr_StaticFlag2, &v);
 				return v;
 			}
 		}
@@ -234,7 +234,7 @@ namespace Rewired.Utils.Classes.Data
 			{
 				// Reads the reference stored in the native object at this field's offset. A zero
 				// pointer becomes null, so a missing comparer is never wrapped.
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IndexedDictionary<TKey, TValue>.nativeFieldPtr3));
+				IntPtr intPtr = *(IntPtr*)((byte*)(void*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IndexedDictionary<TKey, TValue>.NativeFieldInfoPtr_KeyEqualityComparer));
 				return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IEqualityComparer<TKey>(intPtr);
 			}
 			set
@@ -243,7 +243,7 @@ namespace Rewired.Utils.Classes.Data
 				// The store goes through the runtime's write barrier rather than a raw pointer
 				// write, so the garbage collector sees the new reference. Passing null writes a
 				// zero pointer and clears the field.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(IndexedDictionary<TKey, TValue>.nativeFieldPtr3)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(IndexedDictionary<TKey, TValue>.NativeFieldInfoPtr_KeyEqualityComparer)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}
