@@ -520,7 +520,7 @@ public sealed class ControllerMapSetProxy<T> : Il2CppSystem.Object where T : Rew
 
         private static readonly IntPtr NativeFieldInfoPtr_Index;
 
-        private static readonly IntPtr nativeFieldPosition;
+        private static readonly IntPtr NativeFieldInfoPtr_Category;
 
         private static readonly IntPtr NativeFieldInfoPtr_Owner;
 
@@ -689,7 +689,7 @@ public sealed class ControllerMapSetProxy<T> : Il2CppSystem.Object where T : Rew
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerMapSetProxy<T>.ControllerMapEnumerator>.NativeClassPtr);
             ControllerMapSetProxy<T>.ControllerMapEnumerator.NativeFieldInfoPtr_Map = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapSetProxy<T>.ControllerMapEnumerator>.NativeClassPtr, "JazVNapdHRausKlGHDHObsMHlAvL");
             ControllerMapSetProxy<T>.ControllerMapEnumerator.NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapSetProxy<T>.ControllerMapEnumerator>.NativeClassPtr, "ZwdsoJzEvfbyKFyOiWTvmqoyfowD");
-            ControllerMapSetProxy<T>.ControllerMapEnumerator.nativeFieldPosition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapSetProxy<T>.ControllerMapEnumerator>.NativeClassPtr, "cBaRzFQPVRgcbUbnLiWKAgyKHyVF");
+            ControllerMapSetProxy<T>.ControllerMapEnumerator.NativeFieldInfoPtr_Category = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapSetProxy<T>.ControllerMapEnumerator>.NativeClassPtr, "cBaRzFQPVRgcbUbnLiWKAgyKHyVF");
             ControllerMapSetProxy<T>.ControllerMapEnumerator.NativeFieldInfoPtr_Owner = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapSetProxy<T>.ControllerMapEnumerator>.NativeClassPtr, "TwDBxIanJANgVIOhCHdVQfIiZqVZ");
             ControllerMapSetProxy<T>.ControllerMapEnumerator.NativeFieldInfoPtr_Layout = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapSetProxy<T>.ControllerMapEnumerator>.NativeClassPtr, "MxwzYhcdYShizRixSCLoaYPsYlV");
             ControllerMapSetProxy<T>.ControllerMapEnumerator.NativeFieldInfoPtr_Priority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerMapSetProxy<T>.ControllerMapEnumerator>.NativeClassPtr, "hItegFLigviIxSwcDDKvQxmHAHWc");
@@ -766,21 +766,16 @@ public sealed class ControllerMapSetProxy<T> : Il2CppSystem.Object where T : Rew
             }
         }
 
-        /// <summary>
-        /// This property reads and writes through the field pointer named nativeFieldPosition,
-        /// which is looked up as the third field in the static constructor.
-        /// </summary>
         public unsafe int Category
         {
             get
             {
-                // Offset read through nativeFieldPosition, as set up in the static constructor.
-                IntPtr ptr = (IntPtr)((byte*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapSetProxy<T>.ControllerMapEnumerator.nativeFieldPosition)));
+                IntPtr ptr = (IntPtr)((byte*)((IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapSetProxy<T>.ControllerMapEnumerator.NativeFieldInfoPtr_Category)));
                 return *(int*)ptr;
             }
             set
             {
-                *(int*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapSetProxy<T>.ControllerMapEnumerator.nativeFieldPosition)) = value;
+                *(int*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapSetProxy<T>.ControllerMapEnumerator.NativeFieldInfoPtr_Category)) = value;
             }
         }
 

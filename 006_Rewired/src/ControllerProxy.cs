@@ -31,17 +31,17 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         private static readonly IntPtr NativeFieldInfoPtr_AxisCount;
         private static readonly IntPtr NativeFieldInfoPtr_InstanceGuid;
         private static readonly IntPtr NativeFieldInfoPtr_DeviceName;
-        private static readonly IntPtr ControllerFieldHandle06;
+        private static readonly IntPtr NativeFieldInfoPtr_VendorId;
         private static readonly IntPtr NativeFieldInfoPtr_ProductName;
         private static readonly IntPtr NativeFieldInfoPtr_Description;
         private static readonly IntPtr NativeFieldInfoPtr_HatCount;
         private static readonly IntPtr NativeFieldInfoPtr_Flags;
-        private static readonly IntPtr ControllerFieldHandle11;
-        private static readonly IntPtr ControllerFieldHandle12;
+        private static readonly IntPtr NativeFieldInfoPtr_AxisValues;
+        private static readonly IntPtr NativeFieldInfoPtr_ButtonStates;
         private static readonly IntPtr NativeFieldInfoPtr_PreviousButtonStates;
         private static readonly IntPtr NativeFieldInfoPtr_AxisOffsets;
         private static readonly IntPtr NativeFieldInfoPtr_ButtonEnabled;
-        private static readonly IntPtr ControllerFieldHandle16;
+        private static readonly IntPtr NativeFieldInfoPtr_HardwareMap;
         private static readonly IntPtr NativeFieldInfoPtr_IsConnected;
         private static readonly IntPtr NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_Int32_0;
         private static readonly IntPtr NativeMethodInfoPtr_set_rewiredId_Public_Void_Int32_0;
@@ -115,17 +115,17 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             // Three of these handles carry numbered names instead of descriptive ones. They are
             // resolved in the same way as the named ones, and their numbers follow the order of
             // the lookups in this block.
-            ControllerFieldHandle06 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "yAqsJIqVAbFDwqMqhzmvXgKlXdH");
+            NativeFieldInfoPtr_VendorId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "yAqsJIqVAbFDwqMqhzmvXgKlXdH");
             NativeFieldInfoPtr_ProductName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "mdqyCXPVECDcAkAxSLnaYCiHMsl");
             NativeFieldInfoPtr_Description = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "TFLNRlCQeVXSMoXNrkbrqxeqoMF");
             NativeFieldInfoPtr_HatCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "uLcCORWTQxgFaeHIEajzkgWYWrTn");
             NativeFieldInfoPtr_Flags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "hdJdtjYmZCcvAsGxmDKnscrexTD");
-            ControllerFieldHandle11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "ydDArtLcBlDInCinPiidNgvWnQkO");
-            ControllerFieldHandle12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "IDnyeGcqjiEHcYJgdUrzhBNajHci");
+            NativeFieldInfoPtr_AxisValues = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "ydDArtLcBlDInCinPiidNgvWnQkO");
+            NativeFieldInfoPtr_ButtonStates = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "IDnyeGcqjiEHcYJgdUrzhBNajHci");
             NativeFieldInfoPtr_PreviousButtonStates = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "ehCktepWaKWeGbakCshLedNJIjR");
             NativeFieldInfoPtr_AxisOffsets = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "nAKroSGPviXTykQnerWqpUKdfaZ");
             NativeFieldInfoPtr_ButtonEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "OPnQdugifPRDTqicTGAUsqfWjIU");
-            ControllerFieldHandle16 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "gjGSZdpJthlGyenZSannWhVWcjd");
+            NativeFieldInfoPtr_HardwareMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "gjGSZdpJthlGyenZSannWhVWcjd");
             NativeFieldInfoPtr_IsConnected = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "qnSBCoHWQxFpAhOAAMsIvNkvPRua");
             // From here on, methods are resolved by metadata token instead of by name. This keeps
             // overloads that share a name apart, such as the two Apply and two GetButtonValue

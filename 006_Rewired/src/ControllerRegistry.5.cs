@@ -259,7 +259,7 @@ public sealed partial class ControllerRegistry : Il2CppSystem.Object
 			}
 		}
 
-		private static readonly IntPtr nativeFieldPosition;
+		private static readonly IntPtr NativeFieldInfoPtr_Position;
 
 		/// <summary>
 		/// The order matters: the class pointer must be stored and the class initialized before
@@ -291,7 +291,7 @@ public sealed partial class ControllerRegistry : Il2CppSystem.Object
 			CustomControllerEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670381);
 			CustomControllerEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670382);
 			CustomControllerEnumerator.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670383);
-			nativeFieldPosition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomControllerEnumerator>.NativeClassPtr, "nativeFieldPosition");
+			NativeFieldInfoPtr_Position = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CustomControllerEnumerator>.NativeClassPtr, "NativeFieldInfoPtr_Position");
 		}
 
 		/// <summary>

@@ -61,11 +61,11 @@ public sealed partial class ControllerRegistry : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(int*)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(ControllerRegistry.CustomControllerEnumerator.nativeFieldPosition));
+				return *(int*)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(ControllerRegistry.CustomControllerEnumerator.NativeFieldInfoPtr_Position));
 			}
 			set
 			{
-				*(int*)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(ControllerRegistry.CustomControllerEnumerator.nativeFieldPosition)) = value;
+				*(int*)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(ControllerRegistry.CustomControllerEnumerator.NativeFieldInfoPtr_Position)) = value;
 			}
 		}
 

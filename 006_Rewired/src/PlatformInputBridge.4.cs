@@ -106,12 +106,12 @@ public partial class PlatformInputBridge : PlatformInputManager
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.ControllerFieldHandle06));
+				IntPtr intPtr = (IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_VendorId));
 				return *(int*)((void*)intPtr);
 			}
 			set
 			{
-				*(int*)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.ControllerFieldHandle06)) = value;
+				*(int*)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_VendorId)) = value;
 			}
 		}
 
@@ -175,7 +175,7 @@ public partial class PlatformInputBridge : PlatformInputManager
 			{
 				// Reference fields hold a pointer to a native array, so a zero pointer means the
 				// array was never assigned and is reported as null rather than wrapped.
-				IntPtr intPtr = *(IntPtr*)((void*)((IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.ControllerFieldHandle11))));
+				IntPtr intPtr = *(IntPtr*)((void*)((IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_AxisValues))));
 				bool flag = intPtr == IntPtr.Zero;
 				Il2CppStructArray<float> result;
 				if (flag)
@@ -195,7 +195,7 @@ public partial class PlatformInputBridge : PlatformInputManager
 				IntPtr pointer = this.Pointer;
 				// A null value stores a zero pointer, clearing the field; the barrier keeps the
 				// collector aware of the new array reference.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.ControllerFieldHandle11)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_AxisValues)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -203,7 +203,7 @@ public partial class PlatformInputBridge : PlatformInputManager
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((void*)((IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.ControllerFieldHandle12))));
+				IntPtr intPtr = *(IntPtr*)((void*)((IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_ButtonStates))));
 				bool flag = intPtr == IntPtr.Zero;
 				Il2CppStructArray<bool> result;
 				if (flag)
@@ -219,7 +219,7 @@ public partial class PlatformInputBridge : PlatformInputManager
 			set
 			{
 				IntPtr pointer = this.Pointer;
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.ControllerFieldHandle12)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_ButtonStates)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -299,7 +299,7 @@ public partial class PlatformInputBridge : PlatformInputManager
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((void*)((IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.ControllerFieldHandle16))));
+				IntPtr intPtr = *(IntPtr*)((void*)((IntPtr)((byte*)(IntPtr)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_HardwareMap))));
 				bool flag = intPtr == IntPtr.Zero;
 				HardwareJoystickMap_InputManager result;
 				if (flag)
@@ -317,7 +317,7 @@ public partial class PlatformInputBridge : PlatformInputManager
 			set
 			{
 				IntPtr pointer = this.Pointer;
-				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.ControllerFieldHandle16)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.ControllerProxy.NativeFieldInfoPtr_HardwareMap)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

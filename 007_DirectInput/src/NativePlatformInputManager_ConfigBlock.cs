@@ -138,7 +138,7 @@ public partial class NativePlatformInputManager : global::Rewired.PlatformInputM
                 // The native field behind Offset is bound here. The native struct has no field
                 // with the managed property's name, so renaming Offset is safe but this string
                 // must not change.
-                global::NativePlatformInputManager.ConfigBlock.ControllerStateHandle.nativeThirdIntFieldPtr = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::NativePlatformInputManager.ConfigBlock.ControllerStateHandle>.NativeClassPtr, "ZOUwHbhhNJnZVvGDHOhtRmVfjtt");
+                global::NativePlatformInputManager.ConfigBlock.ControllerStateHandle.NativeFieldInfoPtr_Offset = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::NativePlatformInputManager.ConfigBlock.ControllerStateHandle>.NativeClassPtr, "ZOUwHbhhNJnZVvGDHOhtRmVfjtt");
                 // The index field pointer is bound here, but no property in this class reads it.
                 global::NativePlatformInputManager.ConfigBlock.ControllerStateHandle.indexFieldPtr = global::UnhollowerBaseLib.IL2CPP.GetIl2CppField(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::NativePlatformInputManager.ConfigBlock.ControllerStateHandle>.NativeClassPtr, "cXIguyoBalIVeuuYhkCUYtgsdwQ");
                 global::NativePlatformInputManager.ConfigBlock.ControllerStateHandle.NativeMethodInfoPtr_Matches_Public_Boolean_AxisState_AxisValue_0 = global::UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(global::UnhollowerBaseLib.Il2CppClassPointerStore<global::NativePlatformInputManager.ConfigBlock.ControllerStateHandle>.NativeClassPtr, 100663486);
@@ -164,7 +164,7 @@ public partial class NativePlatformInputManager : global::Rewired.PlatformInputM
             
             private static readonly System.IntPtr depthFieldPtr;
             
-            private static readonly System.IntPtr nativeThirdIntFieldPtr;
+            private static readonly System.IntPtr NativeFieldInfoPtr_Offset;
             
             private static readonly System.IntPtr indexFieldPtr;
             
@@ -254,12 +254,12 @@ public partial class NativePlatformInputManager : global::Rewired.PlatformInputM
                 {
                     // Reads through the field pointer bound to the third native int field. The
                     // name Offset exists only on the managed side.
-                    var value = (int*)(void*)((IntPtr)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::NativePlatformInputManager.ConfigBlock.ControllerStateHandle.nativeThirdIntFieldPtr));
+                    var value = (int*)(void*)((IntPtr)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::NativePlatformInputManager.ConfigBlock.ControllerStateHandle.NativeFieldInfoPtr_Offset));
                     return *value;
                 }
                 set
                 {
-                    var ptr = (int*)(void*)((IntPtr)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::NativePlatformInputManager.ConfigBlock.ControllerStateHandle.nativeThirdIntFieldPtr));
+                    var ptr = (int*)(void*)((IntPtr)(void*)global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(global::NativePlatformInputManager.ConfigBlock.ControllerStateHandle.NativeFieldInfoPtr_Offset));
                     *ptr = value;
                 }
             }

@@ -51,7 +51,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr num = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoCollection<T>.ConflictStateSlot10FieldInfoPtr);
+							IntPtr num = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoCollection<T>.NativeFieldInfoPtr_TargetMap);
 							return IL2CPP.PointerToValueGeneric<T>(num, true, false);
 						}
 					}

@@ -35,7 +35,7 @@ namespace Rewired
 
                     private static readonly IntPtr ConflictStateSlot9FieldInfoPtr;
 
-                    private static readonly IntPtr ConflictStateSlot10FieldInfoPtr;
+                    private static readonly IntPtr NativeFieldInfoPtr_TargetMap;
 
                     private static readonly IntPtr ConflictStateSlot11FieldInfoPtr;
 

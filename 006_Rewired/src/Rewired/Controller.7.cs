@@ -174,20 +174,20 @@ namespace Rewired
 				UnhollowerBaseLib.IL2CPP.il2cpp_runtime_class_init(UnhollowerBaseLib.Il2CppClassPointerStore<Hat>.NativeClassPtr);
 				// Field lookups go by the native field names exactly as they stand; if the native
 				// class changes these names the lookup fails and every dependent property breaks.
-				nativeCapacityFieldPtr = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Hat>.NativeClassPtr, "rvvrsRTQOxRgfGRhGyvhQLzzKdD");
-				nativeHatFieldPtrOne = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Hat>.NativeClassPtr, "CidjUifUqoQQGeNfZLfyuCxiTvo");
-				nativeHatFieldPtrTwo = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Hat>.NativeClassPtr, "dghBCTeAEGVmPSwxvBRfZHyOqqJf");
-				nativeHatFieldPtrThree = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Hat>.NativeClassPtr, "SwskkisMnRGjSSyFRqfcwyiNbOL");
-				nativeHatFieldPtrFour = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Hat>.NativeClassPtr, "zNgFAPaBwrJOMTraNDBYWLmvFuj");
-				nativeHatFieldPtrFive = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Hat>.NativeClassPtr, "QyYSHBSXXYuVhbMEJlWGAifsKEP");
-				nativeHatFieldPtrSix = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Hat>.NativeClassPtr, "SWCbucmvKrZyFFCWyxlNuxUtMSD");
-				nativeHatFieldPtrSeven = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Hat>.NativeClassPtr, "GLsHwVidQpIgfvpFdUSPnuGRTzf");
-				nativeHatFieldPtrEight = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Hat>.NativeClassPtr, "bhGLHldBuZAptABLIyAunoPCkOVI");
-				nativeHatFieldPtrNine = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Hat>.NativeClassPtr, "QMWuwBOYmwigQCXALiBJuugUHCx");
-				nativeHatFieldPtrTen = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Hat>.NativeClassPtr, "OvRGTpWbLUbFjssookyJamlbIho");
-				nativeHatFieldPtrEleven = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Hat>.NativeClassPtr, "nQHCPnJdHVOrcvpeTvCWZweqWhK");
-				nativeHatFieldPtrTwelve = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Hat>.NativeClassPtr, "gWgOkDIkNEmeqrsdwnFOZYkGVUg");
-				nativeHatFieldPtrThirteen = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Hat>.NativeClassPtr, "UsrHXWEMWOtgRrcLwebVjIjPQCH");
+				NativeFieldInfoPtr_HatCenterValue = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Hat>.NativeClassPtr, "rvvrsRTQOxRgfGRhGyvhQLzzKdD");
+				NativeFieldInfoPtr_HatUpValue = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Hat>.NativeClassPtr, "CidjUifUqoQQGeNfZLfyuCxiTvo");
+				NativeFieldInfoPtr_HatRightValue = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Hat>.NativeClassPtr, "dghBCTeAEGVmPSwxvBRfZHyOqqJf");
+				NativeFieldInfoPtr_HatDownValue = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Hat>.NativeClassPtr, "SwskkisMnRGjSSyFRqfcwyiNbOL");
+				NativeFieldInfoPtr_HatLeftValue = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Hat>.NativeClassPtr, "zNgFAPaBwrJOMTraNDBYWLmvFuj");
+				NativeFieldInfoPtr_HatUpRightValue = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Hat>.NativeClassPtr, "QyYSHBSXXYuVhbMEJlWGAifsKEP");
+				NativeFieldInfoPtr_HatDownRightValue = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Hat>.NativeClassPtr, "SWCbucmvKrZyFFCWyxlNuxUtMSD");
+				NativeFieldInfoPtr_HatDownLeftValue = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Hat>.NativeClassPtr, "GLsHwVidQpIgfvpFdUSPnuGRTzf");
+				NativeFieldInfoPtr_HatUpLeftValue = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Hat>.NativeClassPtr, "bhGLHldBuZAptABLIyAunoPCkOVI");
+				NativeFieldInfoPtr_HatIndex = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Hat>.NativeClassPtr, "QMWuwBOYmwigQCXALiBJuugUHCx");
+				NativeFieldInfoPtr_ButtonArray = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Hat>.NativeClassPtr, "OvRGTpWbLUbFjssookyJamlbIho");
+				NativeFieldInfoPtr_ReadOnlyButtons = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Hat>.NativeClassPtr, "nQHCPnJdHVOrcvpeTvCWZweqWhK");
+				NativeFieldInfoPtr_AxisValues = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Hat>.NativeClassPtr, "gWgOkDIkNEmeqrsdwnFOZYkGVUg");
+				NativeFieldInfoPtr_IsActive = UnhollowerBaseLib.IL2CPP.GetIl2CppField(UnhollowerBaseLib.Il2CppClassPointerStore<Hat>.NativeClassPtr, "UsrHXWEMWOtgRrcLwebVjIjPQCH");
 				// Method lookups use metadata tokens, which are tied to this exact native build;
 				// the tokens run consecutively from 100665343 to 100665359, one per method in the
 				// order listed.
@@ -235,9 +235,7 @@ namespace Rewired
 					// il2cpp_field_static_get_value; the int must be addressable, so it lives on
 					// the stack.
 					int num = default(int);
-					// HatCenterValue reads the static field resolved into nativeCapacityFieldPtr,
-					// despite the field pointer's name.
-					IL2CPP.il2cpp_field_static_get_value(Controller.Hat.nativeCapacityFieldPtr, (void*)(&num));
+					IL2CPP.il2cpp_field_static_get_value(Controller.Hat.NativeFieldInfoPtr_HatCenterValue, (void*)(&num));
 					return num;
 				}
 			}
@@ -247,7 +245,7 @@ namespace Rewired
 				get
 				{
 					int num = default(int);
-					IL2CPP.il2cpp_field_static_get_value(Controller.Hat.nativeHatFieldPtrOne, (void*)(&num));
+					IL2CPP.il2cpp_field_static_get_value(Controller.Hat.NativeFieldInfoPtr_HatUpValue, (void*)(&num));
 					return num;
 				}
 			}
@@ -257,7 +255,7 @@ namespace Rewired
 				get
 				{
 					int num = default(int);
-					IL2CPP.il2cpp_field_static_get_value(Controller.Hat.nativeHatFieldPtrTwo, (void*)(&num));
+					IL2CPP.il2cpp_field_static_get_value(Controller.Hat.NativeFieldInfoPtr_HatRightValue, (void*)(&num));
 					return num;
 				}
 			}
@@ -267,7 +265,7 @@ namespace Rewired
 				get
 				{
 					int num = default(int);
-					IL2CPP.il2cpp_field_static_get_value(Controller.Hat.nativeHatFieldPtrThree, (void*)(&num));
+					IL2CPP.il2cpp_field_static_get_value(Controller.Hat.NativeFieldInfoPtr_HatDownValue, (void*)(&num));
 					return num;
 				}
 			}
@@ -277,7 +275,7 @@ namespace Rewired
 				get
 				{
 					int num = default(int);
-					IL2CPP.il2cpp_field_static_get_value(Controller.Hat.nativeHatFieldPtrFour, (void*)(&num));
+					IL2CPP.il2cpp_field_static_get_value(Controller.Hat.NativeFieldInfoPtr_HatLeftValue, (void*)(&num));
 					return num;
 				}
 			}
@@ -287,7 +285,7 @@ namespace Rewired
 				get
 				{
 					int num = default(int);
-					IL2CPP.il2cpp_field_static_get_value(Controller.Hat.nativeHatFieldPtrFive, (void*)(&num));
+					IL2CPP.il2cpp_field_static_get_value(Controller.Hat.NativeFieldInfoPtr_HatUpRightValue, (void*)(&num));
 					return num;
 				}
 			}
@@ -297,7 +295,7 @@ namespace Rewired
 				get
 				{
 					int num = default(int);
-					IL2CPP.il2cpp_field_static_get_value(Controller.Hat.nativeHatFieldPtrSix, (void*)(&num));
+					IL2CPP.il2cpp_field_static_get_value(Controller.Hat.NativeFieldInfoPtr_HatDownRightValue, (void*)(&num));
 					return num;
 				}
 			}
@@ -307,7 +305,7 @@ namespace Rewired
 				get
 				{
 					int num = default(int);
-					IL2CPP.il2cpp_field_static_get_value(Controller.Hat.nativeHatFieldPtrSeven, (void*)(&num));
+					IL2CPP.il2cpp_field_static_get_value(Controller.Hat.NativeFieldInfoPtr_HatDownLeftValue, (void*)(&num));
 					return num;
 				}
 			}
@@ -317,7 +315,7 @@ namespace Rewired
 				get
 				{
 					int num = default(int);
-					IL2CPP.il2cpp_field_static_get_value(Controller.Hat.nativeHatFieldPtrEight, (void*)(&num));
+					IL2CPP.il2cpp_field_static_get_value(Controller.Hat.NativeFieldInfoPtr_HatUpLeftValue, (void*)(&num));
 					return num;
 				}
 			}
@@ -329,13 +327,13 @@ namespace Rewired
 					IntPtr gclass = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// Instance fields are reached by adding the field's native offset to the
 					// object pointer; the offset is asked for on every access rather than cached.
-					IntPtr intPtr = (IntPtr)((byte*)(void*)gclass + (int)IL2CPP.il2cpp_field_get_offset(Controller.Hat.nativeHatFieldPtrNine));
+					IntPtr intPtr = (IntPtr)((byte*)(void*)gclass + (int)IL2CPP.il2cpp_field_get_offset(Controller.Hat.NativeFieldInfoPtr_HatIndex));
 					return *(int*)(void*)intPtr;
 				}
 				set
 				{
 					IntPtr gclass = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					*(int*)(void*)((IntPtr)((byte*)(void*)gclass + (int)IL2CPP.il2cpp_field_get_offset(Controller.Hat.nativeHatFieldPtrNine))) = value;
+					*(int*)(void*)((IntPtr)((byte*)(void*)gclass + (int)IL2CPP.il2cpp_field_get_offset(Controller.Hat.NativeFieldInfoPtr_HatIndex))) = value;
 				}
 			}
 
@@ -344,7 +342,7 @@ namespace Rewired
 				get
 				{
 					IntPtr gclass = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IntPtr intPtr = (IntPtr)((byte*)(void*)gclass + (int)IL2CPP.il2cpp_field_get_offset(Controller.Hat.nativeHatFieldPtrTen));
+					IntPtr intPtr = (IntPtr)((byte*)(void*)gclass + (int)IL2CPP.il2cpp_field_get_offset(Controller.Hat.NativeFieldInfoPtr_ButtonArray));
 					IntPtr value = *(IntPtr*)(void*)intPtr;
 					Il2CppReferenceArray<Controller.Button> result;
 					// A zero field pointer yields null instead of a wrapper around address zero.
@@ -366,7 +364,7 @@ namespace Rewired
 					// Reference-typed fields must be written through the GC write barrier so the
 					// native collector sees the new reference; a raw pointer store could let the
 					// object be collected or missed.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(gclass, (IntPtr)((byte*)(void*)gclass + (int)IL2CPP.il2cpp_field_get_offset(Controller.Hat.nativeHatFieldPtrTen)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(gclass, (IntPtr)((byte*)(void*)gclass + (int)IL2CPP.il2cpp_field_get_offset(Controller.Hat.NativeFieldInfoPtr_ButtonArray)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -375,7 +373,7 @@ namespace Rewired
 				get
 				{
 					IntPtr gclass = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IntPtr intPtr = (IntPtr)((byte*)(void*)gclass + (int)IL2CPP.il2cpp_field_get_offset(Controller.Hat.nativeHatFieldPtrEleven));
+					IntPtr intPtr = (IntPtr)((byte*)(void*)gclass + (int)IL2CPP.il2cpp_field_get_offset(Controller.Hat.NativeFieldInfoPtr_ReadOnlyButtons));
 					IntPtr value = *(IntPtr*)(void*)intPtr;
 					Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<Controller.Button> result;
 					if (value == (IntPtr)0)
@@ -391,7 +389,7 @@ namespace Rewired
 				set
 				{
 					IntPtr gclass = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(gclass, (IntPtr)((byte*)(void*)gclass + (int)IL2CPP.il2cpp_field_get_offset(Controller.Hat.nativeHatFieldPtrEleven)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(gclass, (IntPtr)((byte*)(void*)gclass + (int)IL2CPP.il2cpp_field_get_offset(Controller.Hat.NativeFieldInfoPtr_ReadOnlyButtons)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -400,7 +398,7 @@ namespace Rewired
 				get
 				{
 					IntPtr gclass = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IntPtr intPtr = (IntPtr)((byte*)(void*)gclass + (int)IL2CPP.il2cpp_field_get_offset(Controller.Hat.nativeHatFieldPtrTwelve));
+					IntPtr intPtr = (IntPtr)((byte*)(void*)gclass + (int)IL2CPP.il2cpp_field_get_offset(Controller.Hat.NativeFieldInfoPtr_AxisValues));
 					IntPtr value = *(IntPtr*)(void*)intPtr;
 					Il2CppStructArray<int> result;
 					if (value == (IntPtr)0)
@@ -416,7 +414,7 @@ namespace Rewired
 				set
 				{
 					IntPtr gclass = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.il2cpp_gc_wbarrier_set_field(gclass, (IntPtr)((byte*)(void*)gclass + (int)IL2CPP.il2cpp_field_get_offset(Controller.Hat.nativeHatFieldPtrTwelve)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(gclass, (IntPtr)((byte*)(void*)gclass + (int)IL2CPP.il2cpp_field_get_offset(Controller.Hat.NativeFieldInfoPtr_AxisValues)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -425,14 +423,14 @@ namespace Rewired
 				get
 				{
 					IntPtr gclass = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IntPtr intPtr = (IntPtr)((byte*)(void*)gclass + (int)IL2CPP.il2cpp_field_get_offset(Controller.Hat.nativeHatFieldPtrThirteen));
+					IntPtr intPtr = (IntPtr)((byte*)(void*)gclass + (int)IL2CPP.il2cpp_field_get_offset(Controller.Hat.NativeFieldInfoPtr_IsActive));
 					// The native bool is one byte; any nonzero byte reads as true.
 					return *(sbyte*)(void*)intPtr != 0;
 				}
 				set
 				{
 					IntPtr gclass = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					*(sbyte*)(void*)((IntPtr)((byte*)(void*)gclass + (int)IL2CPP.il2cpp_field_get_offset(Controller.Hat.nativeHatFieldPtrThirteen))) = (sbyte)(value ? 1 : 0);
+					*(sbyte*)(void*)((IntPtr)((byte*)(void*)gclass + (int)IL2CPP.il2cpp_field_get_offset(Controller.Hat.NativeFieldInfoPtr_IsActive))) = (sbyte)(value ? 1 : 0);
 				}
 			}
 		}

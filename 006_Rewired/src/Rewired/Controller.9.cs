@@ -43,12 +43,12 @@ public partial class Controller : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr obj = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.PollingInfoEnumerable.nativeFieldPosition));
+				IntPtr obj = (IntPtr)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.PollingInfoEnumerable.NativeFieldInfoPtr_Index));
 				return *(int*)(void*)obj;
 			}
 			set
 			{
-				*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.PollingInfoEnumerable.nativeFieldPosition)) = value;
+				*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.PollingInfoEnumerable.NativeFieldInfoPtr_Index)) = value;
 			}
 		}
 
@@ -103,7 +103,7 @@ public partial class Controller : Il2CppSystem.Object
 
 		private static readonly IntPtr NativeFieldInfoPtr_JazVNapdHRausKlGHDHObsMHlAvL;
 		private static readonly IntPtr NativeFieldInfoPtr_ZwdsoJzEvfbyKFyOiWTvmqoyfowD;
-		private static readonly IntPtr nativeFieldPosition;
+		private static readonly IntPtr NativeFieldInfoPtr_Index;
 		private static readonly IntPtr NativeFieldInfoPtr_TwDBxIanJANgVIOhCHdVQfIiZqVZ;
 		private static readonly IntPtr NativeFieldInfoPtr_sbiilBnTaMjaxUuoxcEyFQtmjWPX;
 		private static readonly IntPtr NativeFieldInfoPtr_EJFcAvaVilQqclmtgMtgRJyuDcze;
@@ -118,7 +118,7 @@ public partial class Controller : Il2CppSystem.Object
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Controller.PollingInfoEnumerable>.NativeClassPtr);
 			NativeFieldInfoPtr_JazVNapdHRausKlGHDHObsMHlAvL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.PollingInfoEnumerable>.NativeClassPtr, "JazVNapdHRausKlGHDHObsMHlAvL");
 			NativeFieldInfoPtr_ZwdsoJzEvfbyKFyOiWTvmqoyfowD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.PollingInfoEnumerable>.NativeClassPtr, "ZwdsoJzEvfbyKFyOiWTvmqoyfowD");
-			nativeFieldPosition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.PollingInfoEnumerable>.NativeClassPtr, "cBaRzFQPVRgcbUbnLiWKAgyKHyVF");
+			NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.PollingInfoEnumerable>.NativeClassPtr, "cBaRzFQPVRgcbUbnLiWKAgyKHyVF");
 			NativeFieldInfoPtr_TwDBxIanJANgVIOhCHdVQfIiZqVZ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.PollingInfoEnumerable>.NativeClassPtr, "TwDBxIanJANgVIOhCHdVQfIiZqVZ");
 			NativeFieldInfoPtr_sbiilBnTaMjaxUuoxcEyFQtmjWPX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.PollingInfoEnumerable>.NativeClassPtr, "sbiilBnTaMjaxUuoxcEyFQtmjWPX");
 			NativeFieldInfoPtr_EJFcAvaVilQqclmtgMtgRJyuDcze = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Controller.PollingInfoEnumerable>.NativeClassPtr, "EJFcAvaVilQqclmtgMtgRJyuDcze");

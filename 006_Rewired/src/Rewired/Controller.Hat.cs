@@ -196,33 +196,33 @@ namespace Rewired
             /// This static holds a native field handle. It stays IntPtr.Zero until something
             /// assigns it, and it is readonly, so only a static constructor can set it.
             /// </summary>
-            private static readonly System.IntPtr nativeCapacityFieldPtr;
+            private static readonly System.IntPtr NativeFieldInfoPtr_HatCenterValue;
 
-            private static readonly System.IntPtr nativeHatFieldPtrOne;
+            private static readonly System.IntPtr NativeFieldInfoPtr_HatUpValue;
 
-            private static readonly System.IntPtr nativeHatFieldPtrTwo;
+            private static readonly System.IntPtr NativeFieldInfoPtr_HatRightValue;
 
-            private static readonly System.IntPtr nativeHatFieldPtrThree;
+            private static readonly System.IntPtr NativeFieldInfoPtr_HatDownValue;
 
-            private static readonly System.IntPtr nativeHatFieldPtrFour;
+            private static readonly System.IntPtr NativeFieldInfoPtr_HatLeftValue;
 
-            private static readonly System.IntPtr nativeHatFieldPtrFive;
+            private static readonly System.IntPtr NativeFieldInfoPtr_HatUpRightValue;
 
-            private static readonly System.IntPtr nativeHatFieldPtrSix;
+            private static readonly System.IntPtr NativeFieldInfoPtr_HatDownRightValue;
 
-            private static readonly System.IntPtr nativeHatFieldPtrSeven;
+            private static readonly System.IntPtr NativeFieldInfoPtr_HatDownLeftValue;
 
-            private static readonly System.IntPtr nativeHatFieldPtrEight;
+            private static readonly System.IntPtr NativeFieldInfoPtr_HatUpLeftValue;
 
-            private static readonly System.IntPtr nativeHatFieldPtrNine;
+            private static readonly System.IntPtr NativeFieldInfoPtr_HatIndex;
 
-            private static readonly System.IntPtr nativeHatFieldPtrTen;
+            private static readonly System.IntPtr NativeFieldInfoPtr_ButtonArray;
 
-            private static readonly System.IntPtr nativeHatFieldPtrEleven;
+            private static readonly System.IntPtr NativeFieldInfoPtr_ReadOnlyButtons;
 
-            private static readonly System.IntPtr nativeHatFieldPtrTwelve;
+            private static readonly System.IntPtr NativeFieldInfoPtr_AxisValues;
 
-            private static readonly System.IntPtr nativeHatFieldPtrThirteen;
+            private static readonly System.IntPtr NativeFieldInfoPtr_IsActive;
 
             /// <summary>
             /// Each method pointer is passed straight to il2cpp_runtime_invoke. A zero pointer here

@@ -151,7 +151,7 @@ namespace Rewired
                     /// </summary>
                     private static readonly IntPtr NativeFieldInfoPtr_State;
                     private static readonly IntPtr NativeFieldInfoPtr_CurrentValue;
-                    private static readonly IntPtr nativeFieldPosition;
+                    private static readonly IntPtr NativeFieldInfoPtr_AxisIndex;
                     private static readonly IntPtr NativeFieldInfoPtr_NestedHelper;
                     private static readonly IntPtr NativeFieldInfoPtr_Field4;
                     private static readonly IntPtr NativeFieldInfoPtr_Field5;

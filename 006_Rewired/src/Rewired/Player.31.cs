@@ -35,7 +35,7 @@ namespace Rewired {
 						NativeFieldInfoPtr_ButtonIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator6>.NativeClassPtr, "ZwdsoJzEvfbyKFyOiWTvmqoyfowD");
 						// This handle backs the AxisIndex property; its name differs from the
 						// other handles, but it is used in the same way.
-						nativeFieldPosition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator6>.NativeClassPtr, "cBaRzFQPVRgcbUbnLiWKAgyKHyVF");
+						NativeFieldInfoPtr_AxisIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator6>.NativeClassPtr, "cBaRzFQPVRgcbUbnLiWKAgyKHyVF");
 						NativeFieldInfoPtr_NestedHelper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator6>.NativeClassPtr, "TwDBxIanJANgVIOhCHdVQfIiZqVZ");
 						NativeFieldInfoPtr_Flags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator6>.NativeClassPtr, "icQfLDQraRzzYZicUACMgrWwsrV");
 						NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator6>.NativeClassPtr, "yjuORIKcHgLofqRjKrogSKhLBbX");
@@ -105,12 +105,12 @@ namespace Rewired {
 					{ 
 						get 
 						{
-							System.IntPtr ptr = (System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nativeFieldPosition));
+							System.IntPtr ptr = (System.IntPtr) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisIndex));
 							return *(int*)ptr;
 						}
 						set 
 						{
-							*(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nativeFieldPosition)) = value;
+							*(int*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisIndex)) = value;
 						}
 					}
 					

@@ -48,7 +48,7 @@ namespace Rewired
 						NativeFieldInfoPtr_HXhLKZBSBJxMvZMaEOImNcKTCHL = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoCollection<T>>.NativeClassPtr, "HXhLKZBSBJxMvZMaEOImNcKTCHL");
 						NativeFieldInfoPtr_HrvFUNqcGfFiBYnBRScmrGhACzR = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoCollection<T>>.NativeClassPtr, "HrvFUNqcGfFiBYnBRScmrGhACzR");
 						NativeFieldInfoPtr_luyFGSLKDOOduiKccvMgpAauDul = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoCollection<T>>.NativeClassPtr, "luyFGSLKDOOduiKccvMgpAauDul");
-						ConflictStateSlot10FieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoCollection<T>>.NativeClassPtr, "ConflictStateSlot10FieldInfoPtr");
+						NativeFieldInfoPtr_TargetMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoCollection<T>>.NativeClassPtr, "NativeFieldInfoPtr_TargetMap");
 						IsReplacingFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictInfoCollection<T>>.NativeClassPtr, "IsReplacingFieldInfoPtr");
 						NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictInfoCollection<T>>.NativeClassPtr, 100729536);
 						NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictInfoCollection<T>>.NativeClassPtr, 100729537);

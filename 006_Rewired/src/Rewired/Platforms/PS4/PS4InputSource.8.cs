@@ -23,7 +23,7 @@ namespace Rewired.Platforms.PS4 {
             private static readonly IntPtr PrimaryTouchPositionFieldInfoPtr;
             private static readonly IntPtr TouchStateFieldInfoPtr;
             private static readonly IntPtr ConnectionKindFieldInfoPtr;
-            private static readonly IntPtr NGwFFieldInfoPtr;
+            private static readonly IntPtr NativeFieldInfoPtr_PollingIndex;
             private static readonly IntPtr TouchIdentifierFieldInfoPtr;
             private static readonly IntPtr ReportSequenceFieldInfoPtr;
             private static readonly IntPtr FloatValueFieldInfoPtr;
@@ -51,7 +51,7 @@ namespace Rewired.Platforms.PS4 {
                 PrimaryTouchPositionFieldInfoPtr = IL2CPP.GetIl2CppField(classPtr, "cOjRchRCWBsNRaOORwIgVgiPiTR");
                 TouchStateFieldInfoPtr = IL2CPP.GetIl2CppField(classPtr, "jHtfbuFuGmKlzkzRZatMEjPiSMfi");
                 ConnectionKindFieldInfoPtr = IL2CPP.GetIl2CppField(classPtr, "VcaJLyfidCVuQEuUrmEDfEwriWQ");
-                NGwFFieldInfoPtr = IL2CPP.GetIl2CppField(classPtr, "NGwFjsqeaklWbXvXyUSvhGScPpL");
+                NativeFieldInfoPtr_PollingIndex = IL2CPP.GetIl2CppField(classPtr, "NGwFjsqeaklWbXvXyUSvhGScPpL");
                 TouchIdentifierFieldInfoPtr = IL2CPP.GetIl2CppField(classPtr, "XbitmnxcIoDZAzLEwVenzqKpNsO");
                 ReportSequenceFieldInfoPtr = IL2CPP.GetIl2CppField(classPtr, "uavOcKEkmmHUjBKPsgybiyiqoGi");
                 FloatValueFieldInfoPtr = IL2CPP.GetIl2CppField(classPtr, "gDFIBRNXRsIhuXQoBuuVsWUetPn");
@@ -158,8 +158,8 @@ namespace Rewired.Platforms.PS4 {
             }
 
             public unsafe int PollingIndex {
-                get { return *(int*)FieldAddress(NGwFFieldInfoPtr); }
-                set { *(int*)FieldAddress(NGwFFieldInfoPtr) = value; }
+                get { return *(int*)FieldAddress(NativeFieldInfoPtr_PollingIndex); }
+                set { *(int*)FieldAddress(NativeFieldInfoPtr_PollingIndex) = value; }
             }
 
             public unsafe int TouchIdentifier {
