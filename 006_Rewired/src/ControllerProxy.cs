@@ -112,9 +112,6 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             NativeFieldInfoPtr_AxisCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "pzdkXBLYcTrYXqXfWdVCxITweaOG");
             NativeFieldInfoPtr_InstanceGuid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "yQVWdYLiKutaILgroMvJJghzpc");
             NativeFieldInfoPtr_DeviceName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "XXBkSTjFxrQmkERsocXChBhpmBI");
-            // Three of these handles carry numbered names instead of descriptive ones. They are
-            // resolved in the same way as the named ones, and their numbers follow the order of
-            // the lookups in this block.
             NativeFieldInfoPtr_VendorId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "yAqsJIqVAbFDwqMqhzmvXgKlXdH");
             NativeFieldInfoPtr_ProductName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "mdqyCXPVECDcAkAxSLnaYCiHMsl");
             NativeFieldInfoPtr_Description = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerProxy>.NativeClassPtr, "TFLNRlCQeVXSMoXNrkbrqxeqoMF");

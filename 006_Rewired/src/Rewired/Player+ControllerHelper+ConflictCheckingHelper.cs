@@ -151,9 +151,6 @@ public sealed partial class Player : Il2CppSystem.Object
                 // field lookups does not matter, but all three depend on the class pointer that
                 // was set in the first line of this constructor.
                 NativeFieldInfoPtr_Helper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "tIyUtqePwUdujsWKdsLSDxRZkyY");
-                // This third field lookup is stored under a generic cache name rather than a
-                // descriptive one. It is resolved by its exact native name, just like the other
-                // two fields.
                 NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "QpMmVvTzTLLflLtoTnKzGkyXfiF");
                 // Methods are bound by metadata token rather than by name, because many overloads
                 // share one name and differ only in their parameters. The tokens run in one

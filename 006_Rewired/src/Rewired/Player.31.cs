@@ -33,8 +33,6 @@ namespace Rewired {
 						IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PollingInfoEnumerator6>.NativeClassPtr);
 						NativeFieldInfoPtr_PressInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator6>.NativeClassPtr, "JazVNapdHRausKlGHDHObsMHlAvL");
 						NativeFieldInfoPtr_ButtonIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator6>.NativeClassPtr, "ZwdsoJzEvfbyKFyOiWTvmqoyfowD");
-						// This handle backs the AxisIndex property; its name differs from the
-						// other handles, but it is used in the same way.
 						NativeFieldInfoPtr_AxisIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator6>.NativeClassPtr, "cBaRzFQPVRgcbUbnLiWKAgyKHyVF");
 						NativeFieldInfoPtr_NestedHelper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator6>.NativeClassPtr, "TwDBxIanJANgVIOhCHdVQfIiZqVZ");
 						NativeFieldInfoPtr_Flags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PollingInfoEnumerator6>.NativeClassPtr, "icQfLDQraRzzYZicUACMgrWwsrV");
@@ -304,10 +302,7 @@ namespace Rewired {
 					
 					private static readonly System.IntPtr NativeFieldInfoPtr_PollingIndex;
 					
-					/// <summary>
-					/// Despite its name, this is a field handle and not an index value.
-					/// </summary>
-					private static readonly System.IntPtr AxisIndex;
+					private static readonly System.IntPtr NativeFieldInfoPtr_Phase;
 					
 					private static readonly System.IntPtr NativeFieldInfoPtr_OwnerHelper;
 					

@@ -125,7 +125,7 @@ namespace Rewired {
 						IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoEnumerator9>.NativeClassPtr);
 						PollingInfoEnumerator9.NativeFieldInfoPtr_LastInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoEnumerator9>.NativeClassPtr, "JazVNapdHRausKlGHDHObsMHlAvL");
 						PollingInfoEnumerator9.NativeFieldInfoPtr_PollingIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoEnumerator9>.NativeClassPtr, "ZwdsoJzEvfbyKFyOiWTvmqoyfowD");
-						PollingInfoEnumerator9.AxisIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoEnumerator9>.NativeClassPtr, "cBaRzFQPVRgcbUbnLiWKAgyKHyVF");
+						PollingInfoEnumerator9.NativeFieldInfoPtr_Phase = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoEnumerator9>.NativeClassPtr, "cBaRzFQPVRgcbUbnLiWKAgyKHyVF");
 						PollingInfoEnumerator9.NativeFieldInfoPtr_OwnerHelper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoEnumerator9>.NativeClassPtr, "TwDBxIanJANgVIOhCHdVQfIiZqVZ");
 						PollingInfoEnumerator9.NativeFieldInfoPtr_ItemCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoEnumerator9>.NativeClassPtr, "icQfLDQraRzzYZicUACMgrWwsrV");
 						PollingInfoEnumerator9.NativeFieldInfoPtr_SourceVersion = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoEnumerator9>.NativeClassPtr, "yjuORIKcHgLofqRjKrogSKhLBbX");
@@ -195,19 +195,19 @@ namespace Rewired {
 					}
 
 					/// <summary>
-					/// Backed by the native field stored in AxisIndex. Get and set both go through
+					/// Backed by the native field stored in NativeFieldInfoPtr_Phase. Get and set both go through
 					/// that field's offset.
 					/// </summary>
 					public unsafe int Phase
 					{
 						get
 						{
-							IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator9.AxisIndex));
+							IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator9.NativeFieldInfoPtr_Phase));
 							return *(int*)(void*)ptr;
 						}
 						set
 						{
-							IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator9.AxisIndex));
+							IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingInfoEnumerator9.NativeFieldInfoPtr_Phase));
 							*(int*)(void*)ptr = value;
 						}
 					}
