@@ -353,13 +353,13 @@ public class NativeInputBridge : Il2CppSystem.Object
 		[FieldOffset(0)]
 		public global::System.IntPtr Owner;
 
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public global::System.IntPtr Data;
 
-		[FieldOffset(8)]
+		[FieldOffset(16)]
 		public uint Size;
 
-		[FieldOffset(12)]
+		[FieldOffset(24)]
 		public global::System.IntPtr Tag;
 
 		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.", false)]

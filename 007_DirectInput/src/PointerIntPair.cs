@@ -21,9 +21,9 @@ public struct PointerIntPair
 	public IntPtr Handle;
 
 	/// <summary>
-	/// Offset is placed at byte 4 regardless of pointer width.
+	/// Offset is placed at byte 8, after the 8-byte handle.
 	/// </summary>
-	[FieldOffset(4)]
+	[FieldOffset(8)]
 	public int Offset;
 
 	[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.", false)]

@@ -11,13 +11,13 @@ public struct RawDataBuffer
 {
     [FieldOffset(0)]
     public IntPtr BufferPtr;
-    [FieldOffset(4)]
-    public IntPtr BufferHandle;
     [FieldOffset(8)]
-    public Int32 ByteCount;
-    [FieldOffset(12)]
-    public Int32 Capacity;
+    public IntPtr BufferHandle;
     [FieldOffset(16)]
+    public Int32 ByteCount;
+    [FieldOffset(20)]
+    public Int32 Capacity;
+    [FieldOffset(24)]
     public Int32 Flags;
 
     private static readonly IntPtr NativeFieldInfoPtr_BufferPtr;

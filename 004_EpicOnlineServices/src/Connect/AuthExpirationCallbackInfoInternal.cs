@@ -31,7 +31,7 @@ namespace Epic.OnlineServices.Connect
         /// <summary>
         /// This holds a raw handle to the local user id, placed right after the context handle.
         /// </summary>
-        [FieldOffset(4)]
+        [FieldOffset(8)]
         public IntPtr m_LocalUserId;
         
         static AuthExpirationCallbackInfoInternal()

@@ -17,7 +17,7 @@ namespace Epic.OnlineServices.Connect
 		/// <summary>
 		/// The Product User ID of the user whose info we want to copy
 		/// </summary>
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_TargetUserId;
 
 		/// <summary>

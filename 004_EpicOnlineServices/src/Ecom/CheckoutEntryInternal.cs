@@ -23,9 +23,9 @@ namespace Epic.OnlineServices.Ecom
 		public int m_ApiVersion;
 
 		/// <summary>
-		/// The offer identifier sits directly after the 4-byte version, so it starts at 4.
+		/// The offer identifier is a pointer, so it starts at the next 8-byte boundary, 8.
 		/// </summary>
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_OfferId;
 
 		static CheckoutEntryInternal()

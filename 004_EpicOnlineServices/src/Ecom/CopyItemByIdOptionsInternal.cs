@@ -30,16 +30,16 @@ namespace Epic.OnlineServices.Ecom
 		private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
 
 		/// <summary>
-		/// Offsets 0, 4 and 8 fix where the version, user id pointer and item id pointer sit.
+		/// Offsets 0, 8 and 16 fix where the version, user id pointer and item id pointer sit.
 		/// Moving a field changes what is read at that byte.
 		/// </summary>
 		[FieldOffset(0)]
 		public int m_ApiVersion;
 
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_LocalUserId;
 
-		[FieldOffset(8)]
+		[FieldOffset(16)]
 		public IntPtr m_ItemId;
 
 		/// <summary>

@@ -17,7 +17,7 @@ namespace Epic.OnlineServices.Ecom {
         /// Holds the account id as a raw native handle, not a managed wrapper, so the native side
         /// can read it directly.
         /// </summary>
-        [FieldOffset(4)]public IntPtr m_LocalUserId;
+        [FieldOffset(8)]public IntPtr m_LocalUserId;
         private static readonly IntPtr NativeFieldInfoPtr_m_ApiVersion;
         private static readonly IntPtr NativeFieldInfoPtr_m_LocalUserId;
         private static readonly IntPtr NativeMethodInfoPtr_set_LocalUserId_Public_Void_EpicAccountId_0;

@@ -15,11 +15,11 @@ namespace Epic.OnlineServices.Ecom {
         /// <summary>
         /// The account id is kept as a raw native handle.
         /// </summary>
-        [FieldOffset(4)]public IntPtr m_LocalUserId;
+        [FieldOffset(8)]public IntPtr m_LocalUserId;
         /// <summary>
         /// The item id is kept as a raw pointer to native string data, not as a managed string.
         /// </summary>
-        [FieldOffset(8)]public IntPtr m_ItemId;
+        [FieldOffset(16)]public IntPtr m_ItemId;
         private static readonly IntPtr NativeFieldInfoPtr_m_ApiVersion;
         private static readonly IntPtr NativeFieldInfoPtr_m_LocalUserId;
         private static readonly IntPtr NativeFieldInfoPtr_m_ItemId;

@@ -1,21 +1,17 @@
 namespace Epic.OnlineServices.Ecom {
 	/// <summary>
-	/// Explicit offsets give a fixed native layout: the int version at 0, then two pointers at 4
-	/// and 8, so this layout assumes 4-byte pointers.
+	/// Explicit offsets give a fixed native layout: the int version at 0, then two 8-byte pointers at 8
+	/// and 16.
 	/// </summary>
 	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
 	public struct GetOfferImageInfoCountOptionsInternal {
 		[System.Runtime.InteropServices.FieldOffset(0)]
 		public int m_ApiVersion;
 
-		[System.Runtime.InteropServices.FieldOffset(4)]
+		[System.Runtime.InteropServices.FieldOffset(8)]
 		public global::System.IntPtr m_LocalUserId;
 
-		/// <summary>
-		/// An m_OfferId placed at offset 8 overlaps m_LocalUserId wherever pointers are 8 bytes
-		/// wide.
-		/// </summary>
-		[System.Runtime.InteropServices.FieldOffset(8)]
+		[System.Runtime.InteropServices.FieldOffset(16)]
 		public global::System.IntPtr m_OfferId;
 
 		private static readonly global::System.IntPtr NativeFieldInfoPtr_m_ApiVersion;

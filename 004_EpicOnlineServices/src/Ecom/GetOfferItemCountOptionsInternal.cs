@@ -50,12 +50,12 @@ namespace Epic.OnlineServices.Ecom
 
 		private static readonly IntPtr NativeFieldInfoPtr_m_LocalUserId;
 
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_LocalUserId;
 
 		private static readonly IntPtr NativeFieldInfoPtr_m_OfferId;
 
-		[FieldOffset(8)]
+		[FieldOffset(16)]
 		public IntPtr m_OfferId;
 
 		private static readonly IntPtr NativeMethodInfoPtr_set_LocalUserId_Public_Void_EpicAccountId_0;

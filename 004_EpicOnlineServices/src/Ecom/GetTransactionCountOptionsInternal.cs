@@ -7,7 +7,7 @@ namespace Epic.OnlineServices.Ecom
 {
 	/// <summary>
 	/// Native-layout counterpart of GetTransactionCountOptions: an int at offset 0 and the account
-	/// pointer at offset 4.
+	/// pointer at offset 8.
 	/// </summary>
 	[StructLayout(LayoutKind.Explicit)]
 	public struct GetTransactionCountOptionsInternal
@@ -46,7 +46,7 @@ namespace Epic.OnlineServices.Ecom
 
 		private static readonly IntPtr NativeFieldInfoPtr_m_LocalUserId;
 
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_LocalUserId;
 
 		private static readonly IntPtr NativeMethodInfoPtr_set_LocalUserId_Public_Void_EpicAccountId_0;

@@ -21,24 +21,20 @@ public struct QueryOwnershipOptionsInternal
 	[FieldOffset(0)]
 	public int m_ApiVersion;
 
-	/// <summary>
-	/// The fixed offsets step by 4 bytes, so they only fit if pointers are 4 bytes wide; with
-	/// 8-byte pointers these fields would overlap.
-	/// </summary>
-	[FieldOffset(4)]
+	[FieldOffset(8)]
 	public IntPtr m_LocalUserId;
 
-	[FieldOffset(8)]
+	[FieldOffset(16)]
 	public IntPtr m_CatalogItemIds;
 
 	/// <summary>
 	/// Number of entries behind m_CatalogItemIds; the two have to agree, e.g. three ids means a
 	/// count of 3.
 	/// </summary>
-	[FieldOffset(12)]
+	[FieldOffset(24)]
 	public uint m_CatalogItemIdCount;
 
-	[FieldOffset(16)]
+	[FieldOffset(32)]
 	public IntPtr m_CatalogNamespace;
 
 	/// <summary>

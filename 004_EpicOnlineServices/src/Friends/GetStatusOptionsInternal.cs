@@ -30,18 +30,17 @@ namespace Epic.OnlineServices.Friends
 
         private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
         /// <summary>
-        /// Offsets 0, 4 and 8 give each pointer 4 bytes, which matches a 32-bit process; with
-        /// 8-byte pointers m_TargetUserId would overlap the upper half of m_LocalUserId.
+        /// Offsets 0, 8 and 16 give each pointer 8 bytes, on its 8-byte boundary.
         /// </summary>
         [FieldOffset( 0 )]
         public int m_ApiVersion;
-        [FieldOffset( 4 )]
+        [FieldOffset( 8 )]
         public IntPtr m_LocalUserId;
         /// <summary>
-        /// Ends at byte 12 with 4-byte pointers; changing any offset changes what the native side
+        /// Ends at byte 24; changing any offset changes what the native side
         /// reads.
         /// </summary>
-        [FieldOffset( 8 )]
+        [FieldOffset( 16 )]
         public IntPtr m_TargetUserId;
 
         /// <summary>

@@ -6,8 +6,7 @@ using UnhollowerRuntimeLib;
 
 namespace Epic.OnlineServices.Inventory {
     /// <summary>
-    /// Explicit layout with 4-byte steps mirrors a native struct whose pointers are 4 bytes wide;
-    /// on a 64-bit process these offsets would overlap pointer halves, so they must match the
+    /// Explicit layout with each 8-byte pointer on an 8-byte boundary; the offsets must match the
     /// layout the native side expects.
     /// </summary>
     [StructLayout(LayoutKind.Explicit)]
@@ -35,17 +34,17 @@ namespace Epic.OnlineServices.Inventory {
         [FieldOffset(0)]
         public int m_ApiVersion;
 
-        [FieldOffset(4)]
+        [FieldOffset(8)]
         public IntPtr m_LocalUserId;
 
-        [FieldOffset(8)]
+        [FieldOffset(16)]
         public IntPtr m_TargetUserId;
 
         /// <summary>
-        /// Last field sits at offset 12, so the struct spans 16 bytes; adding a field means
+        /// Last field sits at offset 24, so the struct spans 32 bytes; adding a field means
         /// choosing an offset past this one.
         /// </summary>
-        [FieldOffset(12)]
+        [FieldOffset(24)]
         public IntPtr m_InventoryName;
 
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

@@ -6,8 +6,8 @@ using UnhollowerRuntimeLib;
 
 namespace Epic.OnlineServices.Inventory {
     /// <summary>
-    /// Same 16-byte explicit layout as the checkpoint struct: an int version at 0, then three
-    /// 4-byte pointer slots. The offsets must stay in step with the native struct.
+    /// Same 32-byte explicit layout as the checkpoint struct: an int version at 0, then three
+    /// 8-byte pointer slots from 8. The offsets must stay in step with the native struct.
     /// </summary>
     [StructLayout(LayoutKind.Explicit)]
     public struct CloseOptionsInternal {
@@ -34,17 +34,17 @@ namespace Epic.OnlineServices.Inventory {
         [FieldOffset(0)]
         public int m_ApiVersion;
 
-        [FieldOffset(4)]
+        [FieldOffset(8)]
         public IntPtr m_LocalUserId;
 
-        [FieldOffset(8)]
+        [FieldOffset(16)]
         public IntPtr m_TargetUserId;
 
         /// <summary>
         /// Holds a pointer to a native string, not a managed string; whoever fills it owns that
         /// memory.
         /// </summary>
-        [FieldOffset(12)]
+        [FieldOffset(24)]
         public IntPtr m_InventoryName;
 
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

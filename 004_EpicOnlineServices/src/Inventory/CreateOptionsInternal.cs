@@ -36,21 +36,16 @@ namespace Epic.OnlineServices.Inventory {
         [FieldOffset(0)]
         public int m_ApiVersion;
 
-        /// <summary>
-        /// The offsets advance in steps of 4, so each IntPtr is taken to be 4 bytes. In a 64-bit
-        /// process pointers are 8 bytes and these fields would overlap, for example m_LocalUserId
-        /// at 4 to 11 and m_TargetUserId at 8 to 15.
-        /// </summary>
-        [FieldOffset(4)]
+        [FieldOffset(8)]
         public IntPtr m_LocalUserId;
 
-        [FieldOffset(8)]
+        [FieldOffset(16)]
         public IntPtr m_TargetUserId;
 
         /// <summary>
         /// Pointer to the native copy of the inventory name, not a managed string.
         /// </summary>
-        [FieldOffset(12)]
+        [FieldOffset(24)]
         public IntPtr m_InventoryName;
 
         /// <summary>

@@ -17,11 +17,7 @@ namespace Epic.OnlineServices.Inventory
         [FieldOffset(0)]
         public Int32 m_ApiVersion;
         
-        /// <summary>
-        /// The key pointer sits directly after the 4-byte version with no padding, so on 64-bit
-        /// platforms it is not aligned to 8 bytes.
-        /// </summary>
-        [FieldOffset(4)]
+        [FieldOffset(8)]
         public IntPtr m_Key;
 
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

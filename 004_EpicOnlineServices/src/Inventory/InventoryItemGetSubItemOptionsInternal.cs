@@ -23,10 +23,9 @@ public struct InventoryItemGetSubItemOptionsInternal
 	public int m_ApiVersion;
 
 	/// <summary>
-	/// The key is a pointer placed right after the 4-byte version at offset 4. On 64-bit builds
-	/// that puts it off an 8-byte boundary, exactly as declared.
+	/// The key is a pointer placed on the 8-byte boundary after the 4-byte version, at offset 8.
 	/// </summary>
-	[FieldOffset(4)]
+	[FieldOffset(8)]
 	public IntPtr m_Key;
 
 	private static readonly IntPtr NativeFieldInfoPtr_m_ApiVersion;

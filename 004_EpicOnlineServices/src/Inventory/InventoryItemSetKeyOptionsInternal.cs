@@ -9,8 +9,8 @@ using UnhollowerRuntimeLib.XrefScans;
 namespace Epic.OnlineServices.Inventory
 {
     /// <summary>
-    /// Explicit layout: int m_ApiVersion at 0, pointer m_Key at 4 with no padding, so the pointer
-    /// is unaligned on 64-bit builds and the layout must match the native struct byte for byte.
+    /// Explicit layout: int m_ApiVersion at 0, pointer m_Key on its 8-byte boundary at 8; the layout
+    /// must match the native struct byte for byte.
     /// </summary>
     [StructLayout(LayoutKind.Explicit)]
     public struct InventoryItemSetKeyOptionsInternal
@@ -33,7 +33,7 @@ namespace Epic.OnlineServices.Inventory
         /// <summary>
         /// Holds a raw native pointer to the key; this struct does not manage its lifetime.
         /// </summary>
-        [FieldOffset(4)]
+        [FieldOffset(8)]
         public IntPtr m_Key;
 
         /// <summary>

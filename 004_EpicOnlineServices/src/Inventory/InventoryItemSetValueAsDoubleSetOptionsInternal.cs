@@ -47,11 +47,7 @@ namespace Epic.OnlineServices.Inventory
 
 		private static readonly IntPtr NativeFieldInfoPtr_m_Value;
 
-		/// <summary>
-		/// Offset 4 puts the pointer straight after the int with no padding; this layout assumes
-		/// 4-byte pointers, since an 8-byte pointer would run into m_ValueCount.
-		/// </summary>
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_Value;
 
 		private static readonly IntPtr NativeFieldInfoPtr_m_ValueCount;
@@ -60,7 +56,7 @@ namespace Epic.OnlineServices.Inventory
 		/// Number of doubles at m_Value; for three values of 8 bytes each, the count is 3 and the
 		/// buffer spans 24 bytes.
 		/// </summary>
-		[FieldOffset(8)]
+		[FieldOffset(16)]
 		public uint m_ValueCount;
 
 		private static readonly IntPtr NativeMethodInfoPtr_set_Value_Public_Void_ArrayOf_Double_0;

@@ -16,13 +16,13 @@ namespace Epic.OnlineServices.Inventory
 		/// Pointer-sized field holding an address, not a managed array. This keeps the struct a
 		/// plain value type that can be handed across.
 		/// </summary>
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public nint m_Value;
 
 		/// <summary>
 		/// Unsigned, so the value can never be negative. Zero is a valid value.
 		/// </summary>
-		[FieldOffset(8)]
+		[FieldOffset(16)]
 		public uint m_ValueCount;
 
 		private static global::System.IntPtr NativeFieldInfoPtr_m_ApiVersion;

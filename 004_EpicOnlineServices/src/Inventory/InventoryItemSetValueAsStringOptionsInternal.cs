@@ -16,7 +16,7 @@ namespace Epic.OnlineServices.Inventory
 		/// This holds an address rather than a managed string, so the struct stays a plain value
 		/// type when passed to native code.
 		/// </summary>
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public nint m_Value;
 
 		private static global::System.IntPtr NativeFieldInfoPtr_m_ApiVersion;

@@ -37,23 +37,19 @@ namespace Epic.OnlineServices.Inventory
 		}
 
 		/// <summary>
-		/// Offset 0 holds a 4-byte int, so the pointer starts right after it at 4.
+		/// Offset 0 holds a 4-byte int; the pointer starts on the next 8-byte boundary, at 8.
 		/// </summary>
 		[FieldOffset(0)]
 		public int m_ApiVersion;
 
-		/// <summary>
-		/// Placing the pointer at 4 fits a 4-byte pointer; with 8-byte pointers it would overlap
-		/// the count at 8.
-		/// </summary>
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_Value;
 
 		/// <summary>
 		/// The count sits right after the pointer and should give the number of strings that
 		/// m_Value points to.
 		/// </summary>
-		[FieldOffset(8)]
+		[FieldOffset(16)]
 		public uint m_ValueCount;
 
 		private static readonly IntPtr NativeFieldInfoPtr_m_ApiVersion;

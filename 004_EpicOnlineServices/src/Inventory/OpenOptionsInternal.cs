@@ -5,8 +5,8 @@ using UnhollowerBaseLib;
 namespace Epic.OnlineServices.Inventory;
 
 /// <summary>
-/// Explicit offsets mirror a packed native layout with 4-byte pointer slots: version at 0, then
-/// local user at 4, target user at 8, name at 12, 16 bytes in all.
+/// Explicit offsets mirror the native layout with 8-byte pointer slots: version at 0, then
+/// local user at 8, target user at 16, name at 24, 32 bytes in all.
 /// </summary>
 [StructLayout(LayoutKind.Explicit)]
 public struct OpenOptionsInternal
@@ -34,17 +34,13 @@ public struct OpenOptionsInternal
 	[FieldOffset(0)]
 	public int m_ApiVersion;
 
-	/// <summary>
-	/// The offsets assume 4-byte pointers; on a 64-bit process each nint is 8 bytes and adjacent
-	/// fields overlap, e.g. m_LocalUserId spans 4 to 11 and covers m_TargetUserId at 8.
-	/// </summary>
-	[FieldOffset(4)]
+	[FieldOffset(8)]
 	public nint m_LocalUserId;
 
-	[FieldOffset(8)]
+	[FieldOffset(16)]
 	public nint m_TargetUserId;
 
-	[FieldOffset(12)]
+	[FieldOffset(24)]
 	public nint m_InventoryName;
 
 	/// <summary>

@@ -53,10 +53,10 @@ namespace Epic.OnlineServices.KWS
 		public int m_ApiVersion;
 
 		/// <summary>
-		/// The user id handle starts right after the 4-byte version field. Moving it changes what
-		/// native code reads as the user.
+		/// The user id handle starts on the 8-byte boundary after the 4-byte version field. Moving
+		/// it changes what native code reads as the user.
 		/// </summary>
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_LocalUserId;
 	}
 }

@@ -166,7 +166,7 @@ namespace Epic.OnlineServices.Lobby
     }
     
     /// <summary>
-    /// Fixed-layout struct with m_ApiVersion at byte 0, m_LobbyId at 4 and m_LocalUserId at 8.
+    /// Fixed-layout struct with m_ApiVersion at byte 0, m_LobbyId at 8 and m_LocalUserId at 16.
     /// FieldOffset sets these positions, not declaration order.
     /// </summary>
     [StructLayout(LayoutKind.Explicit)]
@@ -191,10 +191,10 @@ namespace Epic.OnlineServices.Lobby
         [FieldOffset(0)]
         public Int32 m_ApiVersion;
         
-        [FieldOffset(4)]
+        [FieldOffset(8)]
         public IntPtr m_LobbyId;
         
-        [FieldOffset(8)]
+        [FieldOffset(16)]
         public IntPtr m_LocalUserId;
         
         static AddNotifyRTCRoomConnectionChangedOptionsInternal()

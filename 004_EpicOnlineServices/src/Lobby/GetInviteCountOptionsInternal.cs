@@ -29,10 +29,10 @@ namespace Epic.OnlineServices.Lobby
 		public int m_ApiVersion;
 
 		/// <summary>
-		/// Offset 4 puts the pointer straight after the 4-byte int with no padding. In a 64-bit
-		/// process it spans bytes 4 to 11, for 12 bytes in all.
+		/// Offset 8 puts the pointer on the 8-byte boundary after the 4-byte int. It spans bytes
+		/// 8 to 15, for 16 bytes in all.
 		/// </summary>
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_LocalUserId;
 
 		/// <summary>

@@ -27,13 +27,13 @@ namespace Epic.OnlineServices.Lobby
     /// <summary>
     /// Holds a native handle, not a managed object; zero means no local user.
     /// </summary>
-    [FieldOffset(4)]
+    [FieldOffset(8)]
     public IntPtr m_LocalUserId;
     /// <summary>
     /// Pointer to native string memory for the lobby id; whoever fills it is responsible for
     /// freeing it.
     /// </summary>
-    [FieldOffset(8)]
+    [FieldOffset(16)]
     public IntPtr m_LobbyId;
 
     /// <summary>

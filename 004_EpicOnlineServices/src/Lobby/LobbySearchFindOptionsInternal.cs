@@ -12,11 +12,7 @@ namespace Epic.OnlineServices.Lobby {
 		[FieldOffset(0)]
 		public int m_ApiVersion;
 
-		/// <summary>
-		/// Starts at 4, right after the 4-byte int, with no padding, so a pointer field here is not
-		/// aligned to 8 on 64-bit.
-		/// </summary>
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_LocalUserId;
 
 		/// <summary>

@@ -18,11 +18,7 @@ namespace Epic.OnlineServices.Lobby
 		[FieldOffset(0)]
 		public int m_ApiVersion;
 
-		/// <summary>
-		/// Offset 4 puts the identifier right after the 4-byte int with no padding, so this layout
-		/// assumes that packing.
-		/// </summary>
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_LocalUserId;
 
 		private static readonly IntPtr NativeFieldInfoPtr_m_ApiVersion;

@@ -12,9 +12,9 @@ namespace Epic.OnlineServices.P2P
 	{
 		[FieldOffset(0)]
 		public int m_ApiVersion;
-		[FieldOffset(4)]
-		public IntPtr m_LocalUserId;
 		[FieldOffset(8)]
+		public IntPtr m_LocalUserId;
+		[FieldOffset(16)]
 		public IntPtr m_SocketId;
 	}
 }

@@ -38,19 +38,19 @@ namespace Epic.OnlineServices.P2P
 		public int m_ApiVersion;
 
 		/// <summary>
-		/// The offsets step by 4 (0, 4, 8, 12), so each IntPtr slot is given four bytes. Reordering
+		/// The offsets step by 8 (8, 16, 24), so each IntPtr slot is given eight bytes. Reordering
 		/// or respacing these fields changes what native code reads.
 		/// </summary>
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_LocalUserId;
 
-		[FieldOffset(8)]
+		[FieldOffset(16)]
 		public IntPtr m_RemoteUserId;
 
 		/// <summary>
-		/// The last slot starts at byte 12, so the declared fields span 12 bytes plus one IntPtr.
+		/// The last slot starts at byte 24, so the declared fields span 24 bytes plus one IntPtr.
 		/// </summary>
-		[FieldOffset(12)]
+		[FieldOffset(24)]
 		public IntPtr m_SocketId;
 
 		/// <summary>

@@ -72,31 +72,31 @@ namespace Epic.OnlineServices.Platform
 		/// The three memory callbacks are raw function pointers passed through unchanged; their
 		/// lifetime is the caller's to manage.
 		/// </summary>
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_AllocateMemoryFunction;
 
-		[FieldOffset(8)]
+		[FieldOffset(16)]
 		public IntPtr m_ReallocateMemoryFunction;
 
-		[FieldOffset(12)]
+		[FieldOffset(24)]
 		public IntPtr m_ReleaseMemoryFunction;
 
 		/// <summary>
 		/// Product name and version are held as pointers to native strings, not as managed strings.
 		/// </summary>
-		[FieldOffset(16)]
+		[FieldOffset(32)]
 		public IntPtr m_ProductName;
 
-		[FieldOffset(20)]
+		[FieldOffset(40)]
 		public IntPtr m_ProductVersion;
 
-		[FieldOffset(24)]
+		[FieldOffset(48)]
 		public IntPtr m_Reserved;
 
-		[FieldOffset(28)]
+		[FieldOffset(56)]
 		public IntPtr m_SystemInitializeOptions;
 
-		[FieldOffset(32)]
+		[FieldOffset(64)]
 		public IntPtr m_OverrideThreadAffinity;
 
 		[Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

@@ -34,13 +34,13 @@ namespace Epic.OnlineServices.Platform
         
         [FieldOffset(0)]
         public int m_ApiVersion;
-        [FieldOffset(4)]
-        public IntPtr m_CommandLine;
         [FieldOffset(8)]
-        public IntPtr m_OverlayPrxBasePath;
-        [FieldOffset(12)]
-        public IntPtr m_AllocatePhysicalMemoryFunction;
+        public IntPtr m_CommandLine;
         [FieldOffset(16)]
+        public IntPtr m_OverlayPrxBasePath;
+        [FieldOffset(24)]
+        public IntPtr m_AllocatePhysicalMemoryFunction;
+        [FieldOffset(32)]
         public IntPtr m_ReleasePhysicalMemoryFunction;
         
         static PS4InitializeOptionsSystemInitializeOptionsInternal()

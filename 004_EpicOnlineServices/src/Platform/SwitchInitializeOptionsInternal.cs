@@ -7,9 +7,8 @@ using UnhollowerBaseLib;
 namespace Epic.OnlineServices.Platform
 {
   /// <summary>
-  /// Explicit layout fixes each field at the byte offset the native side reads. The 4-byte steps
-  /// between IntPtr fields only match a 32-bit process. On 64-bit, IntPtr is 8 bytes and
-  /// neighbouring fields would overlap.
+  /// Explicit layout fixes each field at the byte offset the native side reads. Each IntPtr
+  /// field takes 8 bytes on an 8-byte boundary.
   /// </summary>
   [StructLayout(LayoutKind.Explicit)]
   public struct SwitchInitializeOptionsInternal
@@ -47,24 +46,24 @@ namespace Epic.OnlineServices.Platform
     /// Each IntPtr below holds a raw native address or string pointer. The struct does not free or
     /// own what they point to.
     /// </summary>
-    [FieldOffset(4)]
-    public IntPtr m_AllocateMemoryFunction;
     [FieldOffset(8)]
-    public IntPtr m_ReallocateMemoryFunction;
-    [FieldOffset(12)]
-    public IntPtr m_ReleaseMemoryFunction;
+    public IntPtr m_AllocateMemoryFunction;
     [FieldOffset(16)]
-    public IntPtr m_ProductName;
-    [FieldOffset(20)]
-    public IntPtr m_ProductVersion;
+    public IntPtr m_ReallocateMemoryFunction;
     [FieldOffset(24)]
+    public IntPtr m_ReleaseMemoryFunction;
+    [FieldOffset(32)]
+    public IntPtr m_ProductName;
+    [FieldOffset(40)]
+    public IntPtr m_ProductVersion;
+    [FieldOffset(48)]
     public IntPtr m_Reserved;
     /// <summary>
     /// Holds a pointer to a separate native options block, not the block itself.
     /// </summary>
-    [FieldOffset(28)]
+    [FieldOffset(56)]
     public IntPtr m_SystemInitializeOptions;
-    [FieldOffset(32)]
+    [FieldOffset(64)]
     public IntPtr m_OverrideThreadAffinity;
 
     /// <summary>

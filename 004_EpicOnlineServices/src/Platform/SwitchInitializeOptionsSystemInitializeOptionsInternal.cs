@@ -75,14 +75,14 @@ namespace Epic.OnlineServices.Platform
 		/// </summary>
 		[System.Runtime.InteropServices.FieldOffset(0)]
 		public int m_ApiVersion;
-		[System.Runtime.InteropServices.FieldOffset(4)]
+		[System.Runtime.InteropServices.FieldOffset(8)]
 		public System.IntPtr m_OnNetworkRequested;
 		/// <summary>
 		/// The value is a size in kilobytes.
 		/// </summary>
-		[System.Runtime.InteropServices.FieldOffset(8)]
+		[System.Runtime.InteropServices.FieldOffset(16)]
 		public int m_CacheStorageSizekB;
-		[System.Runtime.InteropServices.FieldOffset(12)]
+		[System.Runtime.InteropServices.FieldOffset(20)]
 		public int m_CacheStorageIndex;
 	}
 }

@@ -34,10 +34,10 @@ namespace Epic.OnlineServices.PlayerDataStorage
         [FieldOffset(0)]
         public int m_ApiVersion;
 
-        [FieldOffset(4)]
+        [FieldOffset(8)]
         public IntPtr m_LocalUserId;
 
-        [FieldOffset(8)]
+        [FieldOffset(16)]
         public IntPtr m_Filename;
 
         /// <summary>

@@ -29,17 +29,17 @@ namespace Epic.OnlineServices.PlayerDataStorage
         private static readonly IntPtr NativeMethodInfoPtr_get_TotalFileSizeBytes_Public_UInt32_0;
         [FieldOffset(0)]
         public IntPtr m_ClientData;
-        [FieldOffset(4)]
-        public IntPtr m_LocalUserId;
         [FieldOffset(8)]
+        public IntPtr m_LocalUserId;
+        [FieldOffset(16)]
         public IntPtr m_Filename;
         /// <summary>
         /// Bytes so far and the total size are unsigned 32-bit counts. For example, 3000 of 12000
         /// gives a ratio of 0.25. A zero total has to be checked before dividing.
         /// </summary>
-        [FieldOffset(12)]
+        [FieldOffset(24)]
         public uint m_BytesTransferred;
-        [FieldOffset(16)]
+        [FieldOffset(28)]
         public uint m_TotalFileSizeBytes;
         static FileTransferProgressCallbackInfoInternal()
         {

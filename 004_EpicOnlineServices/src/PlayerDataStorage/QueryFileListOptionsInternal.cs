@@ -12,7 +12,7 @@ namespace Epic.OnlineServices.PlayerDataStorage
 		[FieldOffset(0)]
 		public int m_ApiVersion;
 
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_LocalUserId;
 	}
 }

@@ -38,13 +38,13 @@ namespace Epic.OnlineServices.RTC
         /// <summary>
         /// This is a raw handle, not a wrapper, so it does not keep the user id object alive.
         /// </summary>
-        [FieldOffset(4)]
+        [FieldOffset(8)]
         public IntPtr m_LocalUserId;
         /// <summary>
         /// This is a raw pointer to string data. Whoever fills it is responsible for keeping that
         /// memory valid while the native side reads it.
         /// </summary>
-        [FieldOffset(8)]
+        [FieldOffset(16)]
         public IntPtr m_RoomName;
 
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

@@ -29,18 +29,13 @@ namespace Epic.OnlineServices.RTC
 		[FieldOffset(0)]
 		public int m_ApiVersion;
 
-		/// <summary>
-		/// Offset 4 directly after a 4-byte int means no padding, so the pointer fields are only
-		/// correctly placed where pointers are 4 bytes; with 8-byte pointers the layout would not
-		/// line up.
-		/// </summary>
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_LocalUserId;
 
 		/// <summary>
-		/// Offset 8 follows one 4-byte pointer at offset 4.
+		/// Offset 16 follows one 8-byte pointer at offset 8.
 		/// </summary>
-		[FieldOffset(8)]
+		[FieldOffset(16)]
 		public IntPtr m_RoomName;
 
 		/// <summary>

@@ -20,8 +20,8 @@ namespace Epic.OnlineServices.RTCAudio
 
         // Fields
         [FieldOffset(0)] public int m_ApiVersion;
-        [FieldOffset(4)] public System.IntPtr m_LocalUserId;
-        [FieldOffset(8)] public System.IntPtr m_RoomName;
+        [FieldOffset(8)] public System.IntPtr m_LocalUserId;
+        [FieldOffset(16)] public System.IntPtr m_RoomName;
         static AddNotifyAudioOutputStateOptionsInternal()
         {
             // Every handle lookup below depends on this class pointer, so it is set and
@@ -216,8 +216,8 @@ namespace Epic.OnlineServices.RTCAudio
 
         // Fields
         [FieldOffset(0)] public int m_ApiVersion;
-        [FieldOffset(4)] public System.IntPtr m_LocalUserId;
-        [FieldOffset(8)] public System.IntPtr m_RoomName;
+        [FieldOffset(8)] public System.IntPtr m_LocalUserId;
+        [FieldOffset(16)] public System.IntPtr m_RoomName;
         static AddNotifyParticipantUpdatedOptionsInternal()
         {
             // Same order as the audio-output options struct: resolve and initialise the class,

@@ -47,10 +47,10 @@ namespace Epic.OnlineServices.Sessions
 		[FieldOffset(0)]
 		public int m_ApiVersion;
 		/// <summary>
-		/// This holds a raw pointer, not a managed string. It starts at byte 4, directly after the
-		/// version field, with no padding even when pointers are 8 bytes wide.
+		/// This holds a raw pointer, not a managed string. It starts at byte 8, the 8-byte boundary
+		/// after the version field.
 		/// </summary>
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_SessionName;
 		private static readonly IntPtr NativeFieldInfoPtr_m_ApiVersion;
 		private static readonly IntPtr NativeFieldInfoPtr_m_SessionName;

@@ -41,10 +41,10 @@ namespace Epic.OnlineServices.Sessions
         public int m_ApiVersion;
 
         /// <summary>
-        /// The session name follows the 4-byte version at offset 4 and is held as a raw native
+        /// The session name follows the 4-byte version at offset 8 and is held as a raw native
         /// pointer, not a managed string.
         /// </summary>
-        [FieldOffset(4)]
+        [FieldOffset(8)]
         public IntPtr m_SessionName;
 
         private static readonly IntPtr NativeFieldInfoPtr_m_ApiVersion;

@@ -42,12 +42,7 @@ namespace Epic.OnlineServices.Sessions
 		[FieldOffset(0)]
 		public int m_ApiVersion;
 
-		/// <summary>
-		/// Offset 4 places the pointer directly after the 32-bit version with no padding, which
-		/// matches a layout with 4-byte pointers; on a 64-bit layout the pointer would normally sit
-		/// at offset 8.
-		/// </summary>
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_SessionName;
 
 		private static readonly IntPtr NativeFieldInfoPtr_m_ApiVersion;

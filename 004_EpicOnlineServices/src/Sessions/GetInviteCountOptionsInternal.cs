@@ -42,10 +42,9 @@ namespace Epic.OnlineServices.Sessions
 		public int m_ApiVersion;
 
 		/// <summary>
-		/// The user id pointer follows the 4-byte version at offset 4, so this layout assumes
-		/// 4-byte pointer alignment.
+		/// The user id pointer follows the 4-byte version at offset 8, on its 8-byte boundary.
 		/// </summary>
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_LocalUserId;
 
 		private static readonly IntPtr NativeFieldInfoPtr_m_ApiVersion;

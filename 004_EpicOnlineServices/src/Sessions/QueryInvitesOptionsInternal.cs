@@ -20,9 +20,9 @@ namespace Epic.OnlineServices.Sessions {
         [FieldOffset(0)]
         public Int32 m_ApiVersion;
         /// <summary>
-        /// Starts directly after the 4-byte m_ApiVersion, with no padding between them.
+        /// Starts on the 8-byte boundary after the 4-byte m_ApiVersion.
         /// </summary>
-        [FieldOffset(4)]
+        [FieldOffset(8)]
         public IntPtr m_LocalUserId;
         /// <summary>
         /// The class pointer must be stored first, because every field and method lookup below

@@ -30,11 +30,10 @@ namespace Epic.OnlineServices.Sessions
         public int m_ApiVersion;
 
         /// <summary>
-        /// The user id is held as a raw pointer placed straight after the 4-byte version int.
-        /// Offset 4 assumes no padding before it, so a pointer-sized field sits unaligned on 64-bit
-        /// targets. Any change here must keep this layout exactly as the native side expects it.
+        /// The user id is held as a raw pointer on the 8-byte boundary after the 4-byte version int.
+        /// Any change here must keep this layout exactly as the native side expects it.
         /// </summary>
-        [FieldOffset(4)]
+        [FieldOffset(8)]
         public nint m_LocalUserId;
 
         [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

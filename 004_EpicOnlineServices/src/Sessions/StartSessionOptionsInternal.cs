@@ -37,7 +37,7 @@ namespace Epic.OnlineServices.Sessions
 		public int m_ApiVersion;
 
 		// Token: 0x04002F70 RID: 12144
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_SessionName;
 
 		// Token: 0x04002F71 RID: 12145

@@ -15,12 +15,11 @@ namespace Epic.OnlineServices.TitleStorage
         [System.Runtime.InteropServices.FieldOffset(0)]
         public int m_ApiVersion;
         /// <summary>
-        /// Offsets 4 and 8 leave room for exactly four bytes per pointer, so this layout only lines
-        /// up where IntPtr is four bytes wide.
+        /// Offsets 8 and 16 leave eight bytes for each pointer, on its 8-byte boundary.
         /// </summary>
-        [System.Runtime.InteropServices.FieldOffset(4)]
-        public System.IntPtr m_LocalUserId;
         [System.Runtime.InteropServices.FieldOffset(8)]
+        public System.IntPtr m_LocalUserId;
+        [System.Runtime.InteropServices.FieldOffset(16)]
         public System.IntPtr m_Filename;
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace Epic.OnlineServices.UI
 	{
 		[FieldOffset(0)]
 		public int m_ApiVersion;
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_PlatformSpecificData;
 		public PS4PrePresentOptionsPlatformSpecificData PlatformSpecificData
 		{

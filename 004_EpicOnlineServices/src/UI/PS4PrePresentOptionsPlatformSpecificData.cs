@@ -164,8 +164,8 @@ namespace Epic.OnlineServices.UI
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	}
 	/// <summary>
-	/// Explicit layout fixes the native byte layout: a 4-byte version at 0, then two pointers at 4
-	/// and 8. On 64-bit the second pointer overlaps the upper half of the first.
+	/// Explicit layout fixes the native byte layout: a 4-byte version at 0, then two 8-byte
+	/// pointers at 8 and 16.
 	/// </summary>
 	[StructLayout(LayoutKind.Explicit)]
 	public struct PS4PrePresentOptionsPlatformSpecificDataInternal
@@ -173,10 +173,10 @@ namespace Epic.OnlineServices.UI
 		[FieldOffset(0)]
 		public int m_ApiVersion;
 
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_ScreenRenderTarget;
 
-		[FieldOffset(8)]
+		[FieldOffset(16)]
 		public IntPtr m_SubmitGraphicsCommands;
 
 		static PS4PrePresentOptionsPlatformSpecificDataInternal()

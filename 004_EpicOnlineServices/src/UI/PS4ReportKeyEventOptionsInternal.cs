@@ -6,9 +6,9 @@ using UnhollowerBaseLib.Attributes;
 namespace Epic.OnlineServices.UI
 {
 	/// <summary>
-	/// Explicit layout fixes the version at offset 0 and the input data pointer at offset 4, so the
-	/// pointer begins right after the 4-byte int. Changing either offset changes what native code
-	/// reads as the pointer.
+	/// Explicit layout fixes the version at offset 0 and the input data pointer at offset 8, so the
+	/// pointer begins on the 8-byte boundary after the 4-byte int. Changing either offset changes
+	/// what native code reads as the pointer.
 	/// </summary>
 	[StructLayout(LayoutKind.Explicit)]
 	public struct PS4ReportKeyEventOptionsInternal
@@ -16,7 +16,7 @@ namespace Epic.OnlineServices.UI
 		[FieldOffset(0)]
 		public int m_ApiVersion;
 
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_PlatformSpecificInputData;
 
 		private static readonly IntPtr NativeFieldInfoPtr_m_ApiVersion;

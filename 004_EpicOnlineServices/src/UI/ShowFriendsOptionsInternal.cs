@@ -6,7 +6,7 @@ namespace Epic.OnlineServices.UI
 {
 	/// <summary>
 	/// Explicit layout fixes each field's byte offset: m_ApiVersion occupies bytes 0 to 3 and
-	/// m_LocalUserId starts at byte 4. Moving or resizing either field shifts what is read at that
+	/// m_LocalUserId starts at byte 8. Moving or resizing either field shifts what is read at that
 	/// offset.
 	/// </summary>
 	[StructLayout(LayoutKind.Explicit)]
@@ -27,7 +27,7 @@ namespace Epic.OnlineServices.UI
 		[FieldOffset(0)]
 		public int m_ApiVersion;
 
-		[FieldOffset(4)]
+		[FieldOffset(8)]
 		public IntPtr m_LocalUserId;
 
 		/// <summary>

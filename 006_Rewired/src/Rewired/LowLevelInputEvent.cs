@@ -98,22 +98,22 @@ namespace Rewired
         /// The fields from here on hold the per-report values: the id, the element counts, and the
         /// byte offsets where the axis, button and hat sections begin inside the buffer.
         /// </summary>
-        [FieldOffset(4)]
+        [FieldOffset(8)]
         public int Id;
 
-        [FieldOffset(8)]
+        [FieldOffset(12)]
         public int ButtonCount;
 
-        [FieldOffset(12)]
+        [FieldOffset(16)]
         public int AxisCount;
 
-        [FieldOffset(16)]
+        [FieldOffset(20)]
         public int AxesStart;
 
-        [FieldOffset(20)]
+        [FieldOffset(24)]
         public int ButtonsStart;
 
-        [FieldOffset(24)]
+        [FieldOffset(28)]
         public int HatsStart;
 
         /// <summary>
