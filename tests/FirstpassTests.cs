@@ -16,12 +16,13 @@ namespace Tests
 	public unsafe class FirstpassTests
 	{
 		private const string Assembly = "Assembly-CSharp-firstpass.dll";
-		private const int ValueGet = 100672793, ValueCtor = 100672795, SetCallback = 100666731, Shutdown = 100666927, ResultCodeGet = 100676130, ClientDataGet = 100676132, InvitesResultCodeSet = 100671986;
+		private const int ValueGet = 100672793, ValueCtor = 100672795, SetCallback = 100666731, Shutdown = 100666927, ResultCodeGet = 100676130, ClientDataGet = 100676132, InvitesResultCodeSet = 100671986, PromoteResultCodeSet = 100671959;
 
 		private static readonly IntPtr OptionsClass = NativeRuntime.GetClass(Assembly, "Epic.OnlineServices.Inventory", "InventoryItemSetValueAsDoubleOptions");
 		private static readonly IntPtr InfoClass = NativeRuntime.GetClass(Assembly, "Epic.OnlineServices.Achievements", "OnQueryDefinitionsCompleteCallbackInfo");
 		private static readonly IntPtr ResultClass = NativeRuntime.GetClass(Assembly, "Epic.OnlineServices", "Result");
 		private static readonly IntPtr InvitesInfoClass = NativeRuntime.GetClass(Assembly, "Epic.OnlineServices.Lobby", "QueryInvitesCallbackInfo");
+		private static readonly IntPtr PromoteInfoClass = NativeRuntime.GetClass(Assembly, "Epic.OnlineServices.Lobby", "PromoteMemberCallbackInfo");
 		private static IntPtr logCallback;
 		private static string shutdownMessage;
 
@@ -43,6 +44,7 @@ namespace Tests
 			NativeRuntime.RegisterBody(InfoClass, ResultCodeGet, (self, args) => NativeRuntime.Box(ResultClass, *(int*)Field(self, InfoClass, "<ResultCode>k__BackingField")));
 			NativeRuntime.RegisterBody(InfoClass, ClientDataGet, (self, args) => *(IntPtr*)Field(self, InfoClass, "<ClientData>k__BackingField"));
 			NativeRuntime.RegisterBody(InvitesInfoClass, InvitesResultCodeSet, (self, args) => { *(int*)Field(self, InvitesInfoClass, "<ResultCode>k__BackingField") = args.Value<int>(0); return IntPtr.Zero; });
+			NativeRuntime.RegisterBody(PromoteInfoClass, PromoteResultCodeSet, (self, args) => { *(int*)Field(self, PromoteInfoClass, "<ResultCode>k__BackingField") = args.Value<int>(0); return IntPtr.Zero; });
 		}
 
 		private static IntPtr Field(IntPtr self, IntPtr klass, string name) => self + (int)NativeRuntime.FieldGetOffset(NativeRuntime.FindField(klass, name));
@@ -77,6 +79,15 @@ namespace Tests
 			IL2CPP.il2cpp_field_get_value(box, IL2CPP.GetIl2CppField(structClass, "m_ApiVersion"), &apiVersion);
 			IL2CPP.il2cpp_field_get_value(box, IL2CPP.GetIl2CppField(structClass, "m_Value"), &value);
 			Assert.Equal((1, 0.5), (apiVersion, value));
+
+			// Pointer fields sit on 8-byte steps: the item id leaves the user id whole, and the host reads it where it placed it.
+			IntPtr userId = (IntPtr)0x1122334455667788;
+			Epic.OnlineServices.Ecom.CopyItemByIdOptionsInternal ids = new Epic.OnlineServices.Ecom.CopyItemByIdOptionsInternal { m_ApiVersion = 1, m_LocalUserId = userId, m_ItemId = (IntPtr)0x0102030405060708 };
+			Assert.Equal(userId, ids.m_LocalUserId);
+			IntPtr idsClass = Il2CppClassPointerStore<Epic.OnlineServices.Ecom.CopyItemByIdOptionsInternal>.NativeClassPtr;
+			IntPtr read;
+			IL2CPP.il2cpp_field_get_value(IL2CPP.il2cpp_value_box(idsClass, (IntPtr)(&ids)), IL2CPP.GetIl2CppField(idsClass, "m_LocalUserId"), &read);
+			Assert.Equal(userId, read);
 		}
 
 		[Fact]
@@ -126,6 +137,9 @@ namespace Tests
 			Epic.OnlineServices.Lobby.QueryInvitesCallbackInfo info = new Epic.OnlineServices.Lobby.QueryInvitesCallbackInfo(NativeRuntime.ObjectNew(InvitesInfoClass));
 			info.ResultCode = (Result)7000;
 			Assert.Equal((Result)7000, info._ResultCode_k__BackingField);
+			Epic.OnlineServices.Lobby.PromoteMemberCallbackInfo promote = new Epic.OnlineServices.Lobby.PromoteMemberCallbackInfo(NativeRuntime.ObjectNew(PromoteInfoClass));
+			typeof(Epic.OnlineServices.Lobby.PromoteMemberCallbackInfo).GetProperty("ResultCode").SetValue(promote, (Result)7001);
+			Assert.Equal((Result)7001, promote._ResultCode_k__BackingField);
 		}
 
 		[Fact]

@@ -279,5 +279,23 @@ namespace Tests
 			Assert.Throws<NullReferenceException>(() => new Player(true, 3, "x", "y", null));
 			Assert.Equal(before, constructed);
 		}
+
+		[Fact]
+		public void AButtonStateTellsAPressFromARelease()
+		{
+			UpdateLoopSettings.ControllerGroup.ButtonState button = new UpdateLoopSettings.ControllerGroup.ButtonState();
+			button.ApplyState(true);
+			Assert.Equal((true, false), (button.JustPressed, button.JustReleased));
+			button.ApplyState(false);
+			Assert.Equal((false, true), (button.JustPressed, button.JustReleased));
+		}
+
+		[Fact]
+		public void AnInputEventsCountsLeaveItsBufferPointerWhole()
+		{
+			IntPtr buffer = (IntPtr)0x1122334455667788;
+			LowLevelInputEvent input = new LowLevelInputEvent { _buffer = buffer, Id = 7, ButtonCount = 2 };
+			Assert.Equal((buffer, 7, 2), (input._buffer, input.Id, input.ButtonCount));
+		}
 	}
 }

@@ -181,6 +181,13 @@ namespace Tests
 			Assert.Equal(new[] { true, false }, (bool[])fresh.ButtonStates);
 			// The piece that names the field NativeFieldInfoPtr_Weight and the constructor that binds it by its native name reach one field.
 			Assert.Equal(0.25f, *(float*)Field(written.Pointer, StateWeight));
+
+			// A pointer takes eight bytes: the fields after it leave it whole.
+			IntPtr pointer = (IntPtr)0x1122334455667788;
+			RawDataBuffer rawData = new RawDataBuffer { BufferPtr = pointer, BufferHandle = pointer, ByteCount = 16 };
+			PointerIntPair pair = new PointerIntPair { Handle = pointer, Offset = 4 };
+			global::NativeInputBridge.NativeBufferInfo info = new global::NativeInputBridge.NativeBufferInfo { Owner = pointer, Data = pointer, Size = 3, Tag = pointer };
+			Assert.Equal((pointer, pointer, pointer, pointer, pointer), (rawData.BufferPtr, rawData.BufferHandle, pair.Handle, info.Owner, info.Data));
 		}
 
 		[Fact]

@@ -153,7 +153,7 @@ public partial class UpdateLoopSettings
 			{
 				get
 				{
-					return !this.CurrentState && this.PreviousState;
+					return this.CurrentState && !this.PreviousState;
 				}
 			}
 
@@ -161,7 +161,7 @@ public partial class UpdateLoopSettings
 			{
 				get
 				{
-					return this.CurrentState && !this.PreviousState;
+					return !this.CurrentState && this.PreviousState;
 				}
 			}
 

@@ -30,7 +30,7 @@ namespace Epic.OnlineServices.Lobby
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr* intPtr = stackalloc IntPtr[1];
-				*intPtr = *(IntPtr*)(&value);
+				*intPtr = (IntPtr)(&value);
 				IntPtr intPtr2 = IntPtr.Zero;
 				IL2CPP.il2cpp_runtime_invoke(PromoteMemberCallbackInfo.NativeMethodInfoPtr_set_ResultCode_Private_Void_Result_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref intPtr2);
 				bool flag2 = (void*)intPtr2 != null;
