@@ -1,7 +1,7 @@
 namespace Epic.OnlineServices.Ecom {
 	/// <summary>
-	/// Explicit offsets give a fixed native layout: the int version at 0, then two 8-byte pointers at 8
-	/// and 16.
+	/// Explicit offsets give a fixed native layout: the int version at 0, then two 8-byte
+	/// pointers at 8 and 16.
 	/// </summary>
 	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
 	public struct GetOfferImageInfoCountOptionsInternal {
